@@ -1,0 +1,277 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Image_to_OCR_Converter
+{
+	public partial class frmMain : Form
+	{
+		#region ' Conversion Methods '
+
+		// - convert the selected file
+		private void RunConversion( object sender, EventArgs e )
+		{
+			// - at least one output must be chosen
+			if (!this.OverwriteCheckBox.Checked &&
+			    !this.PdfOutputCheckBox.Checked &&
+			    !this.AutoRotateCheckBox.Checked &&
+			    !this.DeskewCheckBox.Checked &&
+			    !this.OpenAfterSaveCheckBox.Checked)
+			{
+				MessageBox.Show(StringLookup.Lookup.GetString(3952) + Environment.NewLine + Environment.NewLine + StringLookup.Lookup.GetString(4058));
+
+				// - stop auto start
+				if (this.AutoStartCheckBox.Checked)
+					this.AutoStartCheckBox.Checked = false;
+
+				return;
+			}
+
+			// - output folder must exist
+			if (!Directory.Exists(this.registrationLabel.Text))
+			{
+				MessageBox.Show(clsMessages.sFolderLocateFail + this.registrationLabel.Text);
+				return;
+			}
+
+			string basePath = Path.Combine(this.registrationLabel.Text, Path.GetFileNameWithoutExtension(this.openFileDialog.FileName));
+
+			// ------------------------------
+
+			// - first output
+			if (this.OverwriteCheckBox.Checked)
+			{
+				// When the first output's default extension would collide with the source file, an
+				// existing file, the fifth output, or the fifth output's path, an alternate
+				// extension is used so the two outputs never share a path.
+				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
+				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
+				    this.OpenAfterSaveCheckBox.Checked ||
+				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.lastError)
+					this.tessdataPath = basePath + StringLookup.Lookup.GetString(4186);
+				else
+					this.tessdataPath = basePath + StringLookup.Lookup.GetString(3940);
+
+				if (!this.RemoveExistingFile(this.tessdataPath))
+					return;
+			}
+			else
+				this.tessdataPath = string.Empty;
+
+			// - second output
+			if (this.PdfOutputCheckBox.Checked)
+			{
+				this.jpegOutputPath = basePath + StringLookup.Lookup.GetString(4206);
+
+				if (!this.RemoveExistingFile(this.jpegOutputPath))
+					return;
+			}
+			else
+				this.jpegOutputPath = string.Empty;
+
+			// - third output
+			if (this.AutoRotateCheckBox.Checked)
+			{
+				this.licenseOwnerName = basePath + StringLookup.Lookup.GetString(4218);
+
+				if (!this.RemoveExistingFile(this.licenseOwnerName))
+					return;
+			}
+			else
+				this.licenseOwnerName = string.Empty;
+
+			// - fourth output
+			if (this.DeskewCheckBox.Checked)
+			{
+				this.inputFilePath = basePath + StringLookup.Lookup.GetString(4230);
+
+				if (!this.RemoveExistingFile(this.inputFilePath))
+					return;
+			}
+			else
+				this.inputFilePath = string.Empty;
+
+			// - fifth output
+			if (this.OpenAfterSaveCheckBox.Checked)
+			{
+				// Mirrors the first output's test so the fifth output also takes an alternate
+				// extension whenever the plain one is claimed; because the first output was
+				// resolved above, this compares against its final path.
+				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
+				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
+				    this.OverwriteCheckBox.Checked ||
+				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.tessdataPath)
+					this.lastError = basePath + StringLookup.Lookup.GetString(4242);
+				else
+					this.lastError = basePath + StringLookup.Lookup.GetString(3940);
+
+				if (!this.RemoveExistingFile(this.lastError))
+					return;
+			}
+			else
+				this.lastError = string.Empty;
+
+			// ------------------------------
+
+			// - describe the chosen outputs
+			this.messageText = string.Empty;
+
+			if (this.OverwriteCheckBox.Checked)
+				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4294);
+
+			if (this.PdfOutputCheckBox.Checked)
+				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4304) : StringLookup.Lookup.GetString(4328);
+
+			if (this.AutoRotateCheckBox.Checked)
+				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
+
+			if (this.DeskewCheckBox.Checked)
+				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
+
+			if (this.OpenAfterSaveCheckBox.Checked)
+			{
+				// The fifth output adds its own phrase only when the list is empty or lacks the
+				// joining phrase the first output added, so a shared description is not repeated.
+				if (string.IsNullOrEmpty(this.messageText))
+					this.messageText += StringLookup.Lookup.GetString(4400);
+				else if (!this.messageText.Contains(StringLookup.Lookup.GetString(4294)))
+					this.messageText += StringLookup.Lookup.GetString(4430);
+			}
+
+			// - required files
+			if (!this.CheckRequiredFiles())
+			{
+				MessageBox.Show(clsMessages.sFilesMissing, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				this.HandleMissingFiles();
+				return;
+			}
+
+			// - pages to process
+			this.pageCount = this.GetPageCount(this.openFileDialog.FileName, this.ocrLanguage2);
+
+			// - unregistered copies are limited
+			if (!this.Registered)
+			{
+				// Unregistered copies process at most two pages; a document of one page stays at
+				// one.
+				this.pageCount = Math.Min(2, this.pageCount);
+				new frmRegister().ShowDialog(this);
+			}
+
+			// ------------------------------
+
+			// - run in background
+			this.progressForm = new frmProgress();
+			this.progressTimer.Start();
+			// The worker is started before the modal progress window is shown, since ShowDialog
+			// blocks until the window is closed from outside this method.
+			this.printWorker.RunWorkerAsync();
+
+			try
+			{
+				// The window may already be disposed if the worker finished before this point, so
+				// showing it is skipped and any failure is ignored.
+				if (!this.progressForm.IsDisposed)
+					this.progressForm.ShowDialog(this);
+			}
+			catch (Exception)
+			{
+			}
+
+			// The timer is stopped only after the modal window returns, so progress updates keep
+			// running for the whole conversion.
+			this.progressTimer.Stop();
+
+			try
+			{
+				// Close and Dispose may fail on a form already disposed; the error is swallowed so
+				// the result report still runs.
+				this.progressForm.Close();
+				this.progressForm.Dispose();
+			}
+			catch (Exception)
+			{
+			}
+
+			this.Activate();
+			this.BringToFront();
+
+			// ------------------------------
+
+			// - was anything written
+			bool saved;
+			// A cancelled run counts as not saved even when some output files were written before
+			// cancellation.
+			if (this.Cancelled)
+				saved = false;
+			else
+				saved = (this.OverwriteCheckBox.Checked && File.Exists(this.tessdataPath)) ||
+				        (this.PdfOutputCheckBox.Checked && File.Exists(this.jpegOutputPath)) ||
+				        (this.AutoRotateCheckBox.Checked && File.Exists(this.licenseOwnerName)) ||
+				        (this.DeskewCheckBox.Checked && File.Exists(this.inputFilePath)) ||
+				        (this.OpenAfterSaveCheckBox.Checked && File.Exists(this.lastError));
+
+			// Success needs just one chosen output to exist; the failure branch then lists only
+			// the outputs whose paths were set and are missing.
+			if (saved)
+			{
+				MessageBox.Show(StringLookup.Lookup.GetString(4450));
+			}
+			else
+			{
+				// - list the outputs that failed
+				this.messageText = string.Empty;
+
+				// Empty paths mark outputs that were not chosen, so they are left out of the
+				// failure list.
+				if (!string.IsNullOrEmpty(this.jpegOutputPath) && !File.Exists(this.jpegOutputPath))
+					this.messageText += StringLookup.Lookup.GetString(4304);
+
+				if (!string.IsNullOrEmpty(this.licenseOwnerName) && !File.Exists(this.licenseOwnerName))
+					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
+
+				if (!string.IsNullOrEmpty(this.inputFilePath) && !File.Exists(this.inputFilePath))
+					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
+
+				if (!string.IsNullOrEmpty(this.tessdataPath) && !File.Exists(this.tessdataPath))
+					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4494);
+
+				if (!string.IsNullOrEmpty(this.lastError) && !File.Exists(this.lastError))
+					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4400) : StringLookup.Lookup.GetString(4530);
+
+				MessageBox.Show(StringLookup.Lookup.GetString(4570) + this.messageText + StringLookup.Lookup.GetString(4608));
+			}
+
+			// - control
+			this.SetControlStates(false);
+		}
+
+		// - delete an old output file, false when it is still there
+		private bool RemoveExistingFile( string path )
+		{
+			// A missing file counts as removed, so a first run with no old outputs proceeds.
+			if (!File.Exists(path))
+				return true;
+
+			// A delete failure, for example a file locked by another process, is ignored here; the
+			// existence check below decides the result.
+			try
+			{
+				File.Delete(path);
+			}
+			catch (Exception)
+			{
+			}
+
+			// Success is judged by whether the file is gone, not by whether Delete threw, so a
+			// locked file makes the conversion stop before any work starts.
+			if (!File.Exists(path))
+				return true;
+
+			MessageBox.Show(string.Concat(new string[] { clsMessages.sFileBusy, path, Environment.NewLine, Environment.NewLine, clsMessages.sWriteFail, path }));
+			return false;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+namespace Image_to_OCR_Converter
+{
+    public partial class frmMain : Form
+    {
+        /// <summary>
+        /// Runs the shell launch only after any required confirmation; when none is required it
+        /// starts directly, the same as OpenSelection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ConfirmAndStart(object sender, EventArgs e)
+        {
+            bool flag;
+            if (IsConfirmationRequired())
+            {
+                // Only an explicit OK proceeds; Cancel or closing the box with Escape yields a
+                // different result and aborts.
+                flag = DialogResult.OK == MessageBox.Show(string.Concat(new string[]
+                {
+                    StringLookup.Lookup.GetString(4820),
+                    Environment.NewLine,
+                    Environment.NewLine,
+                    StringLookup.Lookup.GetString(5044),
+                    Environment.NewLine,
+                    Environment.NewLine,
+                    Convert.ToString(GetMessageHeader()),
+                    StringLookup.Lookup.GetString(5332),
+                    Environment.NewLine,
+                    Environment.NewLine,
+                    StringLookup.Lookup.GetString(2944)
+                }), StringLookup.Lookup.GetString(3090), MessageBoxButtons.OKCancel);
+                if (!flag)
+                {
+                    return;
+                }
+            }
+            // Process.Start hands the looked-up string to the shell, so it opens with whatever is
+            // registered for it; a failure throws here, outside any handler.
+            Process.Start(StringLookup.Lookup.GetString(3102));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowInfo2(object sender, EventArgs e)
+        {
+            // Header, value and trailer come back untyped; Convert.ToString turns null into an
+            // empty string, so a missing part leaves a gap rather than failing the concatenation.
+            MessageBox.Show(string.Concat(new string[]
+            {
+                Convert.ToString(GetMessageHeader()),
+                StringLookup.Lookup.GetString(5692),
+                Environment.NewLine,
+                Environment.NewLine,
+                StringLookup.Lookup.GetString(5890),
+                Convert.ToString(GetInfoValue()),
+                Environment.NewLine,
+                Environment.NewLine,
+                StringLookup.Lookup.GetString(5898),
+                Convert.ToString(GetInfoTrailer())
+            }));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowNoiseRemovalHelp(object sender, EventArgs e)
+        {
+            // Modeless, so each call opens another help window.
+            new frmHelpNoiseRemoval().Show();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OpenHelp(object sender, EventArgs e)
+        {
+            Process.Start(StringLookup.Lookup.GetString(5920));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OpenSelection(object sender, EventArgs e)
+        {
+            Process.Start(StringLookup.Lookup.GetString(3102));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowRegisterForm(object sender, EventArgs e)
+        {
+            frmRegister frmRegister = new frmRegister();
+            // Blocks until the registration dialog closes; its result is not read.
+            frmRegister.ShowDialog();
+        }
+    }
+}

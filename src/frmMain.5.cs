@@ -1,0 +1,264 @@
+using System;
+using System.IO;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using System.Resources;
+
+namespace Image_to_OCR_Converter
+{
+    public partial class frmMain : Form
+    {
+        private void ShowAbout(object sender, EventArgs e)
+        {
+            MessageBox.Show(string.Concat(new string[] { StringLookup.Lookup.PbscgXbwDO(8040), Environment.NewLine, Environment.NewLine, Application.ProductVersion, StringLookup.Lookup.PbscgXbwDO(8120) }), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
+        }
+
+        private void ShowNotice(object sender, EventArgs e)
+        {
+            try
+            {
+                MessageBox.Show(StringLookup.Lookup.PbscgXbwDO(8194), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void ShowWarning(object sender, EventArgs e)
+        {
+            MessageBox.Show(StringLookup.Lookup.PbscgXbwDO(8270), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
+        }
+
+        private void ShowInfo(object sender, EventArgs e)
+        {
+            MessageBox.Show(StringLookup.Lookup.PbscgXbwDO(8410), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
+        }
+
+        /// <summary>
+        /// After the modal options dialog closes, focus goes to whichever convert button is
+        /// visible.
+        /// </summary>
+        private void ShowPdfOptions(object sender, EventArgs e)
+        {
+            new frmPDFOptions().ShowDialog();
+            if (ConvertButton2.Visible)
+            {
+                ConvertButton2.Focus();
+            }
+            else
+            {
+                ConvertButton.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Slider positions 1 through 4 each map to a looked-up description. Position 0 and any
+        /// out-of-range value give an empty text.
+        /// </summary>
+        private void UpdateQualityText(object sender, EventArgs e)
+        {
+            if (QualityTrackBar.Value == 0)
+            {
+                errorMessage = string.Empty;
+            }
+            else if (QualityTrackBar.Value == 1)
+            {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
+            }
+            else if (QualityTrackBar.Value == 2)
+            {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
+            }
+            else if (QualityTrackBar.Value == 3)
+            {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
+            }
+            else if (QualityTrackBar.Value == 4)
+            {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
+            }
+            else
+            {
+                errorMessage = string.Empty;
+            }
+        }
+
+        private void GoToLastPage(object sender, EventArgs e)
+        {
+            // The last page index is pageCount - 1. With pageCount 0 or 1 the test fails, so
+            // nothing happens on an empty or single-page document.
+            if (currentPage < pageCount - 1)
+            {
+                ASth9C7Oyr(pageCount - 1);
+            }
+        }
+
+        private void GoToPreviousPage(object sender, EventArgs e)
+        {
+            // The page is never moved below index 0.
+            if (0 < currentPage)
+            {
+                ASth9C7Oyr(currentPage - 1);
+            }
+        }
+
+        /// <summary>
+        /// Turning Open-after-save on requires registration, a complete install folder and the
+        /// virtual printer being the default. Any failed check unticks the box and returns. Turning
+        /// it off only ever clears Auto-start, and only when every other option is also off.
+        /// </summary>
+        private void CheckInstallation(object sender, EventArgs e)
+        {
+            if (!OpenAfterSaveCheckBox.Checked)
+            {
+                if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked)
+                {
+                    AutoStartCheckBox.Checked = false;
+                }
+                return;
+            }
+
+            if (!Registered)
+            {
+                MessageBox.Show(string.Concat(StringLookup.Lookup.PbscgXbwDO(8678), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(8808)), Text, MessageBoxButtons.OK);
+                frmRegister registerForm = new frmRegister();
+                registerForm.ShowDialog();
+                OpenAfterSaveCheckBox.Checked = false;
+                return;
+            }
+
+            // The install folder is Program Files, then the company name, then the printer name.
+            // Both named files must be present before convertedFolder is set. If the check fails,
+            // convertedFolder keeps whatever value it already had.
+            string installFolder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), Application.CompanyName), sUniversalConverterPrinterName);
+            if (Directory.Exists(installFolder)
+                && File.Exists(Path.Combine(installFolder, StringLookup.Lookup.PbscgXbwDO(7758)))
+                && File.Exists(Path.Combine(installFolder, StringLookup.Lookup.PbscgXbwDO(8956))))
+            {
+                convertedFolder = installFolder;
+            }
+
+            if (string.IsNullOrEmpty(convertedFolder))
+            {
+                MessageBox.Show(string.Concat(new string[] { StringLookup.Lookup.PbscgXbwDO(8990), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9110), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9240) }), Text, MessageBoxButtons.OK);
+                frmDownloadUniversalConverter downloadForm = new frmDownloadUniversalConverter();
+                downloadForm.ShowDialog();
+                OpenAfterSaveCheckBox.Checked = false;
+                return;
+            }
+
+            try
+            {
+                // The current default is kept so it can be restored later. It is cleared further
+                // down if the switch never took effect.
+                savedDefaultPrinter = new PrinterSettings().PrinterName;
+                try
+                {
+                    // A new PrinterSettings is read each time because its PrinterName gives the
+                    // default at that moment. A cached instance would not show the change made by
+                    // SetDefaultPrinter.
+                    if (!string.IsNullOrEmpty(new PrinterSettings().PrinterName) && sUniversalConverterPrinterName != new PrinterSettings().PrinterName.Trim())
+                    {
+                        foreach (string printer in PrinterSettings.InstalledPrinters)
+                        {
+                            if (string.IsNullOrEmpty(printer) || sUniversalConverterPrinterName != printer.Trim())
+                            {
+                                continue;
+                            }
+                            // If SetDefaultPrinter reports failure, the loop moves on to the next
+                            // printer, so no fallback is tried for that entry.
+                            if (!SetDefaultPrinter(sUniversalConverterPrinterName))
+                            {
+                                continue;
+                            }
+                            // When SetDefaultPrinter reports success but the default still
+                            // differs, the Windows Script Host network object is asked to set it a
+                            // second way.
+                            if (!string.IsNullOrEmpty(new PrinterSettings().PrinterName) && sUniversalConverterPrinterName != new PrinterSettings().PrinterName.Trim())
+                            {
+                                new IWshRuntimeLibrary.IWshNetwork_ClassClass().SetDefaultPrinter(sUniversalConverterPrinterName);
+                            }
+                        }
+                    }
+                    // An unchanged default leaves nothing to restore, so the saved name is
+                    // emptied. The catch below applies the same rule after a partial failure.
+                    if (!string.IsNullOrEmpty(savedDefaultPrinter) && !string.IsNullOrEmpty(new PrinterSettings().PrinterName) && new PrinterSettings().PrinterName == savedDefaultPrinter)
+                    {
+                        savedDefaultPrinter = string.Empty;
+                    }
+                }
+                catch (Exception)
+                {
+                    if (!string.IsNullOrEmpty(savedDefaultPrinter) && !string.IsNullOrEmpty(new PrinterSettings().PrinterName) && new PrinterSettings().PrinterName == savedDefaultPrinter)
+                    {
+                        savedDefaultPrinter = string.Empty;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            // This is the final authority. Whatever happened above, the option stays on only if
+            // the printer really is the default now.
+            if (string.IsNullOrEmpty(new PrinterSettings().PrinterName) || sUniversalConverterPrinterName != new PrinterSettings().PrinterName.Trim())
+            {
+                MessageBox.Show(string.Concat(StringLookup.Lookup.PbscgXbwDO(9344), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9240)));
+                OpenAfterSaveCheckBox.Checked = false;
+                return;
+            }
+
+            // Printer output needs PDF output, so that option is forced on.
+            if (!PdfOutputCheckBox.Checked)
+            {
+                PdfOutputCheckBox.Checked = true;
+            }
+            // Auto-start turns on only when all five related options are checked.
+            // UpdateOptionStates2 applies the same rule from the Deskew side.
+            if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked)
+            {
+                AutoStartCheckBox.Checked = true;
+            }
+        }
+
+        private void GoToNextPage(object sender, EventArgs e)
+        {
+            // With 5 pages, Next from index 4 is ignored because 4 < 4 is false.
+            if (currentPage < pageCount - 1)
+            {
+                ASth9C7Oyr(currentPage + 1);
+            }
+        }
+
+        private void GoToFirstPage(object sender, EventArgs e)
+        {
+            if (0 < currentPage)
+            {
+                ASth9C7Oyr(0);
+            }
+        }
+
+        /// <summary>
+        /// This is the Deskew counterpart of the Auto-start sync. Auto-start is set only when all
+        /// five options are on and cleared only when all five are off. Mixed states leave it
+        /// unchanged.
+        /// </summary>
+        private void UpdateOptionStates2(object sender, EventArgs e)
+        {
+            if (DeskewCheckBox.Checked)
+            {
+                if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && OpenAfterSaveCheckBox.Checked)
+                {
+                    AutoStartCheckBox.Checked = true;
+                }
+            }
+            else
+            {
+                if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !OpenAfterSaveCheckBox.Checked)
+                {
+                    AutoStartCheckBox.Checked = false;
+                }
+            }
+        }
+    }
+}

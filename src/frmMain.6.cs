@@ -1,0 +1,179 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Resources;
+using System.Diagnostics;
+using System.IO;
+using System.Management;
+using System.Security.Cryptography;
+
+namespace Image_to_OCR_Converter
+{
+    public partial class frmMain : Form
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void UpdateControlStates(object sender, System.EventArgs e) {
+            // The same rule holds here from the auto-rotate side. All on sets the master box, and
+            // all off clears it.
+            if (!AutoRotateCheckBox.Checked) {
+                if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked) {
+                    AutoStartCheckBox.Checked = true;
+                }
+            } else if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked) {
+                AutoStartCheckBox.Checked = false;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ApplyOptionStates(object sender, System.EventArgs e) {
+            // Open-after-save is cleared whenever PDF output is off, so both are never on together
+            // through this handler.
+            if (!PdfOutputCheckBox.Checked) {
+                if (OpenAfterSaveCheckBox.Checked) {
+                    OpenAfterSaveCheckBox.Checked = false;
+                }
+                // The master box is cleared only when every option is off, and set only when every
+                // option is on. Mixed states leave it unchanged.
+                if (!OverwriteCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked) {
+                    AutoStartCheckBox.Checked = false;
+                }
+            } else if (OverwriteCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked) {
+                AutoStartCheckBox.Checked = true;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ResetRecognizedText(object sender, System.EventArgs e) {
+            // An unchecked box leaves the field empty rather than null.
+            if (copyToClipboardCheckBox.Checked) {
+                downloadUrl = StringLookup.Lookup.PbscgXbwDO(1524);
+            } else {
+                downloadUrl = string.Empty;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnHelpMenuClick(object sender, System.EventArgs e) {
+            fileMenuItem.ShowDropDown();
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ShowConfirmationDialog(object sender, System.EventArgs e) {
+            bool confirmed = System.Windows.Forms.DialogResult.OK == MessageBox.Show(string.Concat(new string[]{StringLookup.Lookup.PbscgXbwDO(9530), Application.ProductName, StringLookup.Lookup.PbscgXbwDO(9588), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9594), Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9740), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9856), Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10014), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10148), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10286), Environment.NewLine, Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10450), Application.ProductName, StringLookup.Lookup.PbscgXbwDO(10548)}), StringLookup.Lookup.PbscgXbwDO(3090), System.Windows.Forms.MessageBoxButtons.OKCancel);
+            // Cancel or closing the dialog returns without starting a process.
+            if (!confirmed) {
+                return;
+            }
+            Process.Start(StringLookup.Lookup.PbscgXbwDO(3102));
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void UpdateLanguageSelection(object sender, System.EventArgs e) {
+            // Track bar positions outside 0 to 4 fall through to the empty value, the same as
+            // position 0.
+            if (QualityTrackBar.Value == 0) {
+                errorMessage = string.Empty;
+            } else if (QualityTrackBar.Value == 1) {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
+            } else if (QualityTrackBar.Value == 2) {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
+            } else if (QualityTrackBar.Value == 3) {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
+            } else if (QualityTrackBar.Value == 4) {
+                errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
+            } else {
+                errorMessage = string.Empty;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void RefreshRegistrationControls(object sender, System.EventArgs e) {
+            // The master box pushes its state to every option. Open-after-save is only switched on
+            // when registered and the three strings are non-empty. Setting these boxes raises
+            // their own change handlers.
+            if (AutoStartCheckBox.Checked) {
+                OverwriteCheckBox.Checked = true;
+                PdfOutputCheckBox.Checked = true;
+                AutoRotateCheckBox.Checked = true;
+                DeskewCheckBox.Checked = true;
+                // If any condition fails, open-after-save keeps its current state rather than
+                // being cleared.
+                if (Registered && !string.IsNullOrEmpty(convertedFolder) && !string.IsNullOrEmpty(outputFileName) && !string.IsNullOrEmpty(progressText)) {
+                    OpenAfterSaveCheckBox.Checked = true;
+                }
+            } else {
+                OverwriteCheckBox.Checked = false;
+                OpenAfterSaveCheckBox.Checked = false;
+                PdfOutputCheckBox.Checked = false;
+                AutoRotateCheckBox.Checked = false;
+                DeskewCheckBox.Checked = false;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void UpdateOutputLanguage(object sender, System.EventArgs e) {
+            if (autoDetectCheckBox.Checked) {
+                ocrDataFolder = StringLookup.Lookup.PbscgXbwDO(1534);
+            } else {
+                ocrDataFolder = string.Empty;
+            }
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void CleanupTempFiles(object sender, System.Windows.Forms.FormClosedEventArgs e) {
+            QMFhGLQ3Cv();
+            try {
+                File.Delete(tempImagePath);
+            } catch (System.Exception) {
+            }
+            try {
+                File.Delete(registrationCode);
+            } catch (System.Exception) {
+            }
+            try {
+                File.Delete(chunkTempPath);
+            } catch (System.Exception) {
+            }
+            gE3h3NE8vy(sTempPath);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ProcessImages(object sender, System.EventArgs e) {
+            // The progress label is only updated while the worker is running.
+            if (!printWorker.IsBusy) {
+                return;
+            }
+            // Zero pages is skipped because the percentage formulas below divide by the page
+            // count.
+            if (0 >= pageCount) {
+                return;
+            }
+            // With one to three pages the label shows text only, with no percentage.
+            if (3 >= pageCount) {
+                progressForm.lblText.Text = string.Concat(StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(4608));
+                // This centres the label in the status group after its text, and so its width, has
+                // changed.
+                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+                return;
+            }
+            if (StringLookup.Lookup.PbscgXbwDO(3940) == new FileInfo(openFileDialog.FileName).Extension.ToLower()) {
+                // This scans every page index and keeps the highest one whose output file already
+                // exists. Math.Max stops processedCount from moving backward between ticks.
+                for (uint page = 0u; page < pageCount; page++) {
+                    if (File.Exists(string.Concat(baseFileName, StringLookup.Lookup.PbscgXbwDO(7690), page.ToString(StringLookup.Lookup.PbscgXbwDO(10588)), StringLookup.Lookup.PbscgXbwDO(10604)))) {
+                        processedCount = Math.Max(processedCount, page);
+                    }
+                }
+                // Progress here counts three steps per page. The +3u counts the current step of
+                // each stage, and Math.Max keeps the figure from ever falling. The cap of 95 keeps
+                // it below completion until the worker finishes. For example, pageCount 10,
+                // processedCount 4, currentPage2 3 and currentChunkStart 2 give 100 * (4+3+2+3) /
+                // 30 = 40.
+                elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(processedCount + currentPage2 + currentChunkStart + 3u) / (3 * pageCount))));
+                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+            } else if (FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_TIFF
+                || FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_ICO
+                || FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_GIF) {
+                // Multi-frame TIFF, ICO and GIF files count two steps per page, so the sum is
+                // divided by 2 * pageCount. For example, pageCount 5, currentPage2 1 and
+                // currentChunkStart 2 give 100 * (1+2+2) / 10 = 50. The value is capped at 95 and
+                // never drops.
+                elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(currentPage2 + currentChunkStart + 2u) / (2 * pageCount))));
+                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+            }
+        }
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.IO;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.ComponentModel;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using WIA;
+using System.Media;
+using FreeImageAPI;
+using System.Management;
+
+
+namespace Image_to_OCR_Converter
+{
+    public partial class frmMain : Form
+    {
+        #region event methods
+
+        /// <summary>
+        /// Only PDF output uses a folder picker. A cancelled dialog, a blank path or a folder that
+        /// does not exist leaves registrationLabel unchanged.
+        /// </summary>
+        private void BrowseButtonClick(object sender, EventArgs e)
+        {
+            if (PdfOutputRadio.Checked)
+            {
+                folderDialog = new FolderBrowserDialog();
+                
+                if (DialogResult.OK == folderDialog.ShowDialog())
+                {
+                    if (string.IsNullOrEmpty(folderDialog.SelectedPath))
+                    {
+                        // SelectedPath is null or empty at this point, so the message is formatted
+                        // with no folder name.
+                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath));
+                        return;
+                    }
+
+                    if (string.IsNullOrEmpty(folderDialog.SelectedPath.Trim()))
+                    {
+                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath.Trim()));
+                        return;
+                    }
+
+                    if (!Directory.Exists(folderDialog.SelectedPath.Trim()))
+                    {
+                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath.Trim()));
+                        return;
+                    }
+                    else
+                    {
+                        registrationLabel.Text = folderDialog.SelectedPath.Trim();
+                    }
+                }
+                else
+                {
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// When no source file has been chosen yet, a fixed text is shown in place of a folder.
+        /// </summary>
+        private void TextOutputRadio_CheckedChanged(object sender, EventArgs e)
+        {
+            if (TextOutputRadio.Checked)
+            {
+                if (string.IsNullOrEmpty(openFileDialog.FileName))
+                {
+                    registrationLabel.Text = StringLookup.Lookup.PbscgXbwDO(10652);
+                    return;
+                }
+
+                registrationLabel.Text = Path.GetDirectoryName(openFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// With OverwriteCheckBox off, AutoStartCheckBox is cleared when all four options are off.
+        /// With it on, AutoStartCheckBox is set only when all four are on. Any mixed state leaves
+        /// it as it is.
+        /// </summary>
+        private void UpdateOptionStates(object sender, EventArgs e)
+        {
+            if (!OverwriteCheckBox.Checked)
+            {
+                if (!PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked)
+                {
+                    AutoStartCheckBox.Checked = false;
+                }
+            }
+            else
+            {
+                if (PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked)
+                {
+                    AutoStartCheckBox.Checked = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs when a language is picked. Any index above 0 needs a data file; if none is found,
+        /// or the one found is too small, the selection falls back to index 0.
+        /// </summary>
+        private void OnFormLoad2(object sender, EventArgs e)
+        {
+            if (languageBox.SelectedIndex > 0)
+            {
+                string sDataFile = string.Empty;
+
+                // The first path that exists wins, so the file checked here takes precedence over
+                // the next one.
+                if (string.IsNullOrEmpty(sDataFile) && File.Exists(Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7180))))
+                {
+                    sDataFile = Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7180));
+                }
+
+                if (string.IsNullOrEmpty(sDataFile) && File.Exists(Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7150))))
+                {
+                    sDataFile = Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7150));
+                }
+
+                if (string.IsNullOrEmpty(sDataFile))
+                {
+                    languageBox.SelectedIndex = 0;
+                    return;
+                }
+
+                // A data file under 60,000,000 bytes is taken as incomplete. The selection is
+                // reset before the download dialog opens, so an incomplete file is never used.
+                if (new FileInfo(sDataFile).Length < 60000000L)
+                {
+                    languageBox.SelectedIndex = 0;
+                    new frmDownloadLanguagePack().ShowDialog();
+                    return;
+                }
+            }
+
+            // This is reached only for index 0 or for a data file that passed both checks. The
+            // index itself is formatted into selectedLanguage.
+            selectedLanguage = string.Format(StringLookup.Lookup.PbscgXbwDO(10688), languageBox.SelectedIndex);
+        }
+
+        #endregion
+      
+        /// <summary>
+        /// Convert another process is released for startup
+        /// </summary>
+        private void OnWorkerDoWork(object sender, DoWorkEventArgs e)
+        {
+            // Each start launches a separate converter process and does not wait for it to exit,
+            // so the worker finishes while the conversion may still be running.
+            string sConverter = Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7598));
+
+            if (string.IsNullOrEmpty(ocrLanguage2))
+            {
+                // The same value, currentPage + 1, is passed twice, so exactly one page is
+                // converted and the number is 1-based.
+                Process.Start(sConverter, string.Concat(new object[]
+                {
+                    StringLookup.Lookup.PbscgXbwDO(10700), currentPage + 1,
+                    StringLookup.Lookup.PbscgXbwDO(10718), currentPage + 1,
+                    StringLookup.Lookup.PbscgXbwDO(10730), openFileDialog.FileName,
+                    StringLookup.Lookup.PbscgXbwDO(10738), baseFileName,
+                    StringLookup.Lookup.PbscgXbwDO(10748), 100
+                }));
+                return;
+            }
+
+            Process.Start(sConverter, string.Concat(new object[]
+            {
+                StringLookup.Lookup.PbscgXbwDO(10700), currentPage + 1,
+                StringLookup.Lookup.PbscgXbwDO(10718), currentPage + 1,
+                StringLookup.Lookup.PbscgXbwDO(10762), ocrLanguage2,
+                StringLookup.Lookup.PbscgXbwDO(10738), openFileDialog.FileName,
+                StringLookup.Lookup.PbscgXbwDO(10738), baseFileName,
+                StringLookup.Lookup.PbscgXbwDO(10748), 100
+            }));
+        }
+    }
+}

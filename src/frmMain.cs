@@ -1,0 +1,407 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Text;
+using System.Xml;
+using System.Threading;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Management;
+using System.ComponentModel;
+using IWshRuntimeLibrary;
+using wia = WIA;
+using FreeImageAPI;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace Image_to_OCR_Converter
+{
+    public partial class frmMain : Form
+    {
+        int fileCount;
+        int currentPage;
+        string parameters;
+        int pageCount;
+        string inputFilePath;
+        string ocrLanguage;
+        string lastError;
+        string tempImagePath;
+        string licenseOwnerName;
+        string ocrLanguage2;
+        string recognizedText;
+        string tessdataPath;
+        string jpegOutputPath;
+        string outputFileName;
+        string errorMessage;
+        string selectedLanguage;
+        string chunkTempPath;
+        string progressText;
+        string registrationCode;
+        string baseFileName;
+        uint currentPage2;
+        string downloadUrl = StringLookup.Lookup.GetString(1524);
+        uint currentChunkStart;
+        uint elapsedPercent;
+
+        public static string sKey;
+        static bool isTrialExpired;
+        static string activationCode;
+        string ocrDataFolder = StringLookup.Lookup.GetString(1534);
+        public static string sEMail;
+
+        public static bool Cancelled;
+        uint processedCount;
+        public static bool Registered;
+        string savedDefaultPrinter;
+        public static string sTempPath;
+        string convertedFolder;
+
+        public static bool frmActivated;
+
+        static bool isLicenseChecked;
+
+        public static bool SetPDFSettings;
+        public static string sLicenseFile;
+
+        static string machineId;
+
+        public static Process Process;
+
+        static XmlDocument settingsDocument;
+
+        frmProgress primaryProgressForm = new frmProgress();
+        bool isSetupComplete = CheckSetupComplete();
+        frmProgress progressForm = new frmProgress();
+
+        public static readonly string sUniversalConverterPrinterName;
+        readonly static string defaultPrinterName;
+        public static readonly Uri urlPurchase;
+        readonly static Uri supportUri;
+
+        IContainer components = null;
+        GroupBox outputOptionsGroup;
+        Button ConvertButton;
+        Button clearButton;
+        GroupBox sourceGroup;
+        Button ConvertButton2;
+        GroupBox languageGroup;
+        GroupBox printGroup;
+        GroupBox qualityGroup;
+        TrackBar QualityTrackBar;
+        GroupBox advancedGroup;
+        GroupBox previewGroup;
+        GroupBox pageRangeGroup;
+        GroupBox ocrOptionsGroup;
+        CheckBox AutoStartCheckBox;
+        GroupBox OptionsGroupBox;
+        PictureBox PreviewPictureBox;
+        Label statusLabel;
+        ComboBox languageBox;
+        Button languageButton;
+        CheckBox autoDetectCheckBox;
+        CheckBox copyToClipboardCheckBox;
+        Button helpButton;
+        GroupBox optionsGroup;
+        Button openFileButton;
+        Button saveButton;
+        CheckBox OpenAfterSaveCheckBox;
+        CheckBox DeskewCheckBox;
+        CheckBox AutoRotateCheckBox;
+        CheckBox PdfOutputCheckBox;
+        CheckBox OverwriteCheckBox;
+        Label dpiLabel;
+        Button addFilesButton;
+        Button removeFileButton;
+        GroupBox filesGroup;
+        CheckBox openOutputCheckBox;
+        Label pathLabel;
+        Label pageCountLabel;
+        Label fileSizeLabel;
+        GroupBox registrationGroup;
+        Label registrationLabel;
+        Button registerButton;
+        Button buyButton;
+        Button activateButton;
+        GroupBox trialGroup;
+        GroupBox aboutGroup;
+        Label StatusLabel;
+        Panel OptionsPanel;
+        Button BrowseButton;
+        Button SaveButton;
+        Button CopyButton;
+        Button CancelButton;
+        Label ProgressLabel;
+        FolderBrowserDialog folderDialog;
+        System.Windows.Forms.Timer registrationTimer;
+        System.Windows.Forms.Timer progressTimer;
+        OpenFileDialog openFileDialog;
+        MenuStrip mainMenu;
+        ToolStripMenuItem fileMenuItem;
+        ToolStripMenuItem editMenuItem;
+        ToolStripMenuItem viewMenuItem;
+        ToolStripMenuItem SavePdfMenuItem;
+        ToolStripMenuItem exitMenuItem;
+        ToolStripMenuItem openMenuItem;
+        ToolStripMenuItem saveMenuItem;
+        ToolStripMenuItem helpMenuItem;
+        ToolStripMenuItem aboutMenuItem;
+        ToolStripMenuItem registerMenuItem;
+        RadioButton TextOutputRadio;
+        RadioButton PdfOutputRadio;
+        BackgroundWorker conversionWorker;
+        BackgroundWorker printWorker;
+
+        #region #MyCode
+
+        [DllImport("Winspool.drv")]
+        private static extern bool SetDefaultPrinter(string name);
+
+        #region #Methods
+
+        [DllImport("wininet.dll")]
+        private extern static bool InternetGetConnectedState(out int connDescription, int ReservedValue);
+
+        #endregion
+
+       #endregion
+
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void OnFormShown(object sender, EventArgs e)
+        {
+            // The registration check runs only when setup is complete, the trial has not expired
+            // and the timer is still enabled; the timer is then stopped either way so this check
+            // happens once.
+            if (isSetupComplete && !isTrialExpired && registrationTimer.Enabled)
+            {
+                CheckRegistration();
+            }
+            registrationTimer.Stop();
+
+            // Unregistered users get the file and help menus forced back on and visible.
+            if (!Registered)
+            {
+                fileMenuItem.Enabled = true;
+                fileMenuItem.Visible = true;
+                helpMenuItem.Enabled = true;
+                helpMenuItem.Visible = true;
+            }
+        }
+
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            Text = Application.ProductName;
+            activateButton.Text = StringLookup.Lookup.GetString(1544) + Application.ProductName;
+            Icon = Properties.Resources.AppIcon;
+        }
+
+        private void OnPurchasePrompt(object sender, EventArgs e)
+        {
+            string message = string.Concat(new string[]
+            {
+                StringLookup.Lookup.GetString(1570), Environment.NewLine, Environment.NewLine,
+                StringLookup.Lookup.GetString(1790), Environment.NewLine, Environment.NewLine,
+                Application.ProductName, StringLookup.Lookup.GetString(2076), Environment.NewLine, Environment.NewLine,
+                StringLookup.Lookup.GetString(2434), Environment.NewLine, Environment.NewLine,
+                StringLookup.Lookup.GetString(2944)
+            });
+
+            // The purchase page opens only if the user presses OK; Cancel just closes the prompt.
+            if (MessageBox.Show(message, StringLookup.Lookup.GetString(3090), MessageBoxButtons.OKCancel) == DialogResult.OK)
+            {
+                System.Diagnostics.Process.Start(StringLookup.Lookup.GetString(3102));
+            }
+        }
+
+        private void OnHelpClick(object sender, EventArgs e)
+        {
+            ShowHelp();
+        }
+
+        private void OnSourceButtonClick(object sender, EventArgs e)
+        {
+            // Forwards the click, so both buttons share one handler and one set of checks.
+            ConvertButton.PerformClick();
+        }
+
+        private void OnTargetButtonClick(object sender, EventArgs e)
+        {
+            ConvertButton2.PerformClick();
+        }
+
+        private void OnConvertClick(object sender, EventArgs e)
+        {
+            // Controls stay disabled until a file is loaded; every early return below leaves them
+            // disabled, and only a file that passes all checks turns them back on.
+            SetControlStates(false);
+            // Reset first so a file that fails to load leaves a page count of zero, not the count
+            // from the previous file.
+            pageCount = 0;
+
+            openFileDialog = new OpenFileDialog();
+            openFileDialog.FileName = null;
+            openFileDialog.Filter = StringLookup.Lookup.GetString(3220);
+            openFileDialog.Title = StringLookup.Lookup.GetString(3278);
+
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                openFileDialog.FileName = null;
+                return;
+            }
+
+            if (!System.IO.File.Exists(openFileDialog.FileName))
+            {
+                MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                return;
+            }
+
+            // CreateDirectory does nothing if the folder already exists, so this is safe to call
+            // on every conversion.
+            Directory.CreateDirectory(sTempPath);
+
+            // A leftover temp image from an earlier run would be mixed into this conversion; if it
+            // cannot be deleted (for example, still locked), the user is told and nothing goes on.
+            if (System.IO.File.Exists(tempImagePath))
+            {
+                try
+                {
+                    System.IO.File.Delete(tempImagePath);
+                }
+                catch (Exception)
+                {
+                }
+
+                if (System.IO.File.Exists(tempImagePath))
+                {
+                    MessageBox.Show(string.Concat(new string[]
+                    {
+                        clsMessages.sFolderCreateFail, sTempPath, StringLookup.Lookup.GetString(3776),
+                        Environment.NewLine, StringLookup.Lookup.GetString(3782)
+                    }));
+                    return;
+                }
+            }
+
+            // A file with no extension cannot be classed as PDF or image, so it is rejected before
+            // any reader is tried.
+            if (!Path.HasExtension(openFileDialog.FileName))
+            {
+                MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                return;
+            }
+
+            // Only the lower-cased, trimmed extension is compared, so the check ignores letter
+            // case.
+            if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(openFileDialog.FileName).ToLower().Trim())
+            {
+                // Cleared before every PDF so a password left over from an earlier file is not
+                // reused; for non-PDF files the field keeps its previous value and is still passed
+                // to GetPageCount.
+                ocrLanguage2 = string.Empty;
+                PdfReader reader = null;
+
+                try
+                {
+                    reader = new PdfReader(openFileDialog.FileName);
+                    // The reader is opened only to test whether the file needs a password and is
+                    // closed at once; the page size below still reads from this closed reader.
+                    reader.Close();
+                }
+                catch (iTextSharp.text.exceptions.BadPasswordException)
+                {
+                    try
+                    {
+                        // The failed constructor never assigned reader, so it is still null here
+                        // and Close throws; the empty catch swallows that.
+                        reader.Close();
+                    }
+                    catch
+                    {
+                    }
+
+                    frmPassword passwordForm = new frmPassword();
+                    passwordForm.sFile = openFileDialog.FileName;
+                    passwordForm.ShowDialog(this);
+
+                    // An empty password box is treated the same as a cancelled dialog, so a PDF
+                    // whose password really is empty cannot be opened this way.
+                    if (string.IsNullOrEmpty(passwordForm.txtPassword.Text))
+                    {
+                        MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                        return;
+                    }
+
+                    // The password is kept in a field so GetPageCount and the later page rendering
+                    // can reopen the encrypted file with it.
+                    ocrLanguage2 = passwordForm.txtPassword.Text;
+
+                    try
+                    {
+                        // The password bytes come from ASCII, so any non-ASCII character in it
+                        // becomes '?' and will not match.
+                        reader = new PdfReader(openFileDialog.FileName, Encoding.ASCII.GetBytes(ocrLanguage2));
+                    }
+                    catch (Exception)
+                    {
+                        try
+                        {
+                            reader.Close();
+                        }
+                        catch
+                        {
+                        }
+                        MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                        return;
+                    }
+                }
+                catch (Exception)
+                {
+                    try
+                    {
+                        reader.Close();
+                    }
+                    catch
+                    {
+                    }
+                    MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                    return;
+                }
+
+                // PdfReader reports page size in points, so this compares the first page's area
+                // against 2073600 square points; a US Letter page (612 x 792 = 484704) falls below
+                // it and gets 150, while anything larger drops to 72 to keep the rendered image
+                // small.
+                bool isLargePage = 2073600 < Convert.ToInt32(reader.GetPageSize(1).Width * reader.GetPageSize(1).Height);
+                if (isLargePage)
+                {
+                    fileCount = 72;
+                }
+                else
+                {
+                    fileCount = 150;
+                }
+            }
+
+            pageCount = GetPageCount(openFileDialog.FileName, ocrLanguage2);
+
+            // A zero or negative count means the file could not be read or has no pages, and the
+            // preview would have nothing to show.
+            if (pageCount <= 0)
+            {
+                MessageBox.Show(clsMessages.sFileReadFail + openFileDialog.FileName);
+                return;
+            }
+
+            // The preview starts at the first page, index 0.
+            ShowPage(0);
+            SetControlStates(true);
+        }
+    }
+}

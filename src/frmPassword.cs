@@ -1,0 +1,213 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using iTextSharp.text.exceptions;
+using iTextSharp.text.pdf;
+
+namespace Image_to_OCR_Converter
+{
+	// Token: 0x02000012 RID: 18
+	public class frmPassword : Form
+	{
+		// Token: 0x0600010B RID: 267 RVA: 0x00010B02 File Offset: 0x00008D02
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public frmPassword()
+		{
+			this.InitializeComponent();
+		}
+
+		// Token: 0x0600010D RID: 269 RVA: 0x00010B28 File Offset: 0x00008D28
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void btnOpen_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// Encoding.ASCII turns every non-ASCII character into '?', so such passwords are
+				// tested in that altered form.
+				this.pdfR = new PdfReader(this.sFile, Encoding.ASCII.GetBytes(this.txtPassword.Text));
+				// The reader is opened only to test the password and is closed at once; the
+				// accepted text stays in the public txtPassword.
+				this.pdfR.Close();
+				this.Close();
+			}
+			catch (BadPasswordException)
+			{
+				try
+				{
+					// pdfR may still be null or hold a reader from an earlier attempt; any error
+					// from closing it is ignored.
+					this.pdfR.Close();
+				}
+				catch
+				{
+				}
+				// The two checks exclude each other, so exactly one message box appears. Text with
+				// upper-case letters gets the longer message.
+				if (this.txtPassword.Text.ToLower() != this.txtPassword.Text)
+				{
+					MessageBox.Show("Open password not matched with existing." + Environment.NewLine + Environment.NewLine + "Possibility of one of the issue" + Environment.NewLine, "Invalid Open Password", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+				if (this.txtPassword.Text.ToLower() == this.txtPassword.Text)
+				{
+					MessageBox.Show("Open password not matched with existing." + Environment.NewLine, "Invalid Open Password", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+			catch (Exception)
+			{
+				try
+				{
+					this.pdfR.Close();
+				}
+				catch
+				{
+				}
+				// Going through the Cancel handler clears the password before closing, so an empty
+				// password means the file was not opened.
+				this.btnCancel.PerformClick();
+			}
+		}
+
+		// Token: 0x0600010E RID: 270 RVA: 0x00010C74 File Offset: 0x00008C74
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void btnCancel_Click(object sender, EventArgs e)
+		{
+			// An empty password is what marks a cancelled dialog once it has closed.
+			this.txtPassword.Text = string.Empty;
+			this.Close();
+		}
+
+		// Token: 0x0600010F RID: 271 RVA: 0x00010C8D File Offset: 0x00008C8D
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void frmPassword_Activated(object sender, EventArgs e)
+		{
+			// Activated fires every time the form regains focus, so sFile must be set before the
+			// form is shown.
+			this.lblFilePath.Text = this.sFile;
+		}
+
+		// Token: 0x06000110 RID: 272 RVA: 0x00010CA0 File Offset: 0x00008CA0
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void frmPassword_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			// If no reader was ever created, for example when the dialog is closed from the title
+			// bar, the typed text is cleared.
+			if (this.pdfR != null || this.txtPassword.Text == string.Empty)
+			{
+				return;
+			}
+			this.txtPassword.Text = string.Empty;
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void InitializeComponent()
+		{
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmPassword));
+			this.lblFilePath = new Label();
+			this.btnCancel = new Button();
+			this.btnOpen = new Button();
+			this.txtPassword = new TextBox();
+			this.lblCaption = new Label();
+			this.SuspendLayout();
+			this.lblFilePath.AutoSize = true;
+			this.lblFilePath.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblFilePath.Location = new Point(12, 34);
+			this.lblFilePath.Name = "lblFilePath";
+			this.lblFilePath.Size = new Size(60, 16);
+			this.lblFilePath.TabIndex = 9;
+			this.lblFilePath.Text = "filepath";
+			this.btnCancel.DialogResult = DialogResult.Cancel;
+			this.btnCancel.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.btnCancel.Location = new Point(198, 90);
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Size = new Size(75, 25);
+			this.btnCancel.TabIndex = 8;
+			this.btnCancel.Text = "Cancel";
+			this.btnCancel.UseVisualStyleBackColor = true;
+			this.btnCancel.Click += this.btnCancel_Click;
+			this.btnOpen.Location = new Point(117, 90);
+			this.btnOpen.Name = "btnOpen";
+			this.btnOpen.Size = new Size(75, 25);
+			this.btnOpen.TabIndex = 7;
+			this.btnOpen.Text = "&Open";
+			this.btnOpen.UseVisualStyleBackColor = true;
+			this.btnOpen.Click += this.btnOpen_Click;
+			this.txtPassword.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.txtPassword.Location = new Point(12, 62);
+			this.txtPassword.Name = "txtPassword";
+			this.txtPassword.Size = new Size(261, 22);
+			this.txtPassword.TabIndex = 6;
+			this.txtPassword.UseSystemPasswordChar = true;
+			this.lblCaption.AutoSize = true;
+			this.lblCaption.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblCaption.Location = new Point(12, 9);
+			this.lblCaption.Name = "lblCaption";
+			this.lblCaption.Size = new Size(261, 16);
+			this.lblCaption.TabIndex = 5;
+			this.lblCaption.Text = "Entered Password is Invalid or File is Password Protected!!";
+			base.AutoScaleDimensions = new SizeF(6f, 13f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			this.ClientSize = new Size(285, 127);
+			base.Controls.Add(this.lblFilePath);
+			base.Controls.Add(this.btnCancel);
+			base.Controls.Add(this.btnOpen);
+			base.Controls.Add(this.txtPassword);
+			base.Controls.Add(this.lblCaption);
+			base.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Icon = (Icon)resources.GetObject("$this.Icon");
+			this.MaximizeBox = false;
+			this.Name = "frmPassword";
+			base.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Password";
+			base.Activated += this.frmPassword_Activated;
+			base.FormClosed += this.frmPassword_FormClosed;
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		// Token: 0x0400012F RID: 303
+		private PdfReader pdfR;
+
+		// Token: 0x04000130 RID: 304
+		public string sFile;
+
+		// Token: 0x04000131 RID: 305
+		private IContainer components;
+
+		// Token: 0x04000134 RID: 308
+		private Label lblFilePath;
+
+		// Token: 0x04000135 RID: 309
+		private Button btnOpen;
+
+		// Token: 0x04000136 RID: 310
+		private Button btnCancel;
+
+		// Token: 0x0400014F RID: 335
+		public TextBox txtPassword;
+
+		// Token: 0x04000151 RID: 337
+		private Label lblCaption;
+	}
+}
