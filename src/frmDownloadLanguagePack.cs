@@ -21,8 +21,6 @@ namespace Image_to_OCR_Converter
         public frmDownloadLanguagePack()
         {
             components = null;
-            // Runs before InitializeComponent, ahead of any StringLookup call the layout makes.
-            mD1O2IDUmsf2cThXaV(this);
             InitializeComponent();
         }
         #region EVENTS
@@ -47,7 +45,7 @@ namespace Image_to_OCR_Converter
 
         private void frmDownloadLanguagePack_Load(object sender, EventArgs e)
         {
-            Icon = global::Image_to_OCR_Converter.Properties.Resources.appicon;
+            Icon = global::Image_to_OCR_Converter.Properties.Resources.AppIcon;
         }
 
         protected override void Dispose(bool disposing)

@@ -38,7 +38,7 @@ namespace Image_to_OCR_Converter
         private void frmHelpNoiseRemoval_Load(object sender, EventArgs e)
         {
             // The icon is set at load, not in InitializeComponent.
-            this.Icon = Image_to_OCR_Converter.Properties.Resources.mainic_ocr;
+            this.Icon = Image_to_OCR_Converter.Properties.Resources.AppIcon;
         }
 
         protected override void Dispose(bool disposing)

@@ -56,7 +56,7 @@ namespace Image_to_OCR_Converter
                 // A failed icon load is swallowed on its own so it never stops the reset of
                 // Cancelled below.
                 try
-                { this.Icon = Image_to_OCR_Converter.Properties.Resources.Icon; }
+                { this.Icon = Image_to_OCR_Converter.Properties.Resources.AppIcon; }
                 catch (Exception) { }
                 // Reset on every Load so a dialog shown again does not keep an earlier cancel.
                 Cancelled = false;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Image_to_OCR_Converter
@@ -150,7 +151,7 @@ namespace Image_to_OCR_Converter
 			this.pageCount = this.GetPageCount(this.openFileDialog.FileName, this.ocrLanguage2);
 
 			// - unregistered copies are limited
-			if (!this.Registered)
+			if (!Registered)
 			{
 				// Unregistered copies process at most two pages; a document of one page stays at
 				// one.
@@ -202,7 +203,7 @@ namespace Image_to_OCR_Converter
 			bool saved;
 			// A cancelled run counts as not saved even when some output files were written before
 			// cancellation.
-			if (this.Cancelled)
+			if (Cancelled)
 				saved = false;
 			else
 				saved = (this.OverwriteCheckBox.Checked && File.Exists(this.tessdataPath)) ||
@@ -270,6 +271,41 @@ namespace Image_to_OCR_Converter
 
 			MessageBox.Show(string.Concat(new string[] { clsMessages.sFileBusy, path, Environment.NewLine, Environment.NewLine, clsMessages.sWriteFail, path }));
 			return false;
+		}
+
+		// - the files that start-up requires must still be there
+		private bool CheckRequiredFiles()
+		{
+			try
+			{
+				string assemblyFolder = new FileInfo(Assembly.GetExecutingAssembly().Location).DirectoryName;
+
+				foreach (int id in new int[] { 6784, 6814, 6850, 6874, 6944, 6978, 7042, 7074, 7098, 7122 })
+					if (!File.Exists(Path.Combine(assemblyFolder, StringLookup.Lookup.Get(id))))
+						return false;
+
+				if (!File.Exists(Path.Combine(activationCode, StringLookup.Lookup.Get(7150))) &&
+				    !File.Exists(Path.Combine(activationCode, StringLookup.Lookup.Get(7180))))
+					return false;
+
+				foreach (int id in new int[] { 7210, 7236, 7264, 7288, 7314, 7338, 7360, 7384, 7408, 7434, 7462, 7490, 7516, 7544, 7572, 7598 })
+					if (!File.Exists(Path.Combine(activationCode, StringLookup.Lookup.Get(id))))
+						return false;
+
+				return File.Exists(sLicenseFile);
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		// - back to the state of a window that cannot open files
+		private void HandleMissingFiles()
+		{
+			this.ResetState();
+			this.ConvertButton.Enabled = false;
+			this.viewMenuItem.Enabled = false;
 		}
 
 		#endregion

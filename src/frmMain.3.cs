@@ -76,6 +76,28 @@ namespace Image_to_OCR_Converter
         {
             Process.Start(StringLookup.Lookup.GetString(3102));
         }
+        // - the purchase prompt is asked for while the copy is unregistered
+        private bool IsConfirmationRequired()
+        {
+            return !Registered;
+        }
+
+        // - the parts of the prompts and of the registration information
+        private object GetMessageHeader()
+        {
+            return Application.ProductName;
+        }
+
+        private object GetInfoValue()
+        {
+            return sEMail;
+        }
+
+        private object GetInfoTrailer()
+        {
+            return machineId;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowRegisterForm(object sender, EventArgs e)
         {

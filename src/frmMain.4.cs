@@ -570,5 +570,96 @@ namespace Image_to_OCR_Converter
                 MessageBox.Show(clsMessages.sFatalErr);
             }
         }
+
+        WIA.DeviceInfo wiaScanner;
+
+        // - look for a WIA scanner; with bScan, scan its pages into the scan file
+        private void InitializeWIA(bool bScan)
+        {
+            wiaScanner = null;
+            foreach (WIA.DeviceInfo device in new WIA.DeviceManager().DeviceInfos)
+            {
+                if (device.Type == WIA.WiaDeviceType.ScannerDeviceType)
+                {
+                    wiaScanner = device;
+                    break;
+                }
+            }
+
+            if (bScan && wiaScanner != null)
+            {
+                WIA.ImageFile image = (WIA.ImageFile)wiaScanner.Connect().Items[1].Transfer(WIA.FormatID.wiaFormatTIFF);
+                image.SaveFile(recognizedText);
+            }
+        }
+
+        // - a WIA scanner makes the TWAIN probing needless
+        private bool SkipScannerDetection()
+        {
+            return wiaScanner != null;
+        }
+
+        // - the scan button: scanned pages become the source, as an opened file does
+        private void OnClearClick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (File.Exists(recognizedText))
+                    File.Delete(recognizedText);
+
+                if (SkipScannerDetection())
+                    InitializeWIA(true);
+                else
+                    EZTwain.AcquireMultipageFile(Handle, recognizedText);
+            }
+            catch (Exception)
+            {
+            }
+
+            // A failed scan leaves the window, and the file it shows, as they were.
+            int scannedPages = GetPageCount(recognizedText, string.Empty);
+            if (scannedPages <= 0)
+            {
+                MessageBox.Show(clsMessages.sFileReadFail + recognizedText);
+                return;
+            }
+
+            SetControlStates(false);
+            openFileDialog.FileName = recognizedText;
+            ocrLanguage2 = string.Empty;
+            pageCount = scannedPages;
+            ShowPage(0);
+            SetControlStates(true);
+        }
+
+        // - the online check: the activation service's answer for this licence and machine
+        private void WebService()
+        {
+            try
+            {
+                string answer;
+                machineId = ReadSystemSerial();
+                isLicenseChecked = ActivationService.LicenseServer.Activate(sEMail, sKey, machineId, out answer);
+            }
+            catch (Exception)
+            {
+                isLicenseChecked = false;
+            }
+        }
+
+        // - back to the no-file state after a failure; never throws
+        private void ResetState()
+        {
+            try
+            {
+                pageCount = 0;
+                currentPage = 0;
+                openFileDialog.FileName = null;
+                SetControlStates(false);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace Image_to_OCR_Converter
         /// </summary>
         private void ShowPdfOptions(object sender, EventArgs e)
         {
-            new frmPDFOptions().ShowDialog();
+            new frmInputPDF().ShowDialog();
             if (ConvertButton2.Visible)
             {
                 ConvertButton2.Focus();
@@ -89,7 +89,7 @@ namespace Image_to_OCR_Converter
             // nothing happens on an empty or single-page document.
             if (currentPage < pageCount - 1)
             {
-                ASth9C7Oyr(pageCount - 1);
+                ShowPage(pageCount - 1);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Image_to_OCR_Converter
             // The page is never moved below index 0.
             if (0 < currentPage)
             {
-                ASth9C7Oyr(currentPage - 1);
+                ShowPage(currentPage - 1);
             }
         }
 
@@ -226,7 +226,7 @@ namespace Image_to_OCR_Converter
             // With 5 pages, Next from index 4 is ignored because 4 < 4 is false.
             if (currentPage < pageCount - 1)
             {
-                ASth9C7Oyr(currentPage + 1);
+                ShowPage(currentPage + 1);
             }
         }
 
@@ -234,7 +234,7 @@ namespace Image_to_OCR_Converter
         {
             if (0 < currentPage)
             {
-                ASth9C7Oyr(0);
+                ShowPage(0);
             }
         }
 

@@ -13,9 +13,9 @@ namespace Image_to_OCR_Converter
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateControlStates(object sender, System.EventArgs e) {
-            // The same rule holds here from the auto-rotate side. All on sets the master box, and
-            // all off clears it.
-            if (!AutoRotateCheckBox.Checked) {
+            // The same rule holds here from the auto-rotate side. With auto-rotate on, all five on
+            // sets the master box; with it off, all five off clears it.
+            if (AutoRotateCheckBox.Checked) {
                 if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked) {
                     AutoStartCheckBox.Checked = true;
                 }
@@ -128,6 +128,27 @@ namespace Image_to_OCR_Converter
             }
             gE3h3NE8vy(sTempPath);
         }
+        // - put back the default printer that the printer output replaced
+        private void QMFhGLQ3Cv() {
+            try {
+                if (string.IsNullOrEmpty(savedDefaultPrinter) || new System.Drawing.Printing.PrinterSettings().PrinterName == savedDefaultPrinter) {
+                    return;
+                }
+                if (!SetDefaultPrinter(savedDefaultPrinter) || new System.Drawing.Printing.PrinterSettings().PrinterName != savedDefaultPrinter) {
+                    new IWshRuntimeLibrary.IWshNetwork_ClassClass().SetDefaultPrinter(savedDefaultPrinter);
+                }
+            } catch (System.Exception) {
+            }
+        }
+        // - remove the temp folder and what is left in it
+        private void gE3h3NE8vy(string folder) {
+            try {
+                if (!string.IsNullOrEmpty(folder) && Directory.Exists(folder)) {
+                    Directory.Delete(folder, true);
+                }
+            } catch (System.Exception) {
+            }
+        }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ProcessImages(object sender, System.EventArgs e) {
             // The progress label is only updated while the worker is running.
@@ -141,7 +162,7 @@ namespace Image_to_OCR_Converter
             }
             // With one to three pages the label shows text only, with no percentage.
             if (3 >= pageCount) {
-                progressForm.lblText.Text = string.Concat(StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(4608));
+                progressForm.lblText.Text = string.Concat(StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(4608));
                 // This centres the label in the status group after its text, and so its width, has
                 // changed.
                 progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
@@ -161,7 +182,7 @@ namespace Image_to_OCR_Converter
                 // processedCount 4, currentPage2 3 and currentChunkStart 2 give 100 * (4+3+2+3) /
                 // 30 = 40.
                 elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(processedCount + currentPage2 + currentChunkStart + 3u) / (3 * pageCount))));
-                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
                 progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
             } else if (FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_TIFF
                 || FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_ICO
@@ -171,7 +192,7 @@ namespace Image_to_OCR_Converter
                 // currentChunkStart 2 give 100 * (1+2+2) / 10 = 50. The value is capped at 95 and
                 // never drops.
                 elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(currentPage2 + currentChunkStart + 2u) / (2 * pageCount))));
-                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), mibsh3d6ML, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
                 progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
             }
         }

@@ -198,7 +198,7 @@ namespace Image_to_OCR_Converter
 			}
 			// pageCount is recounted from the built TIFF, since the earlier branches counted the
 			// source instead.
-			pageCount = CountOcrPages(tempImagePath, ocrLanguage2);
+			pageCount = GetPageCount(tempImagePath, ocrLanguage2);
 			if (!Registered)
 			{
 				// Trial copies process at most two pages.
@@ -575,6 +575,161 @@ namespace Image_to_OCR_Converter
 			catch (Exception)
 			{
 			}
+		}
+
+#endregion
+
+#region Output Writers
+
+		// - every output goes through the OCR engine with the options chosen in the window
+		private bool RunOcrEngine(string imageFile, string outputFile, bool append)
+		{
+			parameters = string.Concat(selectedLanguage, errorMessage, ocrDataFolder, downloadUrl);
+			try
+			{
+				return OcrEngine.Engine.Recognize(imageFile, outputFile, append, parameters) && WaitForFile(outputFile);
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		// - outputs 2 to 4 are made from the first chunk and added to from the later ones
+		private bool CreatePdfOutput()
+		{
+			return RunOcrEngine(chunkTempPath, jpegOutputPath, false);
+		}
+
+		private bool AppendPdfOutput()
+		{
+			return RunOcrEngine(chunkTempPath, jpegOutputPath, true);
+		}
+
+		private bool CreateAutoRotateOutput()
+		{
+			return RunOcrEngine(chunkTempPath, licenseOwnerName, false);
+		}
+
+		private bool AppendAutoRotateOutput()
+		{
+			return RunOcrEngine(chunkTempPath, licenseOwnerName, true);
+		}
+
+		private bool CreateDeskewOutput()
+		{
+			return RunOcrEngine(chunkTempPath, inputFilePath, false);
+		}
+
+		private bool AppendDeskewOutput()
+		{
+			return RunOcrEngine(chunkTempPath, inputFilePath, true);
+		}
+
+		// - output 1 is made once from the whole document
+		private bool WriteOverwriteOutput()
+		{
+			return RunOcrEngine(tempImagePath, tessdataPath, false);
+		}
+
+		// - output 5: the converter printer, the default printer by now, prints output 2's file
+		// through Word, or WordPad without it, and writes the fifth output
+		private bool WriteOpenAfterSaveOutput()
+		{
+			try
+			{
+				string printProgram = string.IsNullOrEmpty(outputFileName) ? progressText : outputFileName;
+				if (string.IsNullOrEmpty(printProgram) || !File.Exists(jpegOutputPath))
+					return false;
+				RunProcess(printProgram, "\"" + jpegOutputPath + "\"");
+				return WaitForFile(lastError);
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+#endregion
+
+#region Helpers
+
+		private static string CombinePath(string path1, string path2)
+		{
+			return Path.Combine(path1, path2);
+		}
+
+		private static string GetFileExtension(string path)
+		{
+			return Path.GetExtension(path);
+		}
+
+		private static string ToLowerText(string text)
+		{
+			return text.ToLower();
+		}
+
+		private static string TrimText(string text)
+		{
+			return text.Trim();
+		}
+
+		private static bool ListContains(string text1, string text2)
+		{
+			return text1 == text2;
+		}
+
+		private static uint ToUInt32Value(double value)
+		{
+			return Convert.ToUInt32(value);
+		}
+
+		private static double ToDoubleValue(uint value)
+		{
+			return Convert.ToDouble(value);
+		}
+
+		private static double RoundValue(double value)
+		{
+			return Math.Round(value);
+		}
+
+		private static void ResetDialogValue(OpenFileDialog dialog, string fileName)
+		{
+			dialog.FileName = fileName;
+		}
+
+		// - the program's result files are read right after it ends
+		private static void RunProcess(string fileName, string arguments)
+		{
+			using (Process process = Process.Start(fileName, arguments))
+				process.WaitForExit();
+		}
+
+		// - true while another process holds the file
+		private static bool IsFileLocked(string path)
+		{
+			try
+			{
+				using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+					return false;
+			}
+			catch (IOException)
+			{
+				return true;
+			}
+		}
+
+		// - waits, a minute at most, for a file to exist and be free
+		private static bool WaitForFile(string path)
+		{
+			for (int wait = 0; wait < 600; wait++)
+			{
+				if (File.Exists(path) && !IsFileLocked(path))
+					return true;
+				Thread.Sleep(100);
+			}
+			return false;
 		}
 
 #endregion

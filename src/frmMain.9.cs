@@ -12,7 +12,7 @@ namespace Image_to_OCR_Converter
         /// first, then the first instance of a second management class. If neither yields a
         /// character, a fixed fallback string is returned.
         /// </summary>
-        private static string ReadSystemSerial()
+        internal static string ReadSystemSerial()
         {
             try
             {

@@ -602,7 +602,7 @@ namespace Image_to_OCR_Converter {
             this.TextOutputRadio.TabStop = true;
             this.TextOutputRadio.Text = StringLookup.Lookup.PbscgXbwDO(15322);
             this.TextOutputRadio.UseVisualStyleBackColor = true;
-            this.TextOutputRadio.CheckedChanged += new System.EventHandler(this.OnTextOutputChanged);
+            this.TextOutputRadio.CheckedChanged += new System.EventHandler(this.TextOutputRadio_CheckedChanged);
             // 
             // OptionsGroupBox
             // 
@@ -808,7 +808,7 @@ namespace Image_to_OCR_Converter {
             // registrationTimer
             // 
             this.registrationTimer.Interval = 5000;
-            this.registrationTimer.Tick += new System.EventHandler(this.OnRegistrationTimerTick);
+            this.registrationTimer.Tick += new System.EventHandler(this.OnFormShown);
             // 
             // progressTimer
             // 

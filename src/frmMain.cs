@@ -16,7 +16,6 @@ using wia = WIA;
 using FreeImageAPI;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Word = Microsoft.Office.Interop.Word;
 
 namespace Image_to_OCR_Converter
 {
@@ -46,6 +45,7 @@ namespace Image_to_OCR_Converter
         string downloadUrl = StringLookup.Lookup.GetString(1524);
         uint currentChunkStart;
         uint elapsedPercent;
+        string messageText;
 
         public static string sKey;
         static bool isTrialExpired;
@@ -65,6 +65,7 @@ namespace Image_to_OCR_Converter
         static bool isLicenseChecked;
 
         public static bool SetPDFSettings;
+        public static bool optPDFConvert;
         public static string sLicenseFile;
 
         static string machineId;
@@ -105,6 +106,7 @@ namespace Image_to_OCR_Converter
         CheckBox autoDetectCheckBox;
         CheckBox copyToClipboardCheckBox;
         Button helpButton;
+        Button aboutButton;
         GroupBox optionsGroup;
         Button openFileButton;
         Button saveButton;
@@ -165,6 +167,20 @@ namespace Image_to_OCR_Converter
         [DllImport("wininet.dll")]
         private extern static bool InternetGetConnectedState(out int connDescription, int ReservedValue);
 
+        // - whether the machine is on line; false when that cannot be told
+        private static bool CheckSetupComplete()
+        {
+            try
+            {
+                int connDescription;
+                return InternetGetConnectedState(out connDescription, 0);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
         #endregion
 
        #endregion
@@ -172,6 +188,28 @@ namespace Image_to_OCR_Converter
         public frmMain()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The messages the program shows; a path or file name is added after the ones that end
+        /// with a colon.
+        /// </summary>
+        public static class clsMessages
+        {
+            public const string sFileReadFail = "The file could not be read: ";
+            public const string sFolderCreateFail = "A temporary folder or file could not be made or removed in: ";
+            public const string sFolderLocateFail = "The output folder could not be found: ";
+            public const string sFilesMissing = "Some of the program's files are missing. Please install the program again.";
+            public const string sFileBusy = "The file is in use by another program: ";
+            public const string sWriteFail = "The file could not be written: ";
+            public const string sPermissionDenied = "The program may not write its licence file.";
+            public const string sFatalErr = "An unexpected error stopped the program's start-up.";
+        }
+
+        // - the registration timer's check: the online answer decides the registration
+        private void CheckRegistration()
+        {
+            Registered = isLicenseChecked;
         }
 
         private void OnFormShown(object sender, EventArgs e)
@@ -223,6 +261,12 @@ namespace Image_to_OCR_Converter
         private void OnHelpClick(object sender, EventArgs e)
         {
             ShowHelp();
+        }
+
+        // - the Exit item ends the program
+        private void ShowHelp()
+        {
+            Close();
         }
 
         private void OnSourceButtonClick(object sender, EventArgs e)
@@ -314,7 +358,7 @@ namespace Image_to_OCR_Converter
                     // closed at once; the page size below still reads from this closed reader.
                     reader.Close();
                 }
-                catch (iTextSharp.text.exceptions.BadPasswordException)
+                catch (iTextSharp.text.pdf.BadPasswordException)
                 {
                     try
                     {
@@ -402,6 +446,112 @@ namespace Image_to_OCR_Converter
             // The preview starts at the first page, index 0.
             ShowPage(0);
             SetControlStates(true);
+        }
+
+        // - pages in a PDF or image file; 0 when it cannot be read
+        private int GetPageCount(string file, string password)
+        {
+            FIMULTIBITMAP pages = default(FIMULTIBITMAP);
+            try
+            {
+                if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(file).ToLower().Trim())
+                {
+                    PdfReader reader = string.IsNullOrEmpty(password) ? new PdfReader(file) : new PdfReader(file, Encoding.ASCII.GetBytes(password));
+                    int count = reader.NumberOfPages;
+                    reader.Close();
+                    return count;
+                }
+
+                FREE_IMAGE_FORMAT format = FreeImage.GetFileType(file, 0);
+                if (format == FREE_IMAGE_FORMAT.FIF_TIFF || format == FREE_IMAGE_FORMAT.FIF_ICO || format == FREE_IMAGE_FORMAT.FIF_GIF)
+                {
+                    pages = FreeImage.OpenMultiBitmap(format, file, false, true, false, FREE_IMAGE_LOAD_FLAGS.DEFAULT);
+                    return pages.IsNull ? 0 : FreeImage.GetPageCount(pages);
+                }
+
+                return format == FREE_IMAGE_FORMAT.FIF_UNKNOWN ? 0 : 1;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+            finally
+            {
+                if (!pages.IsNull)
+                    FreeImage.CloseMultiBitmap(pages, FREE_IMAGE_SAVE_FLAGS.DEFAULT);
+            }
+        }
+
+        // - draw one page of the chosen file into the preview
+        private void ShowPage(int page)
+        {
+            currentPage = page;
+            string file = openFileDialog.FileName;
+            FIBITMAP bitmap = default(FIBITMAP);
+            FIMULTIBITMAP pages = default(FIMULTIBITMAP);
+
+            try
+            {
+                if (PreviewPictureBox.Image != null)
+                    PreviewPictureBox.Image = null;
+
+                string pageFile = registrationCode;
+                if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(file).ToLower().Trim())
+                {
+                    // A PDF page is rendered by the page renderer program, started by the worker
+                    // while the progress window waits for it.
+                    pageFile = string.Concat(baseFileName, StringLookup.Lookup.GetString(7690), (page + 1).ToString(StringLookup.Lookup.GetString(10588)), StringLookup.Lookup.GetString(10604));
+                    if (System.IO.File.Exists(pageFile))
+                        System.IO.File.Delete(pageFile);
+                    primaryProgressForm = new frmProgress();
+                    conversionWorker.RunWorkerAsync();
+                    if (!primaryProgressForm.IsDisposed)
+                        primaryProgressForm.ShowDialog(this);
+                    if (!WaitForFile(pageFile))
+                        throw new Exception();
+                }
+                else
+                {
+                    FREE_IMAGE_FORMAT format = FreeImage.GetFileType(file, 0);
+                    if (format == FREE_IMAGE_FORMAT.FIF_TIFF || format == FREE_IMAGE_FORMAT.FIF_ICO || format == FREE_IMAGE_FORMAT.FIF_GIF)
+                    {
+                        pages = FreeImage.OpenMultiBitmap(format, file, false, true, false, FREE_IMAGE_LOAD_FLAGS.DEFAULT);
+                        bitmap = FreeImage.LockPage(pages, page);
+                    }
+                    else
+                    {
+                        bitmap = FreeImage.Load(format, file, FREE_IMAGE_LOAD_FLAGS.DEFAULT);
+                    }
+
+                    if (bitmap.IsNull || !FreeImage.Save(FREE_IMAGE_FORMAT.FIF_PNG, bitmap, pageFile, FREE_IMAGE_SAVE_FLAGS.DEFAULT))
+                        throw new Exception();
+                }
+
+                // Read through memory, so the page file is not held open by the picture.
+                PreviewPictureBox.Image = System.Drawing.Image.FromStream(new MemoryStream(System.IO.File.ReadAllBytes(pageFile)));
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (!pages.IsNull)
+                {
+                    if (!bitmap.IsNull)
+                        FreeImage.UnlockPage(pages, bitmap, false);
+                    FreeImage.CloseMultiBitmap(pages, FREE_IMAGE_SAVE_FLAGS.DEFAULT);
+                }
+                else if (!bitmap.IsNull)
+                {
+                    FreeImage.Unload(bitmap);
+                }
+            }
+
+            ProgressLabel.Text = string.Concat(page + 1, " / ", pageCount);
+            CopyButton.Enabled = BrowseButton.Enabled = page > 0;
+            SaveButton.Enabled = CancelButton.Enabled = page < pageCount - 1;
+            OptionsPanel.Enabled = true;
+            OptionsGroupBox.Enabled = true;
         }
     }
 }

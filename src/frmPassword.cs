@@ -33,7 +33,7 @@ namespace Image_to_OCR_Converter
 				this.pdfR.Close();
 				this.Close();
 			}
-			catch (BadPasswordException)
+			catch (iTextSharp.text.pdf.BadPasswordException)
 			{
 				try
 				{
