@@ -106,6 +106,15 @@ namespace Image_to_OCR_Converter.Tests
         }
 
         [Test]
+        public void ALanguageWithoutItsDataFileFallsBackToTheFirst()
+        {
+            Ui.Set(main, "activationCode", folder);
+            ComboBox languages = Ui.Get<ComboBox>(main, "languageBox");
+            languages.SelectedIndex = 3;
+            Assert.That(languages.SelectedIndex, Is.EqualTo(0));
+        }
+
+        [Test]
         public void TheOutputBoxesAndTheMasterBoxKeepInStep()
         {
             CheckBox master = Ui.Get<CheckBox>(main, "AutoStartCheckBox");

@@ -37,13 +37,16 @@ namespace Image_to_OCR_Converter.Tests
         }
 
         [Test]
-        public void AFailedScanSaysSoAndKeepsTheOpenedFile()
+        public void WithoutAScannerTheScanButtonStaysHiddenAndAScanSaysItFailed()
         {
             string folder = Ui.NewFolder();
             frmMain main = Ui.NewMain(folder);
             OpenFileDialog dialog = Ui.Get<OpenFileDialog>(main, "openFileDialog");
             dialog.FileName = Path.Combine(folder, "opened.tif");
             Ui.Set(main, "recognizedText", Path.Combine(folder, "scan.tif"));
+            Ui.Call(main, "InitializeWIA", false);
+            Assert.That(Ui.Call(main, "SkipScannerDetection"), Is.False);
+            Assert.That(Ui.Get<Button>(main, "clearButton").Visible, Is.False);
 
             using (Dialogs dialogs = new Dialogs())
             {
