@@ -206,13 +206,13 @@ namespace Image_to_OCR_Converter
 			if (Cancelled)
 				saved = false;
 			else
-				saved = (this.OverwriteCheckBox.Checked && File.Exists(this.tessdataPath)) ||
-				        (this.PdfOutputCheckBox.Checked && File.Exists(this.jpegOutputPath)) ||
-				        (this.AutoRotateCheckBox.Checked && File.Exists(this.licenseOwnerName)) ||
-				        (this.DeskewCheckBox.Checked && File.Exists(this.inputFilePath)) ||
-				        (this.OpenAfterSaveCheckBox.Checked && File.Exists(this.lastError));
+				saved = (!this.OverwriteCheckBox.Checked || File.Exists(this.tessdataPath)) &&
+				        (!this.PdfOutputCheckBox.Checked || File.Exists(this.jpegOutputPath)) &&
+				        (!this.AutoRotateCheckBox.Checked || File.Exists(this.licenseOwnerName)) &&
+				        (!this.DeskewCheckBox.Checked || File.Exists(this.inputFilePath)) &&
+				        (!this.OpenAfterSaveCheckBox.Checked || File.Exists(this.lastError));
 
-			// Success needs just one chosen output to exist; the failure branch then lists only
+			// Success needs every chosen output to exist; the failure branch then lists only
 			// the outputs whose paths were set and are missing.
 			if (saved)
 			{

@@ -313,7 +313,7 @@ namespace Image_to_OCR_Converter
                     {
                         if (Directory.GetFiles(sTempRoot).Length > 10)
                         {
-                            Directory.Delete(sTempRoot);
+                            Directory.Delete(sTempRoot, true);
                         }
                     }
                     catch (Exception)

@@ -40,7 +40,10 @@ namespace Image_to_OCR_Converter
         /// </summary>
         private void ShowPdfOptions(object sender, EventArgs e)
         {
-            new frmInputPDF().ShowDialog();
+            using (frmInputPDF pdfOptions = new frmInputPDF())
+            {
+                pdfOptions.ShowDialog();
+            }
             if (ConvertButton2.Visible)
             {
                 ConvertButton2.Focus();

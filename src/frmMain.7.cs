@@ -174,7 +174,7 @@ namespace Image_to_OCR_Converter
                 StringLookup.Lookup.PbscgXbwDO(10700), currentPage + 1,
                 StringLookup.Lookup.PbscgXbwDO(10718), currentPage + 1,
                 StringLookup.Lookup.PbscgXbwDO(10762), ocrLanguage2,
-                StringLookup.Lookup.PbscgXbwDO(10738), openFileDialog.FileName,
+                StringLookup.Lookup.PbscgXbwDO(10730), openFileDialog.FileName,
                 StringLookup.Lookup.PbscgXbwDO(10738), baseFileName,
                 StringLookup.Lookup.PbscgXbwDO(10748), 100
             }));

@@ -185,7 +185,7 @@ namespace Image_to_OCR_Converter
 				{
 					throw new Exception();
 				}
-				if (!FreeImage.Save(FREE_IMAGE_FORMAT.FIF_TIFF, bitmap, tempImagePath, FREE_IMAGE_SAVE_FLAGS.PNG_Z_BEST_COMPRESSION))
+				if (!FreeImage.Save(FREE_IMAGE_FORMAT.FIF_TIFF, bitmap, tempImagePath, FREE_IMAGE_SAVE_FLAGS.TIFF_LZW))
 				{
 					throw new Exception();
 				}

@@ -233,7 +233,7 @@ namespace Image_to_OCR_Converter
             try
             {
                 if (ProgressLabel.Enabled)
-                    CancelButton.Enabled = false;
+                    ProgressLabel.Enabled = false;
             }
             catch (Exception)
             {

@@ -388,9 +388,10 @@ namespace Image_to_OCR_Converter
 
                     try
                     {
-                        // The password bytes come from ASCII, so any non-ASCII character in it
-                        // becomes '?' and will not match.
-                        reader = new PdfReader(openFileDialog.FileName, Encoding.ASCII.GetBytes(ocrLanguage2));
+                        // The password bytes are in PDFDocEncoding, as in frmPassword. Like the
+                        // first reader, this one is closed at once.
+                        reader = new PdfReader(openFileDialog.FileName, PdfEncodings.ConvertToBytes(ocrLanguage2, PdfObject.TEXT_PDFDOCENCODING));
+                        reader.Close();
                     }
                     catch (Exception)
                     {
@@ -456,7 +457,7 @@ namespace Image_to_OCR_Converter
             {
                 if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(file).ToLower().Trim())
                 {
-                    PdfReader reader = string.IsNullOrEmpty(password) ? new PdfReader(file) : new PdfReader(file, Encoding.ASCII.GetBytes(password));
+                    PdfReader reader = string.IsNullOrEmpty(password) ? new PdfReader(file) : new PdfReader(file, PdfEncodings.ConvertToBytes(password, PdfObject.TEXT_PDFDOCENCODING));
                     int count = reader.NumberOfPages;
                     reader.Close();
                     return count;
@@ -548,6 +549,7 @@ namespace Image_to_OCR_Converter
             }
 
             ProgressLabel.Text = string.Concat(page + 1, " / ", pageCount);
+            ProgressLabel.Enabled = true;
             CopyButton.Enabled = BrowseButton.Enabled = page > 0;
             SaveButton.Enabled = CancelButton.Enabled = page < pageCount - 1;
             OptionsPanel.Enabled = true;

@@ -25,9 +25,8 @@ namespace Image_to_OCR_Converter
 		{
 			try
 			{
-				// Encoding.ASCII turns every non-ASCII character into '?', so such passwords are
-				// tested in that altered form.
-				this.pdfR = new PdfReader(this.sFile, Encoding.ASCII.GetBytes(this.txtPassword.Text));
+				// The password bytes are in PDFDocEncoding, as the PDF standard stores them.
+				this.pdfR = new PdfReader(this.sFile, PdfEncodings.ConvertToBytes(this.txtPassword.Text, PdfObject.TEXT_PDFDOCENCODING));
 				// The reader is opened only to test the password and is closed at once; the
 				// accepted text stays in the public txtPassword.
 				this.pdfR.Close();

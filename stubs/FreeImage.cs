@@ -23,7 +23,6 @@ namespace FreeImageAPI
     public enum FREE_IMAGE_SAVE_FLAGS
     {
         DEFAULT = 0,
-        PNG_Z_BEST_COMPRESSION = 0x0009,
         TIFF_LZW = 0x4000
     }
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -90,28 +89,32 @@ namespace Image_to_OCR_Converter.Tests
             {
                 Document document = new Document();
                 PdfWriter writer = PdfWriter.GetInstance(document, stream);
-                writer.SetEncryption(Encoding.ASCII.GetBytes("secret"), Encoding.ASCII.GetBytes("owner"), PdfWriter.AllowPrinting, PdfWriter.STRENGTH128BITS);
+                writer.SetEncryption(PdfWriter.STRENGTH128BITS, "secret", "clé", PdfWriter.AllowPrinting);
                 document.Open();
                 document.Add(new Paragraph("locked"));
                 document.Close();
             }
 
-            using (frmPassword form = new frmPassword())
-            using (Dialogs dialogs = new Dialogs())
+            // The user password, and an owner password beyond ASCII.
+            foreach (string password in new[] { "secret", "clé" })
             {
-                form.sFile = pdf;
-                form.Show();
-                Button open = Ui.Get<Button>(form, "btnOpen");
+                using (frmPassword form = new frmPassword())
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    form.sFile = pdf;
+                    form.Show();
+                    Button open = Ui.Get<Button>(form, "btnOpen");
 
-                form.txtPassword.Text = "wrong";
-                open.PerformClick();
-                Assert.That(dialogs.Seen, Has.Count.EqualTo(1), "the wrong password is reported");
-                Assert.That(form.Visible, Is.True);
+                    form.txtPassword.Text = "wrong";
+                    open.PerformClick();
+                    Assert.That(dialogs.Seen, Has.Count.EqualTo(1), "the wrong password is reported");
+                    Assert.That(form.Visible, Is.True);
 
-                form.txtPassword.Text = "secret";
-                open.PerformClick();
-                Assert.That(form.Visible, Is.False);
-                Assert.That(form.txtPassword.Text, Is.EqualTo("secret"));
+                    form.txtPassword.Text = password;
+                    open.PerformClick();
+                    Assert.That(form.Visible, Is.False, password);
+                    Assert.That(form.txtPassword.Text, Is.EqualTo(password));
+                }
             }
         }
     }
