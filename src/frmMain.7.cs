@@ -31,21 +31,21 @@ namespace Image_to_OCR_Converter
                 {
                     if (string.IsNullOrEmpty(folderDialog.SelectedPath))
                     {
-                        // SelectedPath is null or empty at this point, so the message is formatted
-                        // with no folder name.
-                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath));
+                        // SelectedPath is null or empty at this point, so the message names no
+                        // folder.
+                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath);
                         return;
                     }
 
                     if (string.IsNullOrEmpty(folderDialog.SelectedPath.Trim()))
                     {
-                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath.Trim()));
+                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
                         return;
                     }
 
                     if (!Directory.Exists(folderDialog.SelectedPath.Trim()))
                     {
-                        MessageBox.Show(string.Format(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail, folderDialog.SelectedPath.Trim()));
+                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
                         return;
                     }
                     else

@@ -55,7 +55,7 @@ namespace Image_to_OCR_Converter
 						pageCount,
 						StringLookup.Lookup.GetString(10762),
 						ocrLanguage2,
-						StringLookup.Lookup.GetString(10738),
+						StringLookup.Lookup.GetString(10730),
 						openFileDialog.FileName,
 						StringLookup.Lookup.GetString(10738),
 						baseFileName,
