@@ -13,41 +13,41 @@ namespace Image_to_OCR_Converter
 		private void RunConversion( object sender, EventArgs e )
 		{
 			// - at least one output must be chosen
-			if (!this.OverwriteCheckBox.Checked &&
-			    !this.PdfOutputCheckBox.Checked &&
-			    !this.AutoRotateCheckBox.Checked &&
-			    !this.DeskewCheckBox.Checked &&
-			    !this.OpenAfterSaveCheckBox.Checked)
+			if (!this.firstOutputCheckBox.Checked &&
+			    !this.secondOutputCheckBox.Checked &&
+			    !this.thirdOutputCheckBox.Checked &&
+			    !this.fourthOutputCheckBox.Checked &&
+			    !this.fifthOutputCheckBox.Checked)
 			{
 				MessageBox.Show(StringLookup.Lookup.GetString(3952) + Environment.NewLine + Environment.NewLine + StringLookup.Lookup.GetString(4058));
 
 				// - stop auto start
-				if (this.AutoStartCheckBox.Checked)
-					this.AutoStartCheckBox.Checked = false;
+				if (this.allOutputsCheckBox.Checked)
+					this.allOutputsCheckBox.Checked = false;
 
 				return;
 			}
 
 			// - output folder must exist
-			if (!Directory.Exists(this.registrationLabel.Text))
+			if (!Directory.Exists(this.outputFolderLabel.Text))
 			{
-				MessageBox.Show(clsMessages.sFolderLocateFail + this.registrationLabel.Text);
+				MessageBox.Show(clsMessages.sFolderLocateFail + this.outputFolderLabel.Text);
 				return;
 			}
 
-			string basePath = Path.Combine(this.registrationLabel.Text, Path.GetFileNameWithoutExtension(this.openFileDialog.FileName));
+			string basePath = Path.Combine(this.outputFolderLabel.Text, Path.GetFileNameWithoutExtension(this.openFileDialog.FileName));
 
 			// ------------------------------
 
 			// - first output
-			if (this.OverwriteCheckBox.Checked)
+			if (this.firstOutputCheckBox.Checked)
 			{
 				// When the first output's default extension would collide with the source file, an
 				// existing file, the fifth output, or the fifth output's path, an alternate
 				// extension is used so the two outputs never share a path.
 				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
 				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
-				    this.OpenAfterSaveCheckBox.Checked ||
+				    this.fifthOutputCheckBox.Checked ||
 				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.lastError)
 					this.tessdataPath = basePath + StringLookup.Lookup.GetString(4186);
 				else
@@ -60,7 +60,7 @@ namespace Image_to_OCR_Converter
 				this.tessdataPath = string.Empty;
 
 			// - second output
-			if (this.PdfOutputCheckBox.Checked)
+			if (this.secondOutputCheckBox.Checked)
 			{
 				this.jpegOutputPath = basePath + StringLookup.Lookup.GetString(4206);
 
@@ -71,7 +71,7 @@ namespace Image_to_OCR_Converter
 				this.jpegOutputPath = string.Empty;
 
 			// - third output
-			if (this.AutoRotateCheckBox.Checked)
+			if (this.thirdOutputCheckBox.Checked)
 			{
 				this.licenseOwnerName = basePath + StringLookup.Lookup.GetString(4218);
 
@@ -82,7 +82,7 @@ namespace Image_to_OCR_Converter
 				this.licenseOwnerName = string.Empty;
 
 			// - fourth output
-			if (this.DeskewCheckBox.Checked)
+			if (this.fourthOutputCheckBox.Checked)
 			{
 				this.inputFilePath = basePath + StringLookup.Lookup.GetString(4230);
 
@@ -93,14 +93,14 @@ namespace Image_to_OCR_Converter
 				this.inputFilePath = string.Empty;
 
 			// - fifth output
-			if (this.OpenAfterSaveCheckBox.Checked)
+			if (this.fifthOutputCheckBox.Checked)
 			{
 				// Mirrors the first output's test so the fifth output also takes an alternate
 				// extension whenever the plain one is claimed; because the first output was
 				// resolved above, this compares against its final path.
 				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
 				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
-				    this.OverwriteCheckBox.Checked ||
+				    this.firstOutputCheckBox.Checked ||
 				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.tessdataPath)
 					this.lastError = basePath + StringLookup.Lookup.GetString(4242);
 				else
@@ -117,19 +117,19 @@ namespace Image_to_OCR_Converter
 			// - describe the chosen outputs
 			this.messageText = string.Empty;
 
-			if (this.OverwriteCheckBox.Checked)
+			if (this.firstOutputCheckBox.Checked)
 				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4294);
 
-			if (this.PdfOutputCheckBox.Checked)
+			if (this.secondOutputCheckBox.Checked)
 				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4304) : StringLookup.Lookup.GetString(4328);
 
-			if (this.AutoRotateCheckBox.Checked)
+			if (this.thirdOutputCheckBox.Checked)
 				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
 
-			if (this.DeskewCheckBox.Checked)
+			if (this.fourthOutputCheckBox.Checked)
 				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
 
-			if (this.OpenAfterSaveCheckBox.Checked)
+			if (this.fifthOutputCheckBox.Checked)
 			{
 				// The fifth output adds its own phrase only when the list is empty or lacks the
 				// joining phrase the first output added, so a shared description is not repeated.
@@ -166,7 +166,7 @@ namespace Image_to_OCR_Converter
 			this.progressTimer.Start();
 			// The worker is started before the modal progress window is shown, since ShowDialog
 			// blocks until the window is closed from outside this method.
-			this.printWorker.RunWorkerAsync();
+			this.conversionWorker.RunWorkerAsync();
 
 			try
 			{
@@ -206,11 +206,11 @@ namespace Image_to_OCR_Converter
 			if (Cancelled)
 				saved = false;
 			else
-				saved = (!this.OverwriteCheckBox.Checked || File.Exists(this.tessdataPath)) &&
-				        (!this.PdfOutputCheckBox.Checked || File.Exists(this.jpegOutputPath)) &&
-				        (!this.AutoRotateCheckBox.Checked || File.Exists(this.licenseOwnerName)) &&
-				        (!this.DeskewCheckBox.Checked || File.Exists(this.inputFilePath)) &&
-				        (!this.OpenAfterSaveCheckBox.Checked || File.Exists(this.lastError));
+				saved = (!this.firstOutputCheckBox.Checked || File.Exists(this.tessdataPath)) &&
+				        (!this.secondOutputCheckBox.Checked || File.Exists(this.jpegOutputPath)) &&
+				        (!this.thirdOutputCheckBox.Checked || File.Exists(this.licenseOwnerName)) &&
+				        (!this.fourthOutputCheckBox.Checked || File.Exists(this.inputFilePath)) &&
+				        (!this.fifthOutputCheckBox.Checked || File.Exists(this.lastError));
 
 			// Success needs every chosen output to exist; the failure branch then lists only
 			// the outputs whose paths were set and are missing.
@@ -304,8 +304,8 @@ namespace Image_to_OCR_Converter
 		private void HandleMissingFiles()
 		{
 			this.ResetState();
-			this.ConvertButton.Enabled = false;
-			this.viewMenuItem.Enabled = false;
+			this.openButton.Enabled = false;
+			this.openMenuItem.Enabled = false;
 		}
 
 		#endregion

@@ -142,17 +142,17 @@ namespace Image_to_OCR_Converter
 
                 try
                 {
-                    ConvertButton.Left = 77;
+                    openButton.Left = 77;
                     languageBox.SelectedIndex = 0;
 
                     if (isLicenseChecked) Registered = true;
 
                     if (Registered)
                     {
-                        fileMenuItem.Visible = false;
-                        fileMenuItem.Enabled = false;
-                        helpMenuItem.Visible = false;
-                        helpMenuItem.Enabled = false;
+                        registerMenuItem.Visible = false;
+                        registerMenuItem.Enabled = false;
+                        helpRegisterMenuItem.Visible = false;
+                        helpRegisterMenuItem.Enabled = false;
                     }
                 }
                 catch (Exception)
@@ -266,10 +266,10 @@ namespace Image_to_OCR_Converter
                         !Registered)
                     {
                         Registered = true;
-                        fileMenuItem.Visible = false;
-                        fileMenuItem.Enabled = false;
-                        helpMenuItem.Visible = false;
-                        helpMenuItem.Enabled = false;
+                        registerMenuItem.Visible = false;
+                        registerMenuItem.Enabled = false;
+                        helpRegisterMenuItem.Visible = false;
+                        helpRegisterMenuItem.Enabled = false;
                     }
                 }
                 catch (Exception)
@@ -498,18 +498,18 @@ namespace Image_to_OCR_Converter
                             {
                                 if (!string.IsNullOrEmpty(txtSelected.ToString().Trim()))
                                 {
-                                    this.clearButton.Enabled = true;
-                                    this.clearButton.Visible = true;
-                                    this.ConvertButton.Left = 46;
+                                    this.scanButton.Enabled = true;
+                                    this.scanButton.Visible = true;
+                                    this.openButton.Left = 46;
                                 }
                             }
                         }
                     }
                     else
                     {
-                        this.clearButton.Enabled = true;
-                        this.clearButton.Visible = true;
-                        this.ConvertButton.Left = 46;
+                        this.scanButton.Enabled = true;
+                        this.scanButton.Visible = true;
+                        this.openButton.Left = 46;
                     }
                 }
                 catch (Exception)
@@ -518,8 +518,8 @@ namespace Image_to_OCR_Converter
 
                 #endregion
 
-                this.ConvertButton.Enabled = true;
-                this.viewMenuItem.Enabled = true;
+                this.openButton.Enabled = true;
+                this.openMenuItem.Enabled = true;
                 this.Refresh();
             }
             catch (Exception)
@@ -547,9 +547,9 @@ namespace Image_to_OCR_Converter
 
                 try
                 {
-                    if (this.ConvertButton.Enabled)
+                    if (this.openButton.Enabled)
                     {
-                        this.ConvertButton.Enabled = false;
+                        this.openButton.Enabled = false;
                     }
                 }
                 catch (Exception)
@@ -558,9 +558,9 @@ namespace Image_to_OCR_Converter
 
                 try
                 {
-                    if (this.viewMenuItem.Enabled)
+                    if (this.openMenuItem.Enabled)
                     {
-                        this.viewMenuItem.Enabled = false;
+                        this.openMenuItem.Enabled = false;
                     }
                 }
                 catch (Exception)

@@ -35,8 +35,8 @@ namespace Image_to_OCR_Converter
         }
 
         /// <summary>
-        /// After the modal options dialog closes, focus goes to whichever convert button is
-        /// visible.
+        /// After the modal options dialog closes, focus goes to the convert button when it is
+        /// visible, else to the open button.
         /// </summary>
         private void ShowPdfOptions(object sender, EventArgs e)
         {
@@ -44,13 +44,13 @@ namespace Image_to_OCR_Converter
             {
                 pdfOptions.ShowDialog();
             }
-            if (ConvertButton2.Visible)
+            if (convertButton.Visible)
             {
-                ConvertButton2.Focus();
+                convertButton.Focus();
             }
             else
             {
-                ConvertButton.Focus();
+                openButton.Focus();
             }
         }
 
@@ -60,23 +60,23 @@ namespace Image_to_OCR_Converter
         /// </summary>
         private void UpdateQualityText(object sender, EventArgs e)
         {
-            if (QualityTrackBar.Value == 0)
+            if (noiseRemovalTrackBar.Value == 0)
             {
                 errorMessage = string.Empty;
             }
-            else if (QualityTrackBar.Value == 1)
+            else if (noiseRemovalTrackBar.Value == 1)
             {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
             }
-            else if (QualityTrackBar.Value == 2)
+            else if (noiseRemovalTrackBar.Value == 2)
             {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
             }
-            else if (QualityTrackBar.Value == 3)
+            else if (noiseRemovalTrackBar.Value == 3)
             {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
             }
-            else if (QualityTrackBar.Value == 4)
+            else if (noiseRemovalTrackBar.Value == 4)
             {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
             }
@@ -106,17 +106,18 @@ namespace Image_to_OCR_Converter
         }
 
         /// <summary>
-        /// Turning Open-after-save on requires registration, a complete install folder and the
-        /// virtual printer being the default. Any failed check unticks the box and returns. Turning
-        /// it off only ever clears Auto-start, and only when every other option is also off.
+        /// Turning the fifth (printer) output on requires registration, a complete install folder
+        /// and the converter printer being the default. Any failed check unticks the box and
+        /// returns. Turning it off only ever clears the master box, and only when every other
+        /// output is also off.
         /// </summary>
         private void CheckInstallation(object sender, EventArgs e)
         {
-            if (!OpenAfterSaveCheckBox.Checked)
+            if (!fifthOutputCheckBox.Checked)
             {
-                if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked)
+                if (!firstOutputCheckBox.Checked && !secondOutputCheckBox.Checked && !thirdOutputCheckBox.Checked && !fourthOutputCheckBox.Checked)
                 {
-                    AutoStartCheckBox.Checked = false;
+                    allOutputsCheckBox.Checked = false;
                 }
                 return;
             }
@@ -126,7 +127,7 @@ namespace Image_to_OCR_Converter
                 MessageBox.Show(string.Concat(StringLookup.Lookup.PbscgXbwDO(8678), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(8808)), Text, MessageBoxButtons.OK);
                 frmRegister registerForm = new frmRegister();
                 registerForm.ShowDialog();
-                OpenAfterSaveCheckBox.Checked = false;
+                fifthOutputCheckBox.Checked = false;
                 return;
             }
 
@@ -146,7 +147,7 @@ namespace Image_to_OCR_Converter
                 MessageBox.Show(string.Concat(new string[] { StringLookup.Lookup.PbscgXbwDO(8990), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9110), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9240) }), Text, MessageBoxButtons.OK);
                 frmDownloadUniversalConverter downloadForm = new frmDownloadUniversalConverter();
                 downloadForm.ShowDialog();
-                OpenAfterSaveCheckBox.Checked = false;
+                fifthOutputCheckBox.Checked = false;
                 return;
             }
 
@@ -207,20 +208,20 @@ namespace Image_to_OCR_Converter
             if (string.IsNullOrEmpty(new PrinterSettings().PrinterName) || sUniversalConverterPrinterName != new PrinterSettings().PrinterName.Trim())
             {
                 MessageBox.Show(string.Concat(StringLookup.Lookup.PbscgXbwDO(9344), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9240)));
-                OpenAfterSaveCheckBox.Checked = false;
+                fifthOutputCheckBox.Checked = false;
                 return;
             }
 
-            // Printer output needs PDF output, so that option is forced on.
-            if (!PdfOutputCheckBox.Checked)
+            // The printer output prints the second output's file, so that output is forced on.
+            if (!secondOutputCheckBox.Checked)
             {
-                PdfOutputCheckBox.Checked = true;
+                secondOutputCheckBox.Checked = true;
             }
-            // Auto-start turns on only when all five related options are checked.
-            // UpdateOptionStates2 applies the same rule from the Deskew side.
-            if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked)
+            // The master box turns on only when all five outputs are checked. The other output
+            // boxes' handlers apply the same rule from their side.
+            if (firstOutputCheckBox.Checked && secondOutputCheckBox.Checked && thirdOutputCheckBox.Checked && fourthOutputCheckBox.Checked)
             {
-                AutoStartCheckBox.Checked = true;
+                allOutputsCheckBox.Checked = true;
             }
         }
 
@@ -242,24 +243,24 @@ namespace Image_to_OCR_Converter
         }
 
         /// <summary>
-        /// This is the Deskew counterpart of the Auto-start sync. Auto-start is set only when all
-        /// five options are on and cleared only when all five are off. Mixed states leave it
-        /// unchanged.
+        /// This is the fourth output's side of the master box sync. The master box is set only
+        /// when all five outputs are on and cleared only when all five are off. Mixed states leave
+        /// it unchanged.
         /// </summary>
         private void UpdateOptionStates2(object sender, EventArgs e)
         {
-            if (DeskewCheckBox.Checked)
+            if (fourthOutputCheckBox.Checked)
             {
-                if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && OpenAfterSaveCheckBox.Checked)
+                if (firstOutputCheckBox.Checked && secondOutputCheckBox.Checked && thirdOutputCheckBox.Checked && fifthOutputCheckBox.Checked)
                 {
-                    AutoStartCheckBox.Checked = true;
+                    allOutputsCheckBox.Checked = true;
                 }
             }
             else
             {
-                if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !OpenAfterSaveCheckBox.Checked)
+                if (!firstOutputCheckBox.Checked && !secondOutputCheckBox.Checked && !thirdOutputCheckBox.Checked && !fifthOutputCheckBox.Checked)
                 {
-                    AutoStartCheckBox.Checked = false;
+                    allOutputsCheckBox.Checked = false;
                 }
             }
         }

@@ -13,37 +13,37 @@ namespace Image_to_OCR_Converter
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateControlStates(object sender, System.EventArgs e) {
-            // The same rule holds here from the auto-rotate side. With auto-rotate on, all five on
-            // sets the master box; with it off, all five off clears it.
-            if (AutoRotateCheckBox.Checked) {
-                if (OverwriteCheckBox.Checked && PdfOutputCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked) {
-                    AutoStartCheckBox.Checked = true;
+            // The same rule holds here from the third output's side. With it on, all five on sets
+            // the master box; with it off, all five off clears it.
+            if (thirdOutputCheckBox.Checked) {
+                if (firstOutputCheckBox.Checked && secondOutputCheckBox.Checked && fourthOutputCheckBox.Checked && fifthOutputCheckBox.Checked) {
+                    allOutputsCheckBox.Checked = true;
                 }
-            } else if (!OverwriteCheckBox.Checked && !PdfOutputCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked) {
-                AutoStartCheckBox.Checked = false;
+            } else if (!firstOutputCheckBox.Checked && !secondOutputCheckBox.Checked && !fourthOutputCheckBox.Checked && !fifthOutputCheckBox.Checked) {
+                allOutputsCheckBox.Checked = false;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplyOptionStates(object sender, System.EventArgs e) {
-            // Open-after-save is cleared whenever PDF output is off, so both are never on together
-            // through this handler.
-            if (!PdfOutputCheckBox.Checked) {
-                if (OpenAfterSaveCheckBox.Checked) {
-                    OpenAfterSaveCheckBox.Checked = false;
+            // The fifth output is cleared whenever the second is off, so the fifth is never on
+            // without the second through this handler.
+            if (!secondOutputCheckBox.Checked) {
+                if (fifthOutputCheckBox.Checked) {
+                    fifthOutputCheckBox.Checked = false;
                 }
-                // The master box is cleared only when every option is off, and set only when every
-                // option is on. Mixed states leave it unchanged.
-                if (!OverwriteCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked) {
-                    AutoStartCheckBox.Checked = false;
+                // The master box is cleared only when every output is off, and set only when every
+                // output is on. Mixed states leave it unchanged.
+                if (!firstOutputCheckBox.Checked && !thirdOutputCheckBox.Checked && !fourthOutputCheckBox.Checked && !fifthOutputCheckBox.Checked) {
+                    allOutputsCheckBox.Checked = false;
                 }
-            } else if (OverwriteCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked) {
-                AutoStartCheckBox.Checked = true;
+            } else if (firstOutputCheckBox.Checked && thirdOutputCheckBox.Checked && fourthOutputCheckBox.Checked && fifthOutputCheckBox.Checked) {
+                allOutputsCheckBox.Checked = true;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ResetRecognizedText(object sender, System.EventArgs e) {
             // An unchecked box leaves the field empty rather than null.
-            if (copyToClipboardCheckBox.Checked) {
+            if (secondOcrOptionCheckBox.Checked) {
                 downloadUrl = StringLookup.Lookup.PbscgXbwDO(1524);
             } else {
                 downloadUrl = string.Empty;
@@ -51,7 +51,7 @@ namespace Image_to_OCR_Converter
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnHelpMenuClick(object sender, System.EventArgs e) {
-            fileMenuItem.ShowDropDown();
+            registerMenuItem.ShowDropDown();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowConfirmationDialog(object sender, System.EventArgs e) {
@@ -66,15 +66,15 @@ namespace Image_to_OCR_Converter
         private void UpdateLanguageSelection(object sender, System.EventArgs e) {
             // Track bar positions outside 0 to 4 fall through to the empty value, the same as
             // position 0.
-            if (QualityTrackBar.Value == 0) {
+            if (noiseRemovalTrackBar.Value == 0) {
                 errorMessage = string.Empty;
-            } else if (QualityTrackBar.Value == 1) {
+            } else if (noiseRemovalTrackBar.Value == 1) {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
-            } else if (QualityTrackBar.Value == 2) {
+            } else if (noiseRemovalTrackBar.Value == 2) {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
-            } else if (QualityTrackBar.Value == 3) {
+            } else if (noiseRemovalTrackBar.Value == 3) {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
-            } else if (QualityTrackBar.Value == 4) {
+            } else if (noiseRemovalTrackBar.Value == 4) {
                 errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
             } else {
                 errorMessage = string.Empty;
@@ -82,30 +82,30 @@ namespace Image_to_OCR_Converter
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RefreshRegistrationControls(object sender, System.EventArgs e) {
-            // The master box pushes its state to every option. Open-after-save is only switched on
-            // when registered and the three strings are non-empty. Setting these boxes raises
-            // their own change handlers.
-            if (AutoStartCheckBox.Checked) {
-                OverwriteCheckBox.Checked = true;
-                PdfOutputCheckBox.Checked = true;
-                AutoRotateCheckBox.Checked = true;
-                DeskewCheckBox.Checked = true;
-                // If any condition fails, open-after-save keeps its current state rather than
+            // The master box pushes its state to every output. The fifth (printer) output is only
+            // switched on when registered and the converter printer and a print program were
+            // found. Setting these boxes raises their own change handlers.
+            if (allOutputsCheckBox.Checked) {
+                firstOutputCheckBox.Checked = true;
+                secondOutputCheckBox.Checked = true;
+                thirdOutputCheckBox.Checked = true;
+                fourthOutputCheckBox.Checked = true;
+                // If any condition fails, the fifth output keeps its current state rather than
                 // being cleared.
                 if (Registered && !string.IsNullOrEmpty(convertedFolder) && !string.IsNullOrEmpty(outputFileName) && !string.IsNullOrEmpty(progressText)) {
-                    OpenAfterSaveCheckBox.Checked = true;
+                    fifthOutputCheckBox.Checked = true;
                 }
             } else {
-                OverwriteCheckBox.Checked = false;
-                OpenAfterSaveCheckBox.Checked = false;
-                PdfOutputCheckBox.Checked = false;
-                AutoRotateCheckBox.Checked = false;
-                DeskewCheckBox.Checked = false;
+                firstOutputCheckBox.Checked = false;
+                fifthOutputCheckBox.Checked = false;
+                secondOutputCheckBox.Checked = false;
+                thirdOutputCheckBox.Checked = false;
+                fourthOutputCheckBox.Checked = false;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateOutputLanguage(object sender, System.EventArgs e) {
-            if (autoDetectCheckBox.Checked) {
+            if (firstOcrOptionCheckBox.Checked) {
                 ocrDataFolder = StringLookup.Lookup.PbscgXbwDO(1534);
             } else {
                 ocrDataFolder = string.Empty;
@@ -152,7 +152,7 @@ namespace Image_to_OCR_Converter
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ProcessImages(object sender, System.EventArgs e) {
             // The progress label is only updated while the worker is running.
-            if (!printWorker.IsBusy) {
+            if (!conversionWorker.IsBusy) {
                 return;
             }
             // Zero pages is skipped because the percentage formulas below divide by the page

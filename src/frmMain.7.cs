@@ -18,12 +18,12 @@ namespace Image_to_OCR_Converter
         #region event methods
 
         /// <summary>
-        /// Only PDF output uses a folder picker. A cancelled dialog, a blank path or a folder that
-        /// does not exist leaves registrationLabel unchanged.
+        /// Only the chosen-folder choice uses a folder picker. A cancelled dialog, a blank path or a
+        /// folder that does not exist leaves outputFolderLabel unchanged.
         /// </summary>
         private void BrowseButtonClick(object sender, EventArgs e)
         {
-            if (PdfOutputRadio.Checked)
+            if (chosenFolderRadio.Checked)
             {
                 folderDialog = new FolderBrowserDialog();
                 
@@ -50,7 +50,7 @@ namespace Image_to_OCR_Converter
                     }
                     else
                     {
-                        registrationLabel.Text = folderDialog.SelectedPath.Trim();
+                        outputFolderLabel.Text = folderDialog.SelectedPath.Trim();
                     }
                 }
                 else
@@ -65,37 +65,37 @@ namespace Image_to_OCR_Converter
         /// </summary>
         private void TextOutputRadio_CheckedChanged(object sender, EventArgs e)
         {
-            if (TextOutputRadio.Checked)
+            if (sourceFolderRadio.Checked)
             {
                 if (string.IsNullOrEmpty(openFileDialog.FileName))
                 {
-                    registrationLabel.Text = StringLookup.Lookup.PbscgXbwDO(10652);
+                    outputFolderLabel.Text = StringLookup.Lookup.PbscgXbwDO(10652);
                     return;
                 }
 
-                registrationLabel.Text = Path.GetDirectoryName(openFileDialog.FileName);
+                outputFolderLabel.Text = Path.GetDirectoryName(openFileDialog.FileName);
             }
         }
 
         /// <summary>
-        /// With OverwriteCheckBox off, AutoStartCheckBox is cleared when all four options are off.
-        /// With it on, AutoStartCheckBox is set only when all four are on. Any mixed state leaves
-        /// it as it is.
+        /// With firstOutputCheckBox off, allOutputsCheckBox is cleared when the other four outputs
+        /// are off. With it on, allOutputsCheckBox is set only when the other four are on. Any mixed
+        /// state leaves it as it is.
         /// </summary>
         private void UpdateOptionStates(object sender, EventArgs e)
         {
-            if (!OverwriteCheckBox.Checked)
+            if (!firstOutputCheckBox.Checked)
             {
-                if (!PdfOutputCheckBox.Checked && !AutoRotateCheckBox.Checked && !DeskewCheckBox.Checked && !OpenAfterSaveCheckBox.Checked)
+                if (!secondOutputCheckBox.Checked && !thirdOutputCheckBox.Checked && !fourthOutputCheckBox.Checked && !fifthOutputCheckBox.Checked)
                 {
-                    AutoStartCheckBox.Checked = false;
+                    allOutputsCheckBox.Checked = false;
                 }
             }
             else
             {
-                if (PdfOutputCheckBox.Checked && AutoRotateCheckBox.Checked && DeskewCheckBox.Checked && OpenAfterSaveCheckBox.Checked)
+                if (secondOutputCheckBox.Checked && thirdOutputCheckBox.Checked && fourthOutputCheckBox.Checked && fifthOutputCheckBox.Checked)
                 {
-                    AutoStartCheckBox.Checked = true;
+                    allOutputsCheckBox.Checked = true;
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace Image_to_OCR_Converter
         #endregion
       
         /// <summary>
-        /// Convert another process is released for startup
+        /// Renders the previewed PDF page to an image through the page renderer program.
         /// </summary>
         private void OnWorkerDoWork(object sender, DoWorkEventArgs e)
         {

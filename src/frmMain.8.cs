@@ -337,20 +337,20 @@ namespace Image_to_OCR_Converter
 				// Each output is created on the first chunk and appended on later ones. If a write
 				// fails, the checkbox is cleared, so later chunks and the final purchase check
 				// skip that output.
-				if (PdfOutputCheckBox.Checked && !Cancelled)
+				if (secondOutputCheckBox.Checked && !Cancelled)
 				{
 					if (!File.Exists(jpegOutputPath))
 					{
 						if (!CreatePdfOutput())
 						{
-							PdfOutputCheckBox.Checked = false;
+							secondOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
 						if (!AppendPdfOutput())
 						{
-							PdfOutputCheckBox.Checked = false;
+							secondOutputCheckBox.Checked = false;
 						}
 					}
 					// Opens the result only on the last chunk, where chunkStart >= pageCount - 3.
@@ -362,20 +362,20 @@ namespace Image_to_OCR_Converter
 						Thread.Sleep(2000);
 					}
 				}
-				if (DeskewCheckBox.Checked && !Cancelled)
+				if (fourthOutputCheckBox.Checked && !Cancelled)
 				{
 					if (!File.Exists(inputFilePath))
 					{
 						if (!CreateDeskewOutput())
 						{
-							DeskewCheckBox.Checked = false;
+							fourthOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
 						if (!AppendDeskewOutput())
 						{
-							DeskewCheckBox.Checked = false;
+							fourthOutputCheckBox.Checked = false;
 						}
 					}
 					if ((long)chunkStart >= pageCount - 3 && File.Exists(inputFilePath) && openOutputCheckBox.Checked && !IsFileLocked(inputFilePath))
@@ -384,20 +384,20 @@ namespace Image_to_OCR_Converter
 						Thread.Sleep(2000);
 					}
 				}
-				if (AutoRotateCheckBox.Checked && !Cancelled)
+				if (thirdOutputCheckBox.Checked && !Cancelled)
 				{
 					if (!File.Exists(licenseOwnerName))
 					{
 						if (!CreateAutoRotateOutput())
 						{
-							AutoRotateCheckBox.Checked = false;
+							thirdOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
 						if (!AppendAutoRotateOutput())
 						{
-							AutoRotateCheckBox.Checked = false;
+							thirdOutputCheckBox.Checked = false;
 						}
 					}
 					if ((long)chunkStart >= pageCount - 3 && File.Exists(licenseOwnerName) && openOutputCheckBox.Checked && !IsFileLocked(licenseOwnerName))
@@ -411,25 +411,25 @@ namespace Image_to_OCR_Converter
 			sourcePages.SetNull();
 			// These outputs are written once, after every chunk and after the source TIFF is
 			// closed.
-			if (OverwriteCheckBox.Checked && !Cancelled)
+			if (firstOutputCheckBox.Checked && !Cancelled)
 			{
 				if (!WriteOverwriteOutput())
 				{
-					OverwriteCheckBox.Checked = false;
+					firstOutputCheckBox.Checked = false;
 				}
-				if (OverwriteCheckBox.Checked && File.Exists(tessdataPath) && openOutputCheckBox.Checked && !IsFileLocked(tessdataPath))
+				if (firstOutputCheckBox.Checked && File.Exists(tessdataPath) && openOutputCheckBox.Checked && !IsFileLocked(tessdataPath))
 				{
 					Process.Start(tessdataPath);
 					Thread.Sleep(2000);
 				}
 			}
-			if (OpenAfterSaveCheckBox.Checked && !Cancelled)
+			if (fifthOutputCheckBox.Checked && !Cancelled)
 			{
 				if (!WriteOpenAfterSaveOutput())
 				{
-					OpenAfterSaveCheckBox.Checked = false;
+					fifthOutputCheckBox.Checked = false;
 				}
-				if (OpenAfterSaveCheckBox.Checked && File.Exists(lastError) && openOutputCheckBox.Checked && !IsFileLocked(lastError))
+				if (fifthOutputCheckBox.Checked && File.Exists(lastError) && openOutputCheckBox.Checked && !IsFileLocked(lastError))
 				{
 					Process.Start(lastError);
 					Thread.Sleep(2000);
@@ -481,7 +481,7 @@ namespace Image_to_OCR_Converter
 			}
 			// The purchase page opens only for an unregistered, uncancelled run that produced at
 			// least one selected output.
-			if (!Registered && !Cancelled && ((OverwriteCheckBox.Checked && File.Exists(tessdataPath)) || (PdfOutputCheckBox.Checked && File.Exists(jpegOutputPath)) || (AutoRotateCheckBox.Checked && File.Exists(licenseOwnerName)) || (DeskewCheckBox.Checked && File.Exists(inputFilePath)) || (OpenAfterSaveCheckBox.Checked && File.Exists(lastError))))
+			if (!Registered && !Cancelled && ((firstOutputCheckBox.Checked && File.Exists(tessdataPath)) || (secondOutputCheckBox.Checked && File.Exists(jpegOutputPath)) || (thirdOutputCheckBox.Checked && File.Exists(licenseOwnerName)) || (fourthOutputCheckBox.Checked && File.Exists(inputFilePath)) || (fifthOutputCheckBox.Checked && File.Exists(lastError))))
 			{
 				Process.Start(urlPurchase.ToString());
 				Thread.Sleep(2000);

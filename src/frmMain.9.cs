@@ -115,36 +115,36 @@ namespace Image_to_OCR_Converter
         {
             // Unchecking and rechecking the selected radio raises CheckedChanged twice. This lets
             // its handler re-run without changing the user's choice.
-            if (TextOutputRadio.Checked)
+            if (sourceFolderRadio.Checked)
             {
                 try
                 {
-                    TextOutputRadio.Checked = false;
+                    sourceFolderRadio.Checked = false;
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    TextOutputRadio.Checked = true;
+                    sourceFolderRadio.Checked = true;
                 }
                 catch (Exception)
                 {
                 }
             }
 
-            if (PdfOutputRadio.Checked)
+            if (chosenFolderRadio.Checked)
             {
                 try
                 {
-                    PdfOutputRadio.Checked = false;
+                    chosenFolderRadio.Checked = false;
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    PdfOutputRadio.Checked = true;
+                    chosenFolderRadio.Checked = true;
                 }
                 catch (Exception)
                 {
@@ -157,16 +157,16 @@ namespace Image_to_OCR_Converter
             {
                 try
                 {
-                    if (!ConvertButton2.Enabled)
-                        ConvertButton2.Enabled = true;
+                    if (!convertButton.Enabled)
+                        convertButton.Enabled = true;
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    if (!SavePdfMenuItem.Enabled)
-                        SavePdfMenuItem.Enabled = true;
+                    if (!convertMenuItem.Enabled)
+                        convertMenuItem.Enabled = true;
                 }
                 catch (Exception)
                 {
@@ -189,7 +189,7 @@ namespace Image_to_OCR_Converter
                 }
                 try
                 {
-                    StatusLabel.Text = openFileDialog.FileName;
+                    sourceFileLabel.Text = openFileDialog.FileName;
                 }
                 catch (Exception)
                 {
@@ -201,16 +201,16 @@ namespace Image_to_OCR_Converter
 
             try
             {
-                if (SavePdfMenuItem.Enabled)
-                    SavePdfMenuItem.Enabled = false;
+                if (convertMenuItem.Enabled)
+                    convertMenuItem.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (ConvertButton2.Enabled)
-                    ConvertButton2.Enabled = false;
+                if (convertButton.Enabled)
+                    convertButton.Enabled = false;
             }
             catch (Exception)
             {
@@ -225,70 +225,70 @@ namespace Image_to_OCR_Converter
             }
             try
             {
-                ProgressLabel.Text = StringLookup.Lookup.PbscgXbwDO(12146);
+                pagePositionLabel.Text = StringLookup.Lookup.PbscgXbwDO(12146);
             }
             catch (Exception)
             {
             }
             try
             {
-                if (ProgressLabel.Enabled)
-                    ProgressLabel.Enabled = false;
+                if (pagePositionLabel.Enabled)
+                    pagePositionLabel.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (CopyButton.Enabled)
-                    CopyButton.Enabled = false;
+                if (firstPageButton.Enabled)
+                    firstPageButton.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (BrowseButton.Enabled)
-                    BrowseButton.Enabled = false;
+                if (previousPageButton.Enabled)
+                    previousPageButton.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (SaveButton.Enabled)
-                    SaveButton.Enabled = false;
+                if (nextPageButton.Enabled)
+                    nextPageButton.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (CancelButton.Enabled)
-                    CancelButton.Enabled = false;
+                if (lastPageButton.Enabled)
+                    lastPageButton.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (OptionsPanel.Enabled)
-                    OptionsPanel.Enabled = false;
+                if (pageButtonsPanel.Enabled)
+                    pageButtonsPanel.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                if (OptionsGroupBox.Enabled)
-                    OptionsGroupBox.Enabled = false;
+                if (previewGroup.Enabled)
+                    previewGroup.Enabled = false;
             }
             catch (Exception)
             {
             }
             try
             {
-                StatusLabel.Text = StringLookup.Lookup.PbscgXbwDO(12172);
+                sourceFileLabel.Text = StringLookup.Lookup.PbscgXbwDO(12172);
             }
             catch (Exception)
             {

@@ -11,499 +11,499 @@ namespace Image_to_OCR_Converter {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
-            this.outputOptionsGroup = new System.Windows.Forms.GroupBox();
-            this.clearButton = new System.Windows.Forms.Button();
-            this.ConvertButton = new System.Windows.Forms.Button();
-            this.sourceGroup = new System.Windows.Forms.GroupBox();
-            this.ConvertButton2 = new System.Windows.Forms.Button();
-            this.languageGroup = new System.Windows.Forms.GroupBox();
-            this.advancedGroup = new System.Windows.Forms.GroupBox();
-            this.helpButton = new System.Windows.Forms.Button();
-            this.AutoStartCheckBox = new System.Windows.Forms.CheckBox();
-            this.optionsGroup = new System.Windows.Forms.GroupBox();
-            this.openFileButton = new System.Windows.Forms.Button();
-            this.saveButton = new System.Windows.Forms.Button();
-            this.OpenAfterSaveCheckBox = new System.Windows.Forms.CheckBox();
-            this.DeskewCheckBox = new System.Windows.Forms.CheckBox();
-            this.AutoRotateCheckBox = new System.Windows.Forms.CheckBox();
-            this.PdfOutputCheckBox = new System.Windows.Forms.CheckBox();
-            this.OverwriteCheckBox = new System.Windows.Forms.CheckBox();
-            this.printGroup = new System.Windows.Forms.GroupBox();
-            this.removeFileButton = new System.Windows.Forms.Button();
+            this.openGroup = new System.Windows.Forms.GroupBox();
+            this.scanButton = new System.Windows.Forms.Button();
+            this.openButton = new System.Windows.Forms.Button();
+            this.convertGroup = new System.Windows.Forms.GroupBox();
+            this.convertButton = new System.Windows.Forms.Button();
+            this.outputsGroup = new System.Windows.Forms.GroupBox();
+            this.allOutputsGroup = new System.Windows.Forms.GroupBox();
+            this.allOutputsInfoButton = new System.Windows.Forms.Button();
+            this.allOutputsCheckBox = new System.Windows.Forms.CheckBox();
+            this.outputBoxesGroup = new System.Windows.Forms.GroupBox();
+            this.secondOutputInfoButton = new System.Windows.Forms.Button();
+            this.fifthOutputInfoButton = new System.Windows.Forms.Button();
+            this.fifthOutputCheckBox = new System.Windows.Forms.CheckBox();
+            this.fourthOutputCheckBox = new System.Windows.Forms.CheckBox();
+            this.thirdOutputCheckBox = new System.Windows.Forms.CheckBox();
+            this.secondOutputCheckBox = new System.Windows.Forms.CheckBox();
+            this.firstOutputCheckBox = new System.Windows.Forms.CheckBox();
+            this.ocrGroup = new System.Windows.Forms.GroupBox();
+            this.pdfOptionsInfoButton = new System.Windows.Forms.Button();
+            this.noiseRemovalGroup = new System.Windows.Forms.GroupBox();
+            this.noiseRemovalHelpButton = new System.Windows.Forms.Button();
+            this.noiseScaleRightLabel = new System.Windows.Forms.Label();
+            this.noiseScaleMiddleLabel = new System.Windows.Forms.Label();
+            this.noiseScaleLeftLabel = new System.Windows.Forms.Label();
+            this.noiseRemovalLabel = new System.Windows.Forms.Label();
+            this.noiseRemovalTrackBar = new System.Windows.Forms.TrackBar();
+            this.pdfOptionsButton = new System.Windows.Forms.Button();
             this.ocrOptionsGroup = new System.Windows.Forms.GroupBox();
-            this.registerButton = new System.Windows.Forms.Button();
-            this.fileSizeLabel = new System.Windows.Forms.Label();
-            this.pageCountLabel = new System.Windows.Forms.Label();
-            this.pathLabel = new System.Windows.Forms.Label();
-            this.dpiLabel = new System.Windows.Forms.Label();
-            this.QualityTrackBar = new System.Windows.Forms.TrackBar();
-            this.addFilesButton = new System.Windows.Forms.Button();
-            this.pageRangeGroup = new System.Windows.Forms.GroupBox();
-            this.copyToClipboardCheckBox = new System.Windows.Forms.CheckBox();
-            this.autoDetectCheckBox = new System.Windows.Forms.CheckBox();
-            this.previewGroup = new System.Windows.Forms.GroupBox();
-            this.aboutButton = new System.Windows.Forms.Button();
+            this.secondOcrOptionCheckBox = new System.Windows.Forms.CheckBox();
+            this.firstOcrOptionCheckBox = new System.Windows.Forms.CheckBox();
+            this.languageGroup = new System.Windows.Forms.GroupBox();
+            this.languageInfoButton = new System.Windows.Forms.Button();
             this.languageBox = new System.Windows.Forms.ComboBox();
-            this.statusLabel = new System.Windows.Forms.Label();
-            this.qualityGroup = new System.Windows.Forms.GroupBox();
-            this.PdfOutputRadio = new System.Windows.Forms.RadioButton();
-            this.TextOutputRadio = new System.Windows.Forms.RadioButton();
-            this.OptionsGroupBox = new System.Windows.Forms.GroupBox();
-            this.OptionsPanel = new System.Windows.Forms.Panel();
-            this.ProgressLabel = new System.Windows.Forms.Label();
-            this.BrowseButton = new System.Windows.Forms.Button();
-            this.SaveButton = new System.Windows.Forms.Button();
-            this.CopyButton = new System.Windows.Forms.Button();
-            this.CancelButton = new System.Windows.Forms.Button();
+            this.languageLabel = new System.Windows.Forms.Label();
+            this.outputFolderChoiceGroup = new System.Windows.Forms.GroupBox();
+            this.chosenFolderRadio = new System.Windows.Forms.RadioButton();
+            this.sourceFolderRadio = new System.Windows.Forms.RadioButton();
+            this.previewGroup = new System.Windows.Forms.GroupBox();
+            this.pageButtonsPanel = new System.Windows.Forms.Panel();
+            this.pagePositionLabel = new System.Windows.Forms.Label();
+            this.previousPageButton = new System.Windows.Forms.Button();
+            this.nextPageButton = new System.Windows.Forms.Button();
+            this.firstPageButton = new System.Windows.Forms.Button();
+            this.lastPageButton = new System.Windows.Forms.Button();
             this.PreviewPictureBox = new System.Windows.Forms.PictureBox();
-            this.filesGroup = new System.Windows.Forms.GroupBox();
-            this.buyButton = new System.Windows.Forms.Button();
+            this.openOutputsGroup = new System.Windows.Forms.GroupBox();
+            this.openOutputsInfoButton = new System.Windows.Forms.Button();
             this.openOutputCheckBox = new System.Windows.Forms.CheckBox();
-            this.registrationGroup = new System.Windows.Forms.GroupBox();
-            this.registrationLabel = new System.Windows.Forms.Label();
-            this.activateButton = new System.Windows.Forms.Button();
-            this.trialGroup = new System.Windows.Forms.GroupBox();
-            this.aboutGroup = new System.Windows.Forms.GroupBox();
-            this.StatusLabel = new System.Windows.Forms.Label();
+            this.outputFolderGroup = new System.Windows.Forms.GroupBox();
+            this.outputFolderLabel = new System.Windows.Forms.Label();
+            this.purchaseButton = new System.Windows.Forms.Button();
+            this.purchaseGroup = new System.Windows.Forms.GroupBox();
+            this.sourceFileGroup = new System.Windows.Forms.GroupBox();
+            this.sourceFileLabel = new System.Windows.Forms.Label();
             this.folderDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.registrationTimer = new System.Windows.Forms.Timer(this.components);
             this.progressTimer = new System.Windows.Forms.Timer(this.components);
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.mainMenu = new System.Windows.Forms.MenuStrip();
-            this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SavePdfMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.registerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.convertMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.makerPageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registrationInfoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pageRenderWorker = new System.ComponentModel.BackgroundWorker();
             this.conversionWorker = new System.ComponentModel.BackgroundWorker();
-            this.printWorker = new System.ComponentModel.BackgroundWorker();
-            this.outputOptionsGroup.SuspendLayout();
-            this.sourceGroup.SuspendLayout();
-            this.languageGroup.SuspendLayout();
-            this.advancedGroup.SuspendLayout();
-            this.optionsGroup.SuspendLayout();
-            this.printGroup.SuspendLayout();
+            this.openGroup.SuspendLayout();
+            this.convertGroup.SuspendLayout();
+            this.outputsGroup.SuspendLayout();
+            this.allOutputsGroup.SuspendLayout();
+            this.outputBoxesGroup.SuspendLayout();
+            this.ocrGroup.SuspendLayout();
+            this.noiseRemovalGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.noiseRemovalTrackBar)).BeginInit();
             this.ocrOptionsGroup.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.QualityTrackBar)).BeginInit();
-            this.pageRangeGroup.SuspendLayout();
+            this.languageGroup.SuspendLayout();
+            this.outputFolderChoiceGroup.SuspendLayout();
             this.previewGroup.SuspendLayout();
-            this.qualityGroup.SuspendLayout();
-            this.OptionsGroupBox.SuspendLayout();
-            this.OptionsPanel.SuspendLayout();
+            this.pageButtonsPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PreviewPictureBox)).BeginInit();
-            this.filesGroup.SuspendLayout();
-            this.registrationGroup.SuspendLayout();
-            this.trialGroup.SuspendLayout();
-            this.aboutGroup.SuspendLayout();
+            this.openOutputsGroup.SuspendLayout();
+            this.outputFolderGroup.SuspendLayout();
+            this.purchaseGroup.SuspendLayout();
+            this.sourceFileGroup.SuspendLayout();
             this.mainMenu.SuspendLayout();
             this.SuspendLayout();
             // 
-            // outputOptionsGroup
+            // openGroup
             // 
-            this.outputOptionsGroup.Controls.Add(this.clearButton);
-            this.outputOptionsGroup.Controls.Add(this.ConvertButton);
-            this.outputOptionsGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.outputOptionsGroup.Location = new System.Drawing.Point(12, 81);
-            this.outputOptionsGroup.Name = StringLookup.Lookup.PbscgXbwDO(12918);
-            this.outputOptionsGroup.Size = new System.Drawing.Size(184, 105);
-            this.outputOptionsGroup.TabIndex = 0;
-            this.outputOptionsGroup.TabStop = false;
-            this.outputOptionsGroup.Text = StringLookup.Lookup.PbscgXbwDO(12936);
+            this.openGroup.Controls.Add(this.scanButton);
+            this.openGroup.Controls.Add(this.openButton);
+            this.openGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.openGroup.Location = new System.Drawing.Point(12, 81);
+            this.openGroup.Name = StringLookup.Lookup.PbscgXbwDO(12918);
+            this.openGroup.Size = new System.Drawing.Size(184, 105);
+            this.openGroup.TabIndex = 0;
+            this.openGroup.TabStop = false;
+            this.openGroup.Text = StringLookup.Lookup.PbscgXbwDO(12936);
             // 
-            // clearButton
+            // scanButton
             // 
-            this.clearButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.clearButton.Enabled = false;
-            this.clearButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.clearButton.Location = new System.Drawing.Point(6, 74);
-            this.clearButton.Name = StringLookup.Lookup.PbscgXbwDO(12974);
-            this.clearButton.Size = new System.Drawing.Size(172, 25);
-            this.clearButton.TabIndex = 1;
-            this.clearButton.Text = StringLookup.Lookup.PbscgXbwDO(12992);
-            this.clearButton.UseVisualStyleBackColor = true;
-            this.clearButton.Visible = false;
-            this.clearButton.Click += new System.EventHandler(this.OnClearClick);
+            this.scanButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.scanButton.Enabled = false;
+            this.scanButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.scanButton.Location = new System.Drawing.Point(6, 74);
+            this.scanButton.Name = StringLookup.Lookup.PbscgXbwDO(12974);
+            this.scanButton.Size = new System.Drawing.Size(172, 25);
+            this.scanButton.TabIndex = 1;
+            this.scanButton.Text = StringLookup.Lookup.PbscgXbwDO(12992);
+            this.scanButton.UseVisualStyleBackColor = true;
+            this.scanButton.Visible = false;
+            this.scanButton.Click += new System.EventHandler(this.OnClearClick);
             // 
-            // ConvertButton
+            // openButton
             // 
-            this.ConvertButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertIcon;
-            this.ConvertButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.ConvertButton.Enabled = false;
-            this.ConvertButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ConvertButton.Location = new System.Drawing.Point(6, 22);
-            this.ConvertButton.Name = StringLookup.Lookup.PbscgXbwDO(13016);
-            this.ConvertButton.Size = new System.Drawing.Size(172, 46);
-            this.ConvertButton.TabIndex = 0;
-            this.ConvertButton.Text = StringLookup.Lookup.PbscgXbwDO(13034);
-            this.ConvertButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.ConvertButton.UseVisualStyleBackColor = true;
-            this.ConvertButton.Click += new System.EventHandler(this.OnConvertClick);
+            this.openButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertIcon;
+            this.openButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.openButton.Enabled = false;
+            this.openButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.openButton.Location = new System.Drawing.Point(6, 22);
+            this.openButton.Name = StringLookup.Lookup.PbscgXbwDO(13016);
+            this.openButton.Size = new System.Drawing.Size(172, 46);
+            this.openButton.TabIndex = 0;
+            this.openButton.Text = StringLookup.Lookup.PbscgXbwDO(13034);
+            this.openButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.openButton.UseVisualStyleBackColor = true;
+            this.openButton.Click += new System.EventHandler(this.OnConvertClick);
             // 
-            // sourceGroup
+            // convertGroup
             // 
-            this.sourceGroup.Controls.Add(this.ConvertButton2);
-            this.sourceGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.sourceGroup.Location = new System.Drawing.Point(202, 81);
-            this.sourceGroup.Name = StringLookup.Lookup.PbscgXbwDO(13064);
-            this.sourceGroup.Size = new System.Drawing.Size(184, 105);
-            this.sourceGroup.TabIndex = 2;
-            this.sourceGroup.TabStop = false;
-            this.sourceGroup.Text = StringLookup.Lookup.PbscgXbwDO(13082);
+            this.convertGroup.Controls.Add(this.convertButton);
+            this.convertGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.convertGroup.Location = new System.Drawing.Point(202, 81);
+            this.convertGroup.Name = StringLookup.Lookup.PbscgXbwDO(13064);
+            this.convertGroup.Size = new System.Drawing.Size(184, 105);
+            this.convertGroup.TabIndex = 2;
+            this.convertGroup.TabStop = false;
+            this.convertGroup.Text = StringLookup.Lookup.PbscgXbwDO(13082);
             // 
-            // ConvertButton2
+            // convertButton
             // 
-            this.ConvertButton2.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertAllIcon;
-            this.ConvertButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.ConvertButton2.Enabled = false;
-            this.ConvertButton2.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ConvertButton2.Location = new System.Drawing.Point(6, 22);
-            this.ConvertButton2.Name = StringLookup.Lookup.PbscgXbwDO(13110);
-            this.ConvertButton2.Size = new System.Drawing.Size(172, 77);
-            this.ConvertButton2.TabIndex = 0;
-            this.ConvertButton2.Text = StringLookup.Lookup.PbscgXbwDO(13128);
-            this.ConvertButton2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.ConvertButton2.UseVisualStyleBackColor = true;
-            this.ConvertButton2.Click += new System.EventHandler(this.RunConversion);
+            this.convertButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertAllIcon;
+            this.convertButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.convertButton.Enabled = false;
+            this.convertButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.convertButton.Location = new System.Drawing.Point(6, 22);
+            this.convertButton.Name = StringLookup.Lookup.PbscgXbwDO(13110);
+            this.convertButton.Size = new System.Drawing.Size(172, 77);
+            this.convertButton.TabIndex = 0;
+            this.convertButton.Text = StringLookup.Lookup.PbscgXbwDO(13128);
+            this.convertButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.convertButton.UseVisualStyleBackColor = true;
+            this.convertButton.Click += new System.EventHandler(this.RunConversion);
             // 
-            // languageGroup
+            // outputsGroup
             // 
-            this.languageGroup.Controls.Add(this.advancedGroup);
-            this.languageGroup.Controls.Add(this.optionsGroup);
-            this.languageGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.languageGroup.Location = new System.Drawing.Point(12, 192);
-            this.languageGroup.Name = StringLookup.Lookup.PbscgXbwDO(13158);
-            this.languageGroup.Size = new System.Drawing.Size(155, 212);
-            this.languageGroup.TabIndex = 1;
-            this.languageGroup.TabStop = false;
-            this.languageGroup.Text = StringLookup.Lookup.PbscgXbwDO(13180);
+            this.outputsGroup.Controls.Add(this.allOutputsGroup);
+            this.outputsGroup.Controls.Add(this.outputBoxesGroup);
+            this.outputsGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.outputsGroup.Location = new System.Drawing.Point(12, 192);
+            this.outputsGroup.Name = StringLookup.Lookup.PbscgXbwDO(13158);
+            this.outputsGroup.Size = new System.Drawing.Size(155, 212);
+            this.outputsGroup.TabIndex = 1;
+            this.outputsGroup.TabStop = false;
+            this.outputsGroup.Text = StringLookup.Lookup.PbscgXbwDO(13180);
             // 
-            // advancedGroup
+            // allOutputsGroup
             // 
-            this.advancedGroup.Controls.Add(this.helpButton);
-            this.advancedGroup.Controls.Add(this.AutoStartCheckBox);
-            this.advancedGroup.Location = new System.Drawing.Point(6, 162);
-            this.advancedGroup.Name = StringLookup.Lookup.PbscgXbwDO(13206);
-            this.advancedGroup.Size = new System.Drawing.Size(143, 44);
-            this.advancedGroup.TabIndex = 0;
-            this.advancedGroup.TabStop = false;
+            this.allOutputsGroup.Controls.Add(this.allOutputsInfoButton);
+            this.allOutputsGroup.Controls.Add(this.allOutputsCheckBox);
+            this.allOutputsGroup.Location = new System.Drawing.Point(6, 162);
+            this.allOutputsGroup.Name = StringLookup.Lookup.PbscgXbwDO(13206);
+            this.allOutputsGroup.Size = new System.Drawing.Size(143, 44);
+            this.allOutputsGroup.TabIndex = 0;
+            this.allOutputsGroup.TabStop = false;
             // 
-            // helpButton
+            // allOutputsInfoButton
             // 
-            this.helpButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.helpButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.helpButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.helpButton.Location = new System.Drawing.Point(116, 15);
-            this.helpButton.Name = StringLookup.Lookup.PbscgXbwDO(13234);
-            this.helpButton.Size = new System.Drawing.Size(21, 21);
-            this.helpButton.TabIndex = 24;
-            this.helpButton.TabStop = false;
-            this.helpButton.UseVisualStyleBackColor = true;
-            this.helpButton.Click += new System.EventHandler(this.ShowNotice);
+            this.allOutputsInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.allOutputsInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.allOutputsInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.allOutputsInfoButton.Location = new System.Drawing.Point(116, 15);
+            this.allOutputsInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(13234);
+            this.allOutputsInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.allOutputsInfoButton.TabIndex = 24;
+            this.allOutputsInfoButton.TabStop = false;
+            this.allOutputsInfoButton.UseVisualStyleBackColor = true;
+            this.allOutputsInfoButton.Click += new System.EventHandler(this.ShowNotice);
             // 
-            // AutoStartCheckBox
+            // allOutputsCheckBox
             // 
-            this.AutoStartCheckBox.AutoSize = true;
-            this.AutoStartCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AutoStartCheckBox.Location = new System.Drawing.Point(6, 19);
-            this.AutoStartCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13262);
-            this.AutoStartCheckBox.Size = new System.Drawing.Size(80, 17);
-            this.AutoStartCheckBox.TabIndex = 8;
-            this.AutoStartCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13290);
-            this.AutoStartCheckBox.UseVisualStyleBackColor = true;
-            this.AutoStartCheckBox.CheckedChanged += new System.EventHandler(this.RefreshRegistrationControls);
+            this.allOutputsCheckBox.AutoSize = true;
+            this.allOutputsCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.allOutputsCheckBox.Location = new System.Drawing.Point(6, 19);
+            this.allOutputsCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13262);
+            this.allOutputsCheckBox.Size = new System.Drawing.Size(80, 17);
+            this.allOutputsCheckBox.TabIndex = 8;
+            this.allOutputsCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13290);
+            this.allOutputsCheckBox.UseVisualStyleBackColor = true;
+            this.allOutputsCheckBox.CheckedChanged += new System.EventHandler(this.RefreshRegistrationControls);
             // 
-            // optionsGroup
+            // outputBoxesGroup
             // 
-            this.optionsGroup.Controls.Add(this.openFileButton);
-            this.optionsGroup.Controls.Add(this.saveButton);
-            this.optionsGroup.Controls.Add(this.OpenAfterSaveCheckBox);
-            this.optionsGroup.Controls.Add(this.DeskewCheckBox);
-            this.optionsGroup.Controls.Add(this.AutoRotateCheckBox);
-            this.optionsGroup.Controls.Add(this.PdfOutputCheckBox);
-            this.optionsGroup.Controls.Add(this.OverwriteCheckBox);
-            this.optionsGroup.Location = new System.Drawing.Point(6, 22);
-            this.optionsGroup.Name = StringLookup.Lookup.PbscgXbwDO(13314);
-            this.optionsGroup.Size = new System.Drawing.Size(143, 134);
-            this.optionsGroup.TabIndex = 0;
-            this.optionsGroup.TabStop = false;
+            this.outputBoxesGroup.Controls.Add(this.secondOutputInfoButton);
+            this.outputBoxesGroup.Controls.Add(this.fifthOutputInfoButton);
+            this.outputBoxesGroup.Controls.Add(this.fifthOutputCheckBox);
+            this.outputBoxesGroup.Controls.Add(this.fourthOutputCheckBox);
+            this.outputBoxesGroup.Controls.Add(this.thirdOutputCheckBox);
+            this.outputBoxesGroup.Controls.Add(this.secondOutputCheckBox);
+            this.outputBoxesGroup.Controls.Add(this.firstOutputCheckBox);
+            this.outputBoxesGroup.Location = new System.Drawing.Point(6, 22);
+            this.outputBoxesGroup.Name = StringLookup.Lookup.PbscgXbwDO(13314);
+            this.outputBoxesGroup.Size = new System.Drawing.Size(143, 134);
+            this.outputBoxesGroup.TabIndex = 0;
+            this.outputBoxesGroup.TabStop = false;
             // 
-            // openFileButton
+            // secondOutputInfoButton
             // 
-            this.openFileButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.openFileButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.openFileButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.openFileButton.Location = new System.Drawing.Point(116, 16);
-            this.openFileButton.Name = StringLookup.Lookup.PbscgXbwDO(13344);
-            this.openFileButton.Size = new System.Drawing.Size(21, 21);
-            this.openFileButton.TabIndex = 26;
-            this.openFileButton.TabStop = false;
-            this.openFileButton.UseVisualStyleBackColor = true;
-            this.openFileButton.Click += new System.EventHandler(this.ConfirmAndStart);
+            this.secondOutputInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.secondOutputInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.secondOutputInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.secondOutputInfoButton.Location = new System.Drawing.Point(116, 16);
+            this.secondOutputInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(13344);
+            this.secondOutputInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.secondOutputInfoButton.TabIndex = 26;
+            this.secondOutputInfoButton.TabStop = false;
+            this.secondOutputInfoButton.UseVisualStyleBackColor = true;
+            this.secondOutputInfoButton.Click += new System.EventHandler(this.ConfirmAndStart);
             // 
-            // saveButton
+            // fifthOutputInfoButton
             // 
-            this.saveButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.saveButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.saveButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.saveButton.Location = new System.Drawing.Point(116, 107);
-            this.saveButton.Name = StringLookup.Lookup.PbscgXbwDO(13362);
-            this.saveButton.Size = new System.Drawing.Size(21, 21);
-            this.saveButton.TabIndex = 25;
-            this.saveButton.TabStop = false;
-            this.saveButton.UseVisualStyleBackColor = true;
-            this.saveButton.Click += new System.EventHandler(this.OnPurchasePrompt);
+            this.fifthOutputInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.fifthOutputInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.fifthOutputInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fifthOutputInfoButton.Location = new System.Drawing.Point(116, 107);
+            this.fifthOutputInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(13362);
+            this.fifthOutputInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.fifthOutputInfoButton.TabIndex = 25;
+            this.fifthOutputInfoButton.TabStop = false;
+            this.fifthOutputInfoButton.UseVisualStyleBackColor = true;
+            this.fifthOutputInfoButton.Click += new System.EventHandler(this.OnPurchasePrompt);
             // 
-            // OpenAfterSaveCheckBox
+            // fifthOutputCheckBox
             // 
-            this.OpenAfterSaveCheckBox.AutoSize = true;
-            this.OpenAfterSaveCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OpenAfterSaveCheckBox.Location = new System.Drawing.Point(6, 111);
-            this.OpenAfterSaveCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13378);
-            this.OpenAfterSaveCheckBox.Size = new System.Drawing.Size(95, 17);
-            this.OpenAfterSaveCheckBox.TabIndex = 7;
-            this.OpenAfterSaveCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13394);
-            this.OpenAfterSaveCheckBox.UseVisualStyleBackColor = true;
-            this.OpenAfterSaveCheckBox.CheckedChanged += new System.EventHandler(this.CheckInstallation);
+            this.fifthOutputCheckBox.AutoSize = true;
+            this.fifthOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fifthOutputCheckBox.Location = new System.Drawing.Point(6, 111);
+            this.fifthOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13378);
+            this.fifthOutputCheckBox.Size = new System.Drawing.Size(95, 17);
+            this.fifthOutputCheckBox.TabIndex = 7;
+            this.fifthOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13394);
+            this.fifthOutputCheckBox.UseVisualStyleBackColor = true;
+            this.fifthOutputCheckBox.CheckedChanged += new System.EventHandler(this.CheckInstallation);
             // 
-            // DeskewCheckBox
+            // fourthOutputCheckBox
             // 
-            this.DeskewCheckBox.AutoSize = true;
-            this.DeskewCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DeskewCheckBox.Location = new System.Drawing.Point(6, 42);
-            this.DeskewCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13424);
-            this.DeskewCheckBox.Size = new System.Drawing.Size(56, 17);
-            this.DeskewCheckBox.TabIndex = 6;
-            this.DeskewCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4372);
-            this.DeskewCheckBox.UseVisualStyleBackColor = true;
-            this.DeskewCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates2);
+            this.fourthOutputCheckBox.AutoSize = true;
+            this.fourthOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fourthOutputCheckBox.Location = new System.Drawing.Point(6, 42);
+            this.fourthOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13424);
+            this.fourthOutputCheckBox.Size = new System.Drawing.Size(56, 17);
+            this.fourthOutputCheckBox.TabIndex = 6;
+            this.fourthOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4372);
+            this.fourthOutputCheckBox.UseVisualStyleBackColor = true;
+            this.fourthOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates2);
             // 
-            // AutoRotateCheckBox
+            // thirdOutputCheckBox
             // 
-            this.AutoRotateCheckBox.AutoSize = true;
-            this.AutoRotateCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AutoRotateCheckBox.Location = new System.Drawing.Point(6, 65);
-            this.AutoRotateCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13442);
-            this.AutoRotateCheckBox.Size = new System.Drawing.Size(47, 17);
-            this.AutoRotateCheckBox.TabIndex = 5;
-            this.AutoRotateCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4344);
-            this.AutoRotateCheckBox.UseVisualStyleBackColor = true;
-            this.AutoRotateCheckBox.CheckedChanged += new System.EventHandler(this.UpdateControlStates);
+            this.thirdOutputCheckBox.AutoSize = true;
+            this.thirdOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.thirdOutputCheckBox.Location = new System.Drawing.Point(6, 65);
+            this.thirdOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13442);
+            this.thirdOutputCheckBox.Size = new System.Drawing.Size(47, 17);
+            this.thirdOutputCheckBox.TabIndex = 5;
+            this.thirdOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4344);
+            this.thirdOutputCheckBox.UseVisualStyleBackColor = true;
+            this.thirdOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateControlStates);
             // 
-            // PdfOutputCheckBox
+            // secondOutputCheckBox
             // 
-            this.PdfOutputCheckBox.AutoSize = true;
-            this.PdfOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.PdfOutputCheckBox.Location = new System.Drawing.Point(6, 19);
-            this.PdfOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13460);
-            this.PdfOutputCheckBox.Size = new System.Drawing.Size(81, 17);
-            this.PdfOutputCheckBox.TabIndex = 4;
-            this.PdfOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4304);
-            this.PdfOutputCheckBox.UseVisualStyleBackColor = true;
-            this.PdfOutputCheckBox.CheckedChanged += new System.EventHandler(this.ApplyOptionStates);
+            this.secondOutputCheckBox.AutoSize = true;
+            this.secondOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.secondOutputCheckBox.Location = new System.Drawing.Point(6, 19);
+            this.secondOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13460);
+            this.secondOutputCheckBox.Size = new System.Drawing.Size(81, 17);
+            this.secondOutputCheckBox.TabIndex = 4;
+            this.secondOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4304);
+            this.secondOutputCheckBox.UseVisualStyleBackColor = true;
+            this.secondOutputCheckBox.CheckedChanged += new System.EventHandler(this.ApplyOptionStates);
             // 
-            // OverwriteCheckBox
+            // firstOutputCheckBox
             // 
-            this.OverwriteCheckBox.AutoSize = true;
-            this.OverwriteCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OverwriteCheckBox.Location = new System.Drawing.Point(6, 88);
-            this.OverwriteCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13478);
-            this.OverwriteCheckBox.Size = new System.Drawing.Size(104, 17);
-            this.OverwriteCheckBox.TabIndex = 3;
-            this.OverwriteCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4262);
-            this.OverwriteCheckBox.UseVisualStyleBackColor = true;
-            this.OverwriteCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates);
+            this.firstOutputCheckBox.AutoSize = true;
+            this.firstOutputCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.firstOutputCheckBox.Location = new System.Drawing.Point(6, 88);
+            this.firstOutputCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(13478);
+            this.firstOutputCheckBox.Size = new System.Drawing.Size(104, 17);
+            this.firstOutputCheckBox.TabIndex = 3;
+            this.firstOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4262);
+            this.firstOutputCheckBox.UseVisualStyleBackColor = true;
+            this.firstOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates);
             // 
-            // printGroup
+            // ocrGroup
             // 
-            this.printGroup.Controls.Add(this.removeFileButton);
-            this.printGroup.Controls.Add(this.ocrOptionsGroup);
-            this.printGroup.Controls.Add(this.addFilesButton);
-            this.printGroup.Controls.Add(this.pageRangeGroup);
-            this.printGroup.Controls.Add(this.previewGroup);
-            this.printGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.printGroup.Location = new System.Drawing.Point(173, 192);
-            this.printGroup.Name = StringLookup.Lookup.PbscgXbwDO(13514);
-            this.printGroup.Size = new System.Drawing.Size(213, 273);
-            this.printGroup.TabIndex = 2;
-            this.printGroup.TabStop = false;
-            this.printGroup.Text = StringLookup.Lookup.PbscgXbwDO(13538);
+            this.ocrGroup.Controls.Add(this.pdfOptionsInfoButton);
+            this.ocrGroup.Controls.Add(this.noiseRemovalGroup);
+            this.ocrGroup.Controls.Add(this.pdfOptionsButton);
+            this.ocrGroup.Controls.Add(this.ocrOptionsGroup);
+            this.ocrGroup.Controls.Add(this.languageGroup);
+            this.ocrGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ocrGroup.Location = new System.Drawing.Point(173, 192);
+            this.ocrGroup.Name = StringLookup.Lookup.PbscgXbwDO(13514);
+            this.ocrGroup.Size = new System.Drawing.Size(213, 273);
+            this.ocrGroup.TabIndex = 2;
+            this.ocrGroup.TabStop = false;
+            this.ocrGroup.Text = StringLookup.Lookup.PbscgXbwDO(13538);
             // 
-            // removeFileButton
+            // pdfOptionsInfoButton
             // 
-            this.removeFileButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.removeFileButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.removeFileButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.removeFileButton.Location = new System.Drawing.Point(180, 242);
-            this.removeFileButton.Name = StringLookup.Lookup.PbscgXbwDO(13556);
-            this.removeFileButton.Size = new System.Drawing.Size(21, 21);
-            this.removeFileButton.TabIndex = 27;
-            this.removeFileButton.TabStop = false;
-            this.removeFileButton.UseVisualStyleBackColor = true;
-            this.removeFileButton.Click += new System.EventHandler(this.ShowInfo);
+            this.pdfOptionsInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.pdfOptionsInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pdfOptionsInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pdfOptionsInfoButton.Location = new System.Drawing.Point(180, 242);
+            this.pdfOptionsInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(13556);
+            this.pdfOptionsInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.pdfOptionsInfoButton.TabIndex = 27;
+            this.pdfOptionsInfoButton.TabStop = false;
+            this.pdfOptionsInfoButton.UseVisualStyleBackColor = true;
+            this.pdfOptionsInfoButton.Click += new System.EventHandler(this.ShowInfo);
+            // 
+            // noiseRemovalGroup
+            // 
+            this.noiseRemovalGroup.Controls.Add(this.noiseRemovalHelpButton);
+            this.noiseRemovalGroup.Controls.Add(this.noiseScaleRightLabel);
+            this.noiseRemovalGroup.Controls.Add(this.noiseScaleMiddleLabel);
+            this.noiseRemovalGroup.Controls.Add(this.noiseScaleLeftLabel);
+            this.noiseRemovalGroup.Controls.Add(this.noiseRemovalLabel);
+            this.noiseRemovalGroup.Controls.Add(this.noiseRemovalTrackBar);
+            this.noiseRemovalGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseRemovalGroup.Location = new System.Drawing.Point(6, 135);
+            this.noiseRemovalGroup.Name = StringLookup.Lookup.PbscgXbwDO(13586);
+            this.noiseRemovalGroup.Size = new System.Drawing.Size(201, 101);
+            this.noiseRemovalGroup.TabIndex = 3;
+            this.noiseRemovalGroup.TabStop = false;
+            this.noiseRemovalGroup.Text = StringLookup.Lookup.PbscgXbwDO(13606);
+            // 
+            // noiseRemovalHelpButton
+            // 
+            this.noiseRemovalHelpButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.noiseRemovalHelpButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.noiseRemovalHelpButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseRemovalHelpButton.Location = new System.Drawing.Point(174, 62);
+            this.noiseRemovalHelpButton.Name = StringLookup.Lookup.PbscgXbwDO(13652);
+            this.noiseRemovalHelpButton.Size = new System.Drawing.Size(21, 21);
+            this.noiseRemovalHelpButton.TabIndex = 25;
+            this.noiseRemovalHelpButton.TabStop = false;
+            this.noiseRemovalHelpButton.UseVisualStyleBackColor = true;
+            this.noiseRemovalHelpButton.Click += new System.EventHandler(this.ShowNoiseRemovalHelp);
+            // 
+            // noiseScaleRightLabel
+            // 
+            this.noiseScaleRightLabel.AutoSize = true;
+            this.noiseScaleRightLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseScaleRightLabel.Location = new System.Drawing.Point(139, 38);
+            this.noiseScaleRightLabel.Name = StringLookup.Lookup.PbscgXbwDO(13672);
+            this.noiseScaleRightLabel.Size = new System.Drawing.Size(29, 13);
+            this.noiseScaleRightLabel.TabIndex = 30;
+            this.noiseScaleRightLabel.Text = StringLookup.Lookup.PbscgXbwDO(13690);
+            // 
+            // noiseScaleMiddleLabel
+            // 
+            this.noiseScaleMiddleLabel.AutoSize = true;
+            this.noiseScaleMiddleLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseScaleMiddleLabel.Location = new System.Drawing.Point(64, 38);
+            this.noiseScaleMiddleLabel.Name = StringLookup.Lookup.PbscgXbwDO(13702);
+            this.noiseScaleMiddleLabel.Size = new System.Drawing.Size(44, 13);
+            this.noiseScaleMiddleLabel.TabIndex = 29;
+            this.noiseScaleMiddleLabel.Text = StringLookup.Lookup.PbscgXbwDO(13724);
+            // 
+            // noiseScaleLeftLabel
+            // 
+            this.noiseScaleLeftLabel.AutoSize = true;
+            this.noiseScaleLeftLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseScaleLeftLabel.Location = new System.Drawing.Point(6, 38);
+            this.noiseScaleLeftLabel.Name = StringLookup.Lookup.PbscgXbwDO(13740);
+            this.noiseScaleLeftLabel.Size = new System.Drawing.Size(41, 13);
+            this.noiseScaleLeftLabel.TabIndex = 28;
+            this.noiseScaleLeftLabel.Text = StringLookup.Lookup.PbscgXbwDO(13764);
+            // 
+            // noiseRemovalLabel
+            // 
+            this.noiseRemovalLabel.AutoSize = true;
+            this.noiseRemovalLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noiseRemovalLabel.Location = new System.Drawing.Point(6, 16);
+            this.noiseRemovalLabel.Name = StringLookup.Lookup.PbscgXbwDO(13782);
+            this.noiseRemovalLabel.Size = new System.Drawing.Size(189, 13);
+            this.noiseRemovalLabel.TabIndex = 4;
+            this.noiseRemovalLabel.Text = StringLookup.Lookup.PbscgXbwDO(13810);
+            // 
+            // noiseRemovalTrackBar
+            // 
+            this.noiseRemovalTrackBar.LargeChange = 1;
+            this.noiseRemovalTrackBar.Location = new System.Drawing.Point(6, 54);
+            this.noiseRemovalTrackBar.Maximum = 4;
+            this.noiseRemovalTrackBar.Name = StringLookup.Lookup.PbscgXbwDO(13896);
+            this.noiseRemovalTrackBar.Size = new System.Drawing.Size(162, 45);
+            this.noiseRemovalTrackBar.TabIndex = 3;
+            this.noiseRemovalTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
+            this.noiseRemovalTrackBar.Scroll += new System.EventHandler(this.UpdateQualityText);
+            this.noiseRemovalTrackBar.ValueChanged += new System.EventHandler(this.UpdateLanguageSelection);
+            // 
+            // pdfOptionsButton
+            // 
+            this.pdfOptionsButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pdfOptionsButton.Location = new System.Drawing.Point(12, 240);
+            this.pdfOptionsButton.Name = StringLookup.Lookup.PbscgXbwDO(13926);
+            this.pdfOptionsButton.Size = new System.Drawing.Size(162, 25);
+            this.pdfOptionsButton.TabIndex = 0;
+            this.pdfOptionsButton.Text = StringLookup.Lookup.PbscgXbwDO(13956);
+            this.pdfOptionsButton.UseVisualStyleBackColor = true;
+            this.pdfOptionsButton.Click += new System.EventHandler(this.ShowPdfOptions);
             // 
             // ocrOptionsGroup
             // 
-            this.ocrOptionsGroup.Controls.Add(this.registerButton);
-            this.ocrOptionsGroup.Controls.Add(this.fileSizeLabel);
-            this.ocrOptionsGroup.Controls.Add(this.pageCountLabel);
-            this.ocrOptionsGroup.Controls.Add(this.pathLabel);
-            this.ocrOptionsGroup.Controls.Add(this.dpiLabel);
-            this.ocrOptionsGroup.Controls.Add(this.QualityTrackBar);
+            this.ocrOptionsGroup.Controls.Add(this.secondOcrOptionCheckBox);
+            this.ocrOptionsGroup.Controls.Add(this.firstOcrOptionCheckBox);
             this.ocrOptionsGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ocrOptionsGroup.Location = new System.Drawing.Point(6, 135);
-            this.ocrOptionsGroup.Name = StringLookup.Lookup.PbscgXbwDO(13586);
-            this.ocrOptionsGroup.Size = new System.Drawing.Size(201, 101);
-            this.ocrOptionsGroup.TabIndex = 3;
+            this.ocrOptionsGroup.Location = new System.Drawing.Point(6, 87);
+            this.ocrOptionsGroup.Name = StringLookup.Lookup.PbscgXbwDO(14006);
+            this.ocrOptionsGroup.Size = new System.Drawing.Size(201, 42);
+            this.ocrOptionsGroup.TabIndex = 2;
             this.ocrOptionsGroup.TabStop = false;
-            this.ocrOptionsGroup.Text = StringLookup.Lookup.PbscgXbwDO(13606);
+            this.ocrOptionsGroup.Text = StringLookup.Lookup.PbscgXbwDO(14038);
             // 
-            // registerButton
+            // secondOcrOptionCheckBox
             // 
-            this.registerButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.registerButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.registerButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.registerButton.Location = new System.Drawing.Point(174, 62);
-            this.registerButton.Name = StringLookup.Lookup.PbscgXbwDO(13652);
-            this.registerButton.Size = new System.Drawing.Size(21, 21);
-            this.registerButton.TabIndex = 25;
-            this.registerButton.TabStop = false;
-            this.registerButton.UseVisualStyleBackColor = true;
-            this.registerButton.Click += new System.EventHandler(this.ShowNoiseRemovalHelp);
+            this.secondOcrOptionCheckBox.AutoSize = true;
+            this.secondOcrOptionCheckBox.Checked = true;
+            this.secondOcrOptionCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.secondOcrOptionCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.secondOcrOptionCheckBox.Location = new System.Drawing.Point(130, 19);
+            this.secondOcrOptionCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(14070);
+            this.secondOcrOptionCheckBox.Size = new System.Drawing.Size(65, 17);
+            this.secondOcrOptionCheckBox.TabIndex = 1;
+            this.secondOcrOptionCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14092);
+            this.secondOcrOptionCheckBox.UseVisualStyleBackColor = true;
+            this.secondOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.ResetRecognizedText);
             // 
-            // fileSizeLabel
+            // firstOcrOptionCheckBox
             // 
-            this.fileSizeLabel.AutoSize = true;
-            this.fileSizeLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fileSizeLabel.Location = new System.Drawing.Point(139, 38);
-            this.fileSizeLabel.Name = StringLookup.Lookup.PbscgXbwDO(13672);
-            this.fileSizeLabel.Size = new System.Drawing.Size(29, 13);
-            this.fileSizeLabel.TabIndex = 30;
-            this.fileSizeLabel.Text = StringLookup.Lookup.PbscgXbwDO(13690);
+            this.firstOcrOptionCheckBox.AutoSize = true;
+            this.firstOcrOptionCheckBox.Checked = true;
+            this.firstOcrOptionCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.firstOcrOptionCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.firstOcrOptionCheckBox.Location = new System.Drawing.Point(6, 19);
+            this.firstOcrOptionCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(14108);
+            this.firstOcrOptionCheckBox.Size = new System.Drawing.Size(83, 17);
+            this.firstOcrOptionCheckBox.TabIndex = 0;
+            this.firstOcrOptionCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14138);
+            this.firstOcrOptionCheckBox.UseVisualStyleBackColor = true;
+            this.firstOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOutputLanguage);
             // 
-            // pageCountLabel
+            // languageGroup
             // 
-            this.pageCountLabel.AutoSize = true;
-            this.pageCountLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pageCountLabel.Location = new System.Drawing.Point(64, 38);
-            this.pageCountLabel.Name = StringLookup.Lookup.PbscgXbwDO(13702);
-            this.pageCountLabel.Size = new System.Drawing.Size(44, 13);
-            this.pageCountLabel.TabIndex = 29;
-            this.pageCountLabel.Text = StringLookup.Lookup.PbscgXbwDO(13724);
+            this.languageGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.languageGroup.Controls.Add(this.languageInfoButton);
+            this.languageGroup.Controls.Add(this.languageBox);
+            this.languageGroup.Controls.Add(this.languageLabel);
+            this.languageGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.languageGroup.Location = new System.Drawing.Point(6, 22);
+            this.languageGroup.Name = StringLookup.Lookup.PbscgXbwDO(14164);
+            this.languageGroup.Size = new System.Drawing.Size(201, 59);
+            this.languageGroup.TabIndex = 1;
+            this.languageGroup.TabStop = false;
+            this.languageGroup.Text = StringLookup.Lookup.PbscgXbwDO(14190);
             // 
-            // pathLabel
+            // languageInfoButton
             // 
-            this.pathLabel.AutoSize = true;
-            this.pathLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pathLabel.Location = new System.Drawing.Point(6, 38);
-            this.pathLabel.Name = StringLookup.Lookup.PbscgXbwDO(13740);
-            this.pathLabel.Size = new System.Drawing.Size(41, 13);
-            this.pathLabel.TabIndex = 28;
-            this.pathLabel.Text = StringLookup.Lookup.PbscgXbwDO(13764);
-            // 
-            // dpiLabel
-            // 
-            this.dpiLabel.AutoSize = true;
-            this.dpiLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dpiLabel.Location = new System.Drawing.Point(6, 16);
-            this.dpiLabel.Name = StringLookup.Lookup.PbscgXbwDO(13782);
-            this.dpiLabel.Size = new System.Drawing.Size(189, 13);
-            this.dpiLabel.TabIndex = 4;
-            this.dpiLabel.Text = StringLookup.Lookup.PbscgXbwDO(13810);
-            // 
-            // QualityTrackBar
-            // 
-            this.QualityTrackBar.LargeChange = 1;
-            this.QualityTrackBar.Location = new System.Drawing.Point(6, 54);
-            this.QualityTrackBar.Maximum = 4;
-            this.QualityTrackBar.Name = StringLookup.Lookup.PbscgXbwDO(13896);
-            this.QualityTrackBar.Size = new System.Drawing.Size(162, 45);
-            this.QualityTrackBar.TabIndex = 3;
-            this.QualityTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
-            this.QualityTrackBar.Scroll += new System.EventHandler(this.UpdateQualityText);
-            this.QualityTrackBar.ValueChanged += new System.EventHandler(this.UpdateLanguageSelection);
-            // 
-            // addFilesButton
-            // 
-            this.addFilesButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.addFilesButton.Location = new System.Drawing.Point(12, 240);
-            this.addFilesButton.Name = StringLookup.Lookup.PbscgXbwDO(13926);
-            this.addFilesButton.Size = new System.Drawing.Size(162, 25);
-            this.addFilesButton.TabIndex = 0;
-            this.addFilesButton.Text = StringLookup.Lookup.PbscgXbwDO(13956);
-            this.addFilesButton.UseVisualStyleBackColor = true;
-            this.addFilesButton.Click += new System.EventHandler(this.ShowPdfOptions);
-            // 
-            // pageRangeGroup
-            // 
-            this.pageRangeGroup.Controls.Add(this.copyToClipboardCheckBox);
-            this.pageRangeGroup.Controls.Add(this.autoDetectCheckBox);
-            this.pageRangeGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pageRangeGroup.Location = new System.Drawing.Point(6, 87);
-            this.pageRangeGroup.Name = StringLookup.Lookup.PbscgXbwDO(14006);
-            this.pageRangeGroup.Size = new System.Drawing.Size(201, 42);
-            this.pageRangeGroup.TabIndex = 2;
-            this.pageRangeGroup.TabStop = false;
-            this.pageRangeGroup.Text = StringLookup.Lookup.PbscgXbwDO(14038);
-            // 
-            // copyToClipboardCheckBox
-            // 
-            this.copyToClipboardCheckBox.AutoSize = true;
-            this.copyToClipboardCheckBox.Checked = true;
-            this.copyToClipboardCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.copyToClipboardCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.copyToClipboardCheckBox.Location = new System.Drawing.Point(130, 19);
-            this.copyToClipboardCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(14070);
-            this.copyToClipboardCheckBox.Size = new System.Drawing.Size(65, 17);
-            this.copyToClipboardCheckBox.TabIndex = 1;
-            this.copyToClipboardCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14092);
-            this.copyToClipboardCheckBox.UseVisualStyleBackColor = true;
-            this.copyToClipboardCheckBox.CheckedChanged += new System.EventHandler(this.ResetRecognizedText);
-            // 
-            // autoDetectCheckBox
-            // 
-            this.autoDetectCheckBox.AutoSize = true;
-            this.autoDetectCheckBox.Checked = true;
-            this.autoDetectCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.autoDetectCheckBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.autoDetectCheckBox.Location = new System.Drawing.Point(6, 19);
-            this.autoDetectCheckBox.Name = StringLookup.Lookup.PbscgXbwDO(14108);
-            this.autoDetectCheckBox.Size = new System.Drawing.Size(83, 17);
-            this.autoDetectCheckBox.TabIndex = 0;
-            this.autoDetectCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14138);
-            this.autoDetectCheckBox.UseVisualStyleBackColor = true;
-            this.autoDetectCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOutputLanguage);
-            // 
-            // previewGroup
-            // 
-            this.previewGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.previewGroup.Controls.Add(this.aboutButton);
-            this.previewGroup.Controls.Add(this.languageBox);
-            this.previewGroup.Controls.Add(this.statusLabel);
-            this.previewGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.previewGroup.Location = new System.Drawing.Point(6, 22);
-            this.previewGroup.Name = StringLookup.Lookup.PbscgXbwDO(14164);
-            this.previewGroup.Size = new System.Drawing.Size(201, 59);
-            this.previewGroup.TabIndex = 1;
-            this.previewGroup.TabStop = false;
-            this.previewGroup.Text = StringLookup.Lookup.PbscgXbwDO(14190);
-            // 
-            // aboutButton
-            // 
-            this.aboutButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.aboutButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.aboutButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.aboutButton.Location = new System.Drawing.Point(174, 32);
-            this.aboutButton.Name = StringLookup.Lookup.PbscgXbwDO(14210);
-            this.aboutButton.Size = new System.Drawing.Size(21, 21);
-            this.aboutButton.TabIndex = 23;
-            this.aboutButton.TabStop = false;
-            this.aboutButton.UseVisualStyleBackColor = true;
-            this.aboutButton.Click += new System.EventHandler(this.ShowAbout);
+            this.languageInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.languageInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.languageInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.languageInfoButton.Location = new System.Drawing.Point(174, 32);
+            this.languageInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(14210);
+            this.languageInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.languageInfoButton.TabIndex = 23;
+            this.languageInfoButton.TabStop = false;
+            this.languageInfoButton.UseVisualStyleBackColor = true;
+            this.languageInfoButton.Click += new System.EventHandler(this.ShowAbout);
             // 
             // languageBox
             // 
@@ -556,143 +556,143 @@ namespace Image_to_OCR_Converter {
             this.languageBox.TabIndex = 1;
             this.languageBox.SelectedIndexChanged += new System.EventHandler(this.OnFormLoad2);
             // 
-            // statusLabel
+            // languageLabel
             // 
-            this.statusLabel.AutoSize = true;
-            this.statusLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.statusLabel.Location = new System.Drawing.Point(3, 16);
-            this.statusLabel.Name = StringLookup.Lookup.PbscgXbwDO(15048);
-            this.statusLabel.Size = new System.Drawing.Size(137, 13);
-            this.statusLabel.TabIndex = 0;
-            this.statusLabel.Text = StringLookup.Lookup.PbscgXbwDO(15074);
+            this.languageLabel.AutoSize = true;
+            this.languageLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.languageLabel.Location = new System.Drawing.Point(3, 16);
+            this.languageLabel.Name = StringLookup.Lookup.PbscgXbwDO(15048);
+            this.languageLabel.Size = new System.Drawing.Size(137, 13);
+            this.languageLabel.TabIndex = 0;
+            this.languageLabel.Text = StringLookup.Lookup.PbscgXbwDO(15074);
             // 
-            // qualityGroup
+            // outputFolderChoiceGroup
             // 
-            this.qualityGroup.Controls.Add(this.PdfOutputRadio);
-            this.qualityGroup.Controls.Add(this.TextOutputRadio);
-            this.qualityGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.qualityGroup.Location = new System.Drawing.Point(12, 471);
-            this.qualityGroup.Name = StringLookup.Lookup.PbscgXbwDO(15136);
-            this.qualityGroup.Size = new System.Drawing.Size(374, 42);
-            this.qualityGroup.TabIndex = 2;
-            this.qualityGroup.TabStop = false;
-            this.qualityGroup.Text = StringLookup.Lookup.PbscgXbwDO(15160);
+            this.outputFolderChoiceGroup.Controls.Add(this.chosenFolderRadio);
+            this.outputFolderChoiceGroup.Controls.Add(this.sourceFolderRadio);
+            this.outputFolderChoiceGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.outputFolderChoiceGroup.Location = new System.Drawing.Point(12, 471);
+            this.outputFolderChoiceGroup.Name = StringLookup.Lookup.PbscgXbwDO(15136);
+            this.outputFolderChoiceGroup.Size = new System.Drawing.Size(374, 42);
+            this.outputFolderChoiceGroup.TabIndex = 2;
+            this.outputFolderChoiceGroup.TabStop = false;
+            this.outputFolderChoiceGroup.Text = StringLookup.Lookup.PbscgXbwDO(15160);
             // 
-            // PdfOutputRadio
+            // chosenFolderRadio
             // 
-            this.PdfOutputRadio.AutoSize = true;
-            this.PdfOutputRadio.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.PdfOutputRadio.Location = new System.Drawing.Point(190, 17);
-            this.PdfOutputRadio.Name = StringLookup.Lookup.PbscgXbwDO(15200);
-            this.PdfOutputRadio.Size = new System.Drawing.Size(144, 17);
-            this.PdfOutputRadio.TabIndex = 44;
-            this.PdfOutputRadio.Text = StringLookup.Lookup.PbscgXbwDO(15232);
-            this.PdfOutputRadio.UseVisualStyleBackColor = true;
-            this.PdfOutputRadio.CheckedChanged += new System.EventHandler(this.BrowseButtonClick);
+            this.chosenFolderRadio.AutoSize = true;
+            this.chosenFolderRadio.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chosenFolderRadio.Location = new System.Drawing.Point(190, 17);
+            this.chosenFolderRadio.Name = StringLookup.Lookup.PbscgXbwDO(15200);
+            this.chosenFolderRadio.Size = new System.Drawing.Size(144, 17);
+            this.chosenFolderRadio.TabIndex = 44;
+            this.chosenFolderRadio.Text = StringLookup.Lookup.PbscgXbwDO(15232);
+            this.chosenFolderRadio.UseVisualStyleBackColor = true;
+            this.chosenFolderRadio.CheckedChanged += new System.EventHandler(this.BrowseButtonClick);
             // 
-            // TextOutputRadio
+            // sourceFolderRadio
             // 
-            this.TextOutputRadio.AutoSize = true;
-            this.TextOutputRadio.Checked = true;
-            this.TextOutputRadio.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TextOutputRadio.Location = new System.Drawing.Point(6, 17);
-            this.TextOutputRadio.Name = StringLookup.Lookup.PbscgXbwDO(15290);
-            this.TextOutputRadio.Size = new System.Drawing.Size(146, 17);
-            this.TextOutputRadio.TabIndex = 43;
-            this.TextOutputRadio.TabStop = true;
-            this.TextOutputRadio.Text = StringLookup.Lookup.PbscgXbwDO(15322);
-            this.TextOutputRadio.UseVisualStyleBackColor = true;
-            this.TextOutputRadio.CheckedChanged += new System.EventHandler(this.TextOutputRadio_CheckedChanged);
+            this.sourceFolderRadio.AutoSize = true;
+            this.sourceFolderRadio.Checked = true;
+            this.sourceFolderRadio.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sourceFolderRadio.Location = new System.Drawing.Point(6, 17);
+            this.sourceFolderRadio.Name = StringLookup.Lookup.PbscgXbwDO(15290);
+            this.sourceFolderRadio.Size = new System.Drawing.Size(146, 17);
+            this.sourceFolderRadio.TabIndex = 43;
+            this.sourceFolderRadio.TabStop = true;
+            this.sourceFolderRadio.Text = StringLookup.Lookup.PbscgXbwDO(15322);
+            this.sourceFolderRadio.UseVisualStyleBackColor = true;
+            this.sourceFolderRadio.CheckedChanged += new System.EventHandler(this.TextOutputRadio_CheckedChanged);
             // 
-            // OptionsGroupBox
+            // previewGroup
             // 
-            this.OptionsGroupBox.Controls.Add(this.OptionsPanel);
-            this.OptionsGroupBox.Controls.Add(this.PreviewPictureBox);
-            this.OptionsGroupBox.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OptionsGroupBox.Location = new System.Drawing.Point(392, 134);
-            this.OptionsGroupBox.Name = StringLookup.Lookup.PbscgXbwDO(15378);
-            this.OptionsGroupBox.Size = new System.Drawing.Size(307, 379);
-            this.OptionsGroupBox.TabIndex = 3;
-            this.OptionsGroupBox.TabStop = false;
-            this.OptionsGroupBox.Text = StringLookup.Lookup.PbscgXbwDO(15406);
+            this.previewGroup.Controls.Add(this.pageButtonsPanel);
+            this.previewGroup.Controls.Add(this.PreviewPictureBox);
+            this.previewGroup.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.previewGroup.Location = new System.Drawing.Point(392, 134);
+            this.previewGroup.Name = StringLookup.Lookup.PbscgXbwDO(15378);
+            this.previewGroup.Size = new System.Drawing.Size(307, 379);
+            this.previewGroup.TabIndex = 3;
+            this.previewGroup.TabStop = false;
+            this.previewGroup.Text = StringLookup.Lookup.PbscgXbwDO(15406);
             // 
-            // OptionsPanel
+            // pageButtonsPanel
             // 
-            this.OptionsPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.OptionsPanel.Controls.Add(this.ProgressLabel);
-            this.OptionsPanel.Controls.Add(this.BrowseButton);
-            this.OptionsPanel.Controls.Add(this.SaveButton);
-            this.OptionsPanel.Controls.Add(this.CopyButton);
-            this.OptionsPanel.Controls.Add(this.CancelButton);
-            this.OptionsPanel.Enabled = false;
-            this.OptionsPanel.Location = new System.Drawing.Point(6, 348);
-            this.OptionsPanel.Name = StringLookup.Lookup.PbscgXbwDO(15448);
-            this.OptionsPanel.Size = new System.Drawing.Size(295, 25);
-            this.OptionsPanel.TabIndex = 35;
+            this.pageButtonsPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pageButtonsPanel.Controls.Add(this.pagePositionLabel);
+            this.pageButtonsPanel.Controls.Add(this.previousPageButton);
+            this.pageButtonsPanel.Controls.Add(this.nextPageButton);
+            this.pageButtonsPanel.Controls.Add(this.firstPageButton);
+            this.pageButtonsPanel.Controls.Add(this.lastPageButton);
+            this.pageButtonsPanel.Enabled = false;
+            this.pageButtonsPanel.Location = new System.Drawing.Point(6, 348);
+            this.pageButtonsPanel.Name = StringLookup.Lookup.PbscgXbwDO(15448);
+            this.pageButtonsPanel.Size = new System.Drawing.Size(295, 25);
+            this.pageButtonsPanel.TabIndex = 35;
             // 
-            // ProgressLabel
+            // pagePositionLabel
             // 
-            this.ProgressLabel.BackColor = System.Drawing.SystemColors.Window;
-            this.ProgressLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ProgressLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ProgressLabel.Location = new System.Drawing.Point(58, -1);
-            this.ProgressLabel.Name = StringLookup.Lookup.PbscgXbwDO(15482);
-            this.ProgressLabel.Size = new System.Drawing.Size(177, 25);
-            this.ProgressLabel.TabIndex = 35;
-            this.ProgressLabel.Text = StringLookup.Lookup.PbscgXbwDO(12146);
-            this.ProgressLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.pagePositionLabel.BackColor = System.Drawing.SystemColors.Window;
+            this.pagePositionLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pagePositionLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pagePositionLabel.Location = new System.Drawing.Point(58, -1);
+            this.pagePositionLabel.Name = StringLookup.Lookup.PbscgXbwDO(15482);
+            this.pagePositionLabel.Size = new System.Drawing.Size(177, 25);
+            this.pagePositionLabel.TabIndex = 35;
+            this.pagePositionLabel.Text = StringLookup.Lookup.PbscgXbwDO(12146);
+            this.pagePositionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // BrowseButton
+            // previousPageButton
             // 
-            this.BrowseButton.AutoSize = true;
-            this.BrowseButton.Enabled = false;
-            this.BrowseButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BrowseButton.Location = new System.Drawing.Point(28, -1);
-            this.BrowseButton.Name = StringLookup.Lookup.PbscgXbwDO(15520);
-            this.BrowseButton.Size = new System.Drawing.Size(31, 25);
-            this.BrowseButton.TabIndex = 42;
-            this.BrowseButton.Text = StringLookup.Lookup.PbscgXbwDO(15554);
-            this.BrowseButton.UseVisualStyleBackColor = true;
-            this.BrowseButton.Click += new System.EventHandler(this.GoToPreviousPage);
+            this.previousPageButton.AutoSize = true;
+            this.previousPageButton.Enabled = false;
+            this.previousPageButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.previousPageButton.Location = new System.Drawing.Point(28, -1);
+            this.previousPageButton.Name = StringLookup.Lookup.PbscgXbwDO(15520);
+            this.previousPageButton.Size = new System.Drawing.Size(31, 25);
+            this.previousPageButton.TabIndex = 42;
+            this.previousPageButton.Text = StringLookup.Lookup.PbscgXbwDO(15554);
+            this.previousPageButton.UseVisualStyleBackColor = true;
+            this.previousPageButton.Click += new System.EventHandler(this.GoToPreviousPage);
             // 
-            // SaveButton
+            // nextPageButton
             // 
-            this.SaveButton.AutoSize = true;
-            this.SaveButton.Enabled = false;
-            this.SaveButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.SaveButton.Location = new System.Drawing.Point(234, -1);
-            this.SaveButton.Name = StringLookup.Lookup.PbscgXbwDO(15560);
-            this.SaveButton.Size = new System.Drawing.Size(31, 25);
-            this.SaveButton.TabIndex = 41;
-            this.SaveButton.Text = StringLookup.Lookup.PbscgXbwDO(15596);
-            this.SaveButton.UseVisualStyleBackColor = true;
-            this.SaveButton.Click += new System.EventHandler(this.GoToNextPage);
+            this.nextPageButton.AutoSize = true;
+            this.nextPageButton.Enabled = false;
+            this.nextPageButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.nextPageButton.Location = new System.Drawing.Point(234, -1);
+            this.nextPageButton.Name = StringLookup.Lookup.PbscgXbwDO(15560);
+            this.nextPageButton.Size = new System.Drawing.Size(31, 25);
+            this.nextPageButton.TabIndex = 41;
+            this.nextPageButton.Text = StringLookup.Lookup.PbscgXbwDO(15596);
+            this.nextPageButton.UseVisualStyleBackColor = true;
+            this.nextPageButton.Click += new System.EventHandler(this.GoToNextPage);
             // 
-            // CopyButton
+            // firstPageButton
             // 
-            this.CopyButton.AutoSize = true;
-            this.CopyButton.Enabled = false;
-            this.CopyButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CopyButton.Location = new System.Drawing.Point(-1, -1);
-            this.CopyButton.Name = StringLookup.Lookup.PbscgXbwDO(15602);
-            this.CopyButton.Size = new System.Drawing.Size(31, 25);
-            this.CopyButton.TabIndex = 39;
-            this.CopyButton.Text = StringLookup.Lookup.PbscgXbwDO(15638);
-            this.CopyButton.UseVisualStyleBackColor = true;
-            this.CopyButton.Click += new System.EventHandler(this.GoToFirstPage);
+            this.firstPageButton.AutoSize = true;
+            this.firstPageButton.Enabled = false;
+            this.firstPageButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.firstPageButton.Location = new System.Drawing.Point(-1, -1);
+            this.firstPageButton.Name = StringLookup.Lookup.PbscgXbwDO(15602);
+            this.firstPageButton.Size = new System.Drawing.Size(31, 25);
+            this.firstPageButton.TabIndex = 39;
+            this.firstPageButton.Text = StringLookup.Lookup.PbscgXbwDO(15638);
+            this.firstPageButton.UseVisualStyleBackColor = true;
+            this.firstPageButton.Click += new System.EventHandler(this.GoToFirstPage);
             // 
-            // CancelButton
+            // lastPageButton
             // 
-            this.CancelButton.AutoSize = true;
-            this.CancelButton.Enabled = false;
-            this.CancelButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CancelButton.Location = new System.Drawing.Point(263, -1);
-            this.CancelButton.Name = StringLookup.Lookup.PbscgXbwDO(15646);
-            this.CancelButton.Size = new System.Drawing.Size(31, 25);
-            this.CancelButton.TabIndex = 38;
-            this.CancelButton.Text = StringLookup.Lookup.PbscgXbwDO(15678);
-            this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new System.EventHandler(this.GoToLastPage);
+            this.lastPageButton.AutoSize = true;
+            this.lastPageButton.Enabled = false;
+            this.lastPageButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lastPageButton.Location = new System.Drawing.Point(263, -1);
+            this.lastPageButton.Name = StringLookup.Lookup.PbscgXbwDO(15646);
+            this.lastPageButton.Size = new System.Drawing.Size(31, 25);
+            this.lastPageButton.TabIndex = 38;
+            this.lastPageButton.Text = StringLookup.Lookup.PbscgXbwDO(15678);
+            this.lastPageButton.UseVisualStyleBackColor = true;
+            this.lastPageButton.Click += new System.EventHandler(this.GoToLastPage);
             // 
             // PreviewPictureBox
             // 
@@ -707,28 +707,28 @@ namespace Image_to_OCR_Converter {
             this.PreviewPictureBox.TabIndex = 0;
             this.PreviewPictureBox.TabStop = false;
             // 
-            // filesGroup
+            // openOutputsGroup
             // 
-            this.filesGroup.Controls.Add(this.buyButton);
-            this.filesGroup.Controls.Add(this.openOutputCheckBox);
-            this.filesGroup.Location = new System.Drawing.Point(12, 410);
-            this.filesGroup.Name = StringLookup.Lookup.PbscgXbwDO(15762);
-            this.filesGroup.Size = new System.Drawing.Size(155, 55);
-            this.filesGroup.TabIndex = 28;
-            this.filesGroup.TabStop = false;
+            this.openOutputsGroup.Controls.Add(this.openOutputsInfoButton);
+            this.openOutputsGroup.Controls.Add(this.openOutputCheckBox);
+            this.openOutputsGroup.Location = new System.Drawing.Point(12, 410);
+            this.openOutputsGroup.Name = StringLookup.Lookup.PbscgXbwDO(15762);
+            this.openOutputsGroup.Size = new System.Drawing.Size(155, 55);
+            this.openOutputsGroup.TabIndex = 28;
+            this.openOutputsGroup.TabStop = false;
             // 
-            // buyButton
+            // openOutputsInfoButton
             // 
-            this.buyButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.buyButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buyButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buyButton.Location = new System.Drawing.Point(128, 22);
-            this.buyButton.Name = StringLookup.Lookup.PbscgXbwDO(15790);
-            this.buyButton.Size = new System.Drawing.Size(21, 21);
-            this.buyButton.TabIndex = 25;
-            this.buyButton.TabStop = false;
-            this.buyButton.UseVisualStyleBackColor = true;
-            this.buyButton.Click += new System.EventHandler(this.ShowWarning);
+            this.openOutputsInfoButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.openOutputsInfoButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.openOutputsInfoButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.openOutputsInfoButton.Location = new System.Drawing.Point(128, 22);
+            this.openOutputsInfoButton.Name = StringLookup.Lookup.PbscgXbwDO(15790);
+            this.openOutputsInfoButton.Size = new System.Drawing.Size(21, 21);
+            this.openOutputsInfoButton.TabIndex = 25;
+            this.openOutputsInfoButton.TabStop = false;
+            this.openOutputsInfoButton.UseVisualStyleBackColor = true;
+            this.openOutputsInfoButton.Click += new System.EventHandler(this.ShowWarning);
             // 
             // openOutputCheckBox
             // 
@@ -741,69 +741,69 @@ namespace Image_to_OCR_Converter {
             this.openOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(15846);
             this.openOutputCheckBox.UseVisualStyleBackColor = true;
             // 
-            // registrationGroup
+            // outputFolderGroup
             // 
-            this.registrationGroup.Controls.Add(this.registrationLabel);
-            this.registrationGroup.Location = new System.Drawing.Point(12, 519);
-            this.registrationGroup.Name = StringLookup.Lookup.PbscgXbwDO(15918);
-            this.registrationGroup.Size = new System.Drawing.Size(687, 48);
-            this.registrationGroup.TabIndex = 30;
-            this.registrationGroup.TabStop = false;
-            this.registrationGroup.Text = StringLookup.Lookup.PbscgXbwDO(15948);
+            this.outputFolderGroup.Controls.Add(this.outputFolderLabel);
+            this.outputFolderGroup.Location = new System.Drawing.Point(12, 519);
+            this.outputFolderGroup.Name = StringLookup.Lookup.PbscgXbwDO(15918);
+            this.outputFolderGroup.Size = new System.Drawing.Size(687, 48);
+            this.outputFolderGroup.TabIndex = 30;
+            this.outputFolderGroup.TabStop = false;
+            this.outputFolderGroup.Text = StringLookup.Lookup.PbscgXbwDO(15948);
             // 
-            // registrationLabel
+            // outputFolderLabel
             // 
-            this.registrationLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.registrationLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.registrationLabel.Location = new System.Drawing.Point(6, 16);
-            this.registrationLabel.Name = StringLookup.Lookup.PbscgXbwDO(15984);
-            this.registrationLabel.Size = new System.Drawing.Size(675, 22);
-            this.registrationLabel.TabIndex = 30;
-            this.registrationLabel.Text = StringLookup.Lookup.PbscgXbwDO(10652);
+            this.outputFolderLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.outputFolderLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.outputFolderLabel.Location = new System.Drawing.Point(6, 16);
+            this.outputFolderLabel.Name = StringLookup.Lookup.PbscgXbwDO(15984);
+            this.outputFolderLabel.Size = new System.Drawing.Size(675, 22);
+            this.outputFolderLabel.TabIndex = 30;
+            this.outputFolderLabel.Text = StringLookup.Lookup.PbscgXbwDO(10652);
             // 
-            // activateButton
+            // purchaseButton
             // 
-            this.activateButton.AutoSize = true;
-            this.activateButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ActivateIcon;
-            this.activateButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.activateButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.activateButton.Location = new System.Drawing.Point(6, 13);
-            this.activateButton.Name = StringLookup.Lookup.PbscgXbwDO(16014);
-            this.activateButton.Size = new System.Drawing.Size(295, 27);
-            this.activateButton.TabIndex = 32;
-            this.activateButton.Text = StringLookup.Lookup.PbscgXbwDO(16040);
-            this.activateButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.activateButton.UseVisualStyleBackColor = true;
-            this.activateButton.Click += new System.EventHandler(this.ShowConfirmationDialog);
+            this.purchaseButton.AutoSize = true;
+            this.purchaseButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ActivateIcon;
+            this.purchaseButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.purchaseButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.purchaseButton.Location = new System.Drawing.Point(6, 13);
+            this.purchaseButton.Name = StringLookup.Lookup.PbscgXbwDO(16014);
+            this.purchaseButton.Size = new System.Drawing.Size(295, 27);
+            this.purchaseButton.TabIndex = 32;
+            this.purchaseButton.Text = StringLookup.Lookup.PbscgXbwDO(16040);
+            this.purchaseButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.purchaseButton.UseVisualStyleBackColor = true;
+            this.purchaseButton.Click += new System.EventHandler(this.ShowConfirmationDialog);
             // 
-            // trialGroup
+            // purchaseGroup
             // 
-            this.trialGroup.Controls.Add(this.activateButton);
-            this.trialGroup.Location = new System.Drawing.Point(392, 81);
-            this.trialGroup.Name = StringLookup.Lookup.PbscgXbwDO(16110);
-            this.trialGroup.Size = new System.Drawing.Size(307, 47);
-            this.trialGroup.TabIndex = 100;
-            this.trialGroup.TabStop = false;
+            this.purchaseGroup.Controls.Add(this.purchaseButton);
+            this.purchaseGroup.Location = new System.Drawing.Point(392, 81);
+            this.purchaseGroup.Name = StringLookup.Lookup.PbscgXbwDO(16110);
+            this.purchaseGroup.Size = new System.Drawing.Size(307, 47);
+            this.purchaseGroup.TabIndex = 100;
+            this.purchaseGroup.TabStop = false;
             // 
-            // aboutGroup
+            // sourceFileGroup
             // 
-            this.aboutGroup.Controls.Add(this.StatusLabel);
-            this.aboutGroup.Location = new System.Drawing.Point(12, 27);
-            this.aboutGroup.Name = StringLookup.Lookup.PbscgXbwDO(16136);
-            this.aboutGroup.Size = new System.Drawing.Size(687, 48);
-            this.aboutGroup.TabIndex = 32;
-            this.aboutGroup.TabStop = false;
+            this.sourceFileGroup.Controls.Add(this.sourceFileLabel);
+            this.sourceFileGroup.Location = new System.Drawing.Point(12, 27);
+            this.sourceFileGroup.Name = StringLookup.Lookup.PbscgXbwDO(16136);
+            this.sourceFileGroup.Size = new System.Drawing.Size(687, 48);
+            this.sourceFileGroup.TabIndex = 32;
+            this.sourceFileGroup.TabStop = false;
             // 
-            // StatusLabel
+            // sourceFileLabel
             // 
-            this.StatusLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.StatusLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.StatusLabel.Location = new System.Drawing.Point(6, 16);
-            this.StatusLabel.Name = StringLookup.Lookup.PbscgXbwDO(330);
-            this.StatusLabel.Size = new System.Drawing.Size(675, 22);
-            this.StatusLabel.TabIndex = 30;
-            this.StatusLabel.Text = StringLookup.Lookup.PbscgXbwDO(16154);
-            this.StatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.sourceFileLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sourceFileLabel.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sourceFileLabel.Location = new System.Drawing.Point(6, 16);
+            this.sourceFileLabel.Name = StringLookup.Lookup.PbscgXbwDO(330);
+            this.sourceFileLabel.Size = new System.Drawing.Size(675, 22);
+            this.sourceFileLabel.TabIndex = 30;
+            this.sourceFileLabel.Text = StringLookup.Lookup.PbscgXbwDO(16154);
+            this.sourceFileLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // registrationTimer
             // 
@@ -818,51 +818,51 @@ namespace Image_to_OCR_Converter {
             // mainMenu
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.registerMenuItem,
             this.fileMenuItem,
-            this.editMenuItem,
-            this.openMenuItem});
+            this.helpMenuItem});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = StringLookup.Lookup.PbscgXbwDO(16334);
             this.mainMenu.Size = new System.Drawing.Size(711, 24);
             this.mainMenu.TabIndex = 101;
             this.mainMenu.Text = StringLookup.Lookup.PbscgXbwDO(16350);
             // 
+            // registerMenuItem
+            // 
+            this.registerMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.FileIcon;
+            this.registerMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16374);
+            this.registerMenuItem.Size = new System.Drawing.Size(77, 20);
+            this.registerMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
+            this.registerMenuItem.Click += new System.EventHandler(this.ShowRegisterForm);
+            // 
             // fileMenuItem
             // 
-            this.fileMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.FileIcon;
-            this.fileMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16374);
-            this.fileMenuItem.Size = new System.Drawing.Size(77, 20);
-            this.fileMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
-            this.fileMenuItem.Click += new System.EventHandler(this.ShowRegisterForm);
-            // 
-            // editMenuItem
-            // 
-            this.editMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.viewMenuItem,
-            this.SavePdfMenuItem,
+            this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openMenuItem,
+            this.convertMenuItem,
             this.exitMenuItem});
-            this.editMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.EditIcon;
-            this.editMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16418);
-            this.editMenuItem.Size = new System.Drawing.Size(53, 20);
-            this.editMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16434);
+            this.fileMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.EditIcon;
+            this.fileMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16418);
+            this.fileMenuItem.Size = new System.Drawing.Size(53, 20);
+            this.fileMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16434);
             // 
-            // viewMenuItem
+            // openMenuItem
             // 
-            this.viewMenuItem.Enabled = false;
-            this.viewMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.ViewIcon;
-            this.viewMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16446);
-            this.viewMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.viewMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16462);
-            this.viewMenuItem.Click += new System.EventHandler(this.OnSourceButtonClick);
+            this.openMenuItem.Enabled = false;
+            this.openMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.ViewIcon;
+            this.openMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16446);
+            this.openMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.openMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16462);
+            this.openMenuItem.Click += new System.EventHandler(this.OnSourceButtonClick);
             // 
-            // SavePdfMenuItem
+            // convertMenuItem
             // 
-            this.SavePdfMenuItem.Enabled = false;
-            this.SavePdfMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.SavePdfIcon;
-            this.SavePdfMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16474);
-            this.SavePdfMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.SavePdfMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16490);
-            this.SavePdfMenuItem.Click += new System.EventHandler(this.OnTargetButtonClick);
+            this.convertMenuItem.Enabled = false;
+            this.convertMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.SavePdfIcon;
+            this.convertMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16474);
+            this.convertMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.convertMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16490);
+            this.convertMenuItem.Click += new System.EventHandler(this.OnTargetButtonClick);
             // 
             // exitMenuItem
             // 
@@ -872,57 +872,57 @@ namespace Image_to_OCR_Converter {
             this.exitMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16518);
             this.exitMenuItem.Click += new System.EventHandler(this.OnHelpClick);
             // 
-            // openMenuItem
-            // 
-            this.openMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.saveMenuItem,
-            this.helpMenuItem,
-            this.aboutMenuItem,
-            this.registerMenuItem});
-            this.openMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
-            this.openMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16530);
-            this.openMenuItem.Size = new System.Drawing.Size(60, 20);
-            this.openMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(3090);
-            // 
-            // saveMenuItem
-            // 
-            this.saveMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16546);
-            this.saveMenuItem.Size = new System.Drawing.Size(144, 22);
-            this.saveMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16570);
-            this.saveMenuItem.Click += new System.EventHandler(this.OpenSelection);
-            // 
             // helpMenuItem
             // 
-            this.helpMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16600);
-            this.helpMenuItem.Size = new System.Drawing.Size(144, 22);
-            this.helpMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
-            this.helpMenuItem.Click += new System.EventHandler(this.OnHelpMenuClick);
+            this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.purchaseMenuItem,
+            this.helpRegisterMenuItem,
+            this.makerPageMenuItem,
+            this.registrationInfoMenuItem});
+            this.helpMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.HelpIcon;
+            this.helpMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16530);
+            this.helpMenuItem.Size = new System.Drawing.Size(60, 20);
+            this.helpMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(3090);
             // 
-            // aboutMenuItem
+            // purchaseMenuItem
             // 
-            this.aboutMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16640);
-            this.aboutMenuItem.Size = new System.Drawing.Size(144, 22);
-            this.aboutMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16662);
-            this.aboutMenuItem.Click += new System.EventHandler(this.OpenHelp);
+            this.purchaseMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16546);
+            this.purchaseMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.purchaseMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16570);
+            this.purchaseMenuItem.Click += new System.EventHandler(this.OpenSelection);
             // 
-            // registerMenuItem
+            // helpRegisterMenuItem
             // 
-            this.registerMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16680);
-            this.registerMenuItem.Size = new System.Drawing.Size(144, 22);
-            this.registerMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16698);
-            this.registerMenuItem.Click += new System.EventHandler(this.ShowInfo2);
+            this.helpRegisterMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16600);
+            this.helpRegisterMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.helpRegisterMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
+            this.helpRegisterMenuItem.Click += new System.EventHandler(this.OnHelpMenuClick);
+            // 
+            // makerPageMenuItem
+            // 
+            this.makerPageMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16640);
+            this.makerPageMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.makerPageMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16662);
+            this.makerPageMenuItem.Click += new System.EventHandler(this.OpenHelp);
+            // 
+            // registrationInfoMenuItem
+            // 
+            this.registrationInfoMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16680);
+            this.registrationInfoMenuItem.Size = new System.Drawing.Size(144, 22);
+            this.registrationInfoMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16698);
+            this.registrationInfoMenuItem.Click += new System.EventHandler(this.ShowInfo2);
+            // 
+            // pageRenderWorker
+            // 
+            this.pageRenderWorker.WorkerSupportsCancellation = true;
+            this.pageRenderWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.OnWorkerDoWork);
+            this.pageRenderWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnPrimaryWorkCompleted);
             // 
             // conversionWorker
             // 
             this.conversionWorker.WorkerSupportsCancellation = true;
-            this.conversionWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.OnWorkerDoWork);
-            this.conversionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnPrimaryWorkCompleted);
-            // 
-            // printWorker
-            // 
-            this.printWorker.WorkerSupportsCancellation = true;
-            this.printWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ProcessImages);
-            this.printWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnSecondaryWorkCompleted);
+            this.conversionWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ProcessImages);
+            this.conversionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnSecondaryWorkCompleted);
             // 
             // frmMain
             // 
@@ -930,16 +930,16 @@ namespace Image_to_OCR_Converter {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(711, 579);
             this.Controls.Add(this.mainMenu);
-            this.Controls.Add(this.aboutGroup);
-            this.Controls.Add(this.trialGroup);
-            this.Controls.Add(this.registrationGroup);
-            this.Controls.Add(this.filesGroup);
-            this.Controls.Add(this.OptionsGroupBox);
-            this.Controls.Add(this.qualityGroup);
-            this.Controls.Add(this.printGroup);
-            this.Controls.Add(this.languageGroup);
-            this.Controls.Add(this.sourceGroup);
-            this.Controls.Add(this.outputOptionsGroup);
+            this.Controls.Add(this.sourceFileGroup);
+            this.Controls.Add(this.purchaseGroup);
+            this.Controls.Add(this.outputFolderGroup);
+            this.Controls.Add(this.openOutputsGroup);
+            this.Controls.Add(this.previewGroup);
+            this.Controls.Add(this.outputFolderChoiceGroup);
+            this.Controls.Add(this.ocrGroup);
+            this.Controls.Add(this.outputsGroup);
+            this.Controls.Add(this.convertGroup);
+            this.Controls.Add(this.openGroup);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = StringLookup.Lookup.PbscgXbwDO(16712);
@@ -948,32 +948,32 @@ namespace Image_to_OCR_Converter {
             this.Activated += new System.EventHandler(this.OnFormActivated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CleanupTempFiles);
             this.Load += new System.EventHandler(this.OnFormLoad);
-            this.outputOptionsGroup.ResumeLayout(false);
-            this.sourceGroup.ResumeLayout(false);
-            this.languageGroup.ResumeLayout(false);
-            this.advancedGroup.ResumeLayout(false);
-            this.advancedGroup.PerformLayout();
-            this.optionsGroup.ResumeLayout(false);
-            this.optionsGroup.PerformLayout();
-            this.printGroup.ResumeLayout(false);
+            this.openGroup.ResumeLayout(false);
+            this.convertGroup.ResumeLayout(false);
+            this.outputsGroup.ResumeLayout(false);
+            this.allOutputsGroup.ResumeLayout(false);
+            this.allOutputsGroup.PerformLayout();
+            this.outputBoxesGroup.ResumeLayout(false);
+            this.outputBoxesGroup.PerformLayout();
+            this.ocrGroup.ResumeLayout(false);
+            this.noiseRemovalGroup.ResumeLayout(false);
+            this.noiseRemovalGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.noiseRemovalTrackBar)).EndInit();
             this.ocrOptionsGroup.ResumeLayout(false);
             this.ocrOptionsGroup.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.QualityTrackBar)).EndInit();
-            this.pageRangeGroup.ResumeLayout(false);
-            this.pageRangeGroup.PerformLayout();
+            this.languageGroup.ResumeLayout(false);
+            this.languageGroup.PerformLayout();
+            this.outputFolderChoiceGroup.ResumeLayout(false);
+            this.outputFolderChoiceGroup.PerformLayout();
             this.previewGroup.ResumeLayout(false);
-            this.previewGroup.PerformLayout();
-            this.qualityGroup.ResumeLayout(false);
-            this.qualityGroup.PerformLayout();
-            this.OptionsGroupBox.ResumeLayout(false);
-            this.OptionsPanel.ResumeLayout(false);
-            this.OptionsPanel.PerformLayout();
+            this.pageButtonsPanel.ResumeLayout(false);
+            this.pageButtonsPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PreviewPictureBox)).EndInit();
-            this.filesGroup.ResumeLayout(false);
-            this.registrationGroup.ResumeLayout(false);
-            this.trialGroup.ResumeLayout(false);
-            this.trialGroup.PerformLayout();
-            this.aboutGroup.ResumeLayout(false);
+            this.openOutputsGroup.ResumeLayout(false);
+            this.outputFolderGroup.ResumeLayout(false);
+            this.purchaseGroup.ResumeLayout(false);
+            this.purchaseGroup.PerformLayout();
+            this.sourceFileGroup.ResumeLayout(false);
             this.mainMenu.ResumeLayout(false);
             this.mainMenu.PerformLayout();
             this.ResumeLayout(false);

@@ -84,78 +84,78 @@ namespace Image_to_OCR_Converter
         readonly static Uri supportUri;
 
         IContainer components = null;
-        GroupBox outputOptionsGroup;
-        Button ConvertButton;
-        Button clearButton;
-        GroupBox sourceGroup;
-        Button ConvertButton2;
+        GroupBox openGroup;
+        Button openButton;
+        Button scanButton;
+        GroupBox convertGroup;
+        Button convertButton;
+        GroupBox outputsGroup;
+        GroupBox ocrGroup;
+        GroupBox outputFolderChoiceGroup;
+        TrackBar noiseRemovalTrackBar;
+        GroupBox allOutputsGroup;
         GroupBox languageGroup;
-        GroupBox printGroup;
-        GroupBox qualityGroup;
-        TrackBar QualityTrackBar;
-        GroupBox advancedGroup;
-        GroupBox previewGroup;
-        GroupBox pageRangeGroup;
         GroupBox ocrOptionsGroup;
-        CheckBox AutoStartCheckBox;
-        GroupBox OptionsGroupBox;
+        GroupBox noiseRemovalGroup;
+        CheckBox allOutputsCheckBox;
+        GroupBox previewGroup;
         PictureBox PreviewPictureBox;
-        Label statusLabel;
+        Label languageLabel;
         ComboBox languageBox;
         Button languageButton;
-        CheckBox autoDetectCheckBox;
-        CheckBox copyToClipboardCheckBox;
-        Button helpButton;
-        Button aboutButton;
-        GroupBox optionsGroup;
-        Button openFileButton;
-        Button saveButton;
-        CheckBox OpenAfterSaveCheckBox;
-        CheckBox DeskewCheckBox;
-        CheckBox AutoRotateCheckBox;
-        CheckBox PdfOutputCheckBox;
-        CheckBox OverwriteCheckBox;
-        Label dpiLabel;
-        Button addFilesButton;
-        Button removeFileButton;
-        GroupBox filesGroup;
+        CheckBox firstOcrOptionCheckBox;
+        CheckBox secondOcrOptionCheckBox;
+        Button allOutputsInfoButton;
+        Button languageInfoButton;
+        GroupBox outputBoxesGroup;
+        Button secondOutputInfoButton;
+        Button fifthOutputInfoButton;
+        CheckBox fifthOutputCheckBox;
+        CheckBox fourthOutputCheckBox;
+        CheckBox thirdOutputCheckBox;
+        CheckBox secondOutputCheckBox;
+        CheckBox firstOutputCheckBox;
+        Label noiseRemovalLabel;
+        Button pdfOptionsButton;
+        Button pdfOptionsInfoButton;
+        GroupBox openOutputsGroup;
         CheckBox openOutputCheckBox;
-        Label pathLabel;
-        Label pageCountLabel;
-        Label fileSizeLabel;
-        GroupBox registrationGroup;
-        Label registrationLabel;
-        Button registerButton;
-        Button buyButton;
-        Button activateButton;
-        GroupBox trialGroup;
-        GroupBox aboutGroup;
-        Label StatusLabel;
-        Panel OptionsPanel;
-        Button BrowseButton;
-        Button SaveButton;
-        Button CopyButton;
-        Button CancelButton;
-        Label ProgressLabel;
+        Label noiseScaleLeftLabel;
+        Label noiseScaleMiddleLabel;
+        Label noiseScaleRightLabel;
+        GroupBox outputFolderGroup;
+        Label outputFolderLabel;
+        Button noiseRemovalHelpButton;
+        Button openOutputsInfoButton;
+        Button purchaseButton;
+        GroupBox purchaseGroup;
+        GroupBox sourceFileGroup;
+        Label sourceFileLabel;
+        Panel pageButtonsPanel;
+        Button previousPageButton;
+        Button nextPageButton;
+        Button firstPageButton;
+        Button lastPageButton;
+        Label pagePositionLabel;
         FolderBrowserDialog folderDialog;
         System.Windows.Forms.Timer registrationTimer;
         System.Windows.Forms.Timer progressTimer;
         OpenFileDialog openFileDialog;
         MenuStrip mainMenu;
-        ToolStripMenuItem fileMenuItem;
-        ToolStripMenuItem editMenuItem;
-        ToolStripMenuItem viewMenuItem;
-        ToolStripMenuItem SavePdfMenuItem;
-        ToolStripMenuItem exitMenuItem;
-        ToolStripMenuItem openMenuItem;
-        ToolStripMenuItem saveMenuItem;
-        ToolStripMenuItem helpMenuItem;
-        ToolStripMenuItem aboutMenuItem;
         ToolStripMenuItem registerMenuItem;
-        RadioButton TextOutputRadio;
-        RadioButton PdfOutputRadio;
+        ToolStripMenuItem fileMenuItem;
+        ToolStripMenuItem openMenuItem;
+        ToolStripMenuItem convertMenuItem;
+        ToolStripMenuItem exitMenuItem;
+        ToolStripMenuItem helpMenuItem;
+        ToolStripMenuItem purchaseMenuItem;
+        ToolStripMenuItem helpRegisterMenuItem;
+        ToolStripMenuItem makerPageMenuItem;
+        ToolStripMenuItem registrationInfoMenuItem;
+        RadioButton sourceFolderRadio;
+        RadioButton chosenFolderRadio;
+        BackgroundWorker pageRenderWorker;
         BackgroundWorker conversionWorker;
-        BackgroundWorker printWorker;
 
         #region #MyCode
 
@@ -223,20 +223,20 @@ namespace Image_to_OCR_Converter
             }
             registrationTimer.Stop();
 
-            // Unregistered users get the file and help menus forced back on and visible.
+            // Unregistered users get the register menus forced back on and visible.
             if (!Registered)
             {
-                fileMenuItem.Enabled = true;
-                fileMenuItem.Visible = true;
-                helpMenuItem.Enabled = true;
-                helpMenuItem.Visible = true;
+                registerMenuItem.Enabled = true;
+                registerMenuItem.Visible = true;
+                helpRegisterMenuItem.Enabled = true;
+                helpRegisterMenuItem.Visible = true;
             }
         }
 
         private void OnFormLoad(object sender, EventArgs e)
         {
             Text = Application.ProductName;
-            activateButton.Text = StringLookup.Lookup.GetString(1544) + Application.ProductName;
+            purchaseButton.Text = StringLookup.Lookup.GetString(1544) + Application.ProductName;
             Icon = Properties.Resources.AppIcon;
         }
 
@@ -272,12 +272,12 @@ namespace Image_to_OCR_Converter
         private void OnSourceButtonClick(object sender, EventArgs e)
         {
             // Forwards the click, so both buttons share one handler and one set of checks.
-            ConvertButton.PerformClick();
+            openButton.PerformClick();
         }
 
         private void OnTargetButtonClick(object sender, EventArgs e)
         {
-            ConvertButton2.PerformClick();
+            convertButton.PerformClick();
         }
 
         private void OnConvertClick(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace Image_to_OCR_Converter
                     if (System.IO.File.Exists(pageFile))
                         System.IO.File.Delete(pageFile);
                     primaryProgressForm = new frmProgress();
-                    conversionWorker.RunWorkerAsync();
+                    pageRenderWorker.RunWorkerAsync();
                     if (!primaryProgressForm.IsDisposed)
                         primaryProgressForm.ShowDialog(this);
                     if (!WaitForFile(pageFile))
@@ -548,12 +548,12 @@ namespace Image_to_OCR_Converter
                 }
             }
 
-            ProgressLabel.Text = string.Concat(page + 1, " / ", pageCount);
-            ProgressLabel.Enabled = true;
-            CopyButton.Enabled = BrowseButton.Enabled = page > 0;
-            SaveButton.Enabled = CancelButton.Enabled = page < pageCount - 1;
-            OptionsPanel.Enabled = true;
-            OptionsGroupBox.Enabled = true;
+            pagePositionLabel.Text = string.Concat(page + 1, " / ", pageCount);
+            pagePositionLabel.Enabled = true;
+            firstPageButton.Enabled = previousPageButton.Enabled = page > 0;
+            nextPageButton.Enabled = lastPageButton.Enabled = page < pageCount - 1;
+            pageButtonsPanel.Enabled = true;
+            previewGroup.Enabled = true;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Image_to_OCR_Converter.Tests
             // The outputs at paths of the test's own; the first is written from the whole document.
             outputs = new[] { "whole.txt", "chunks.pdf", "chunks-3.txt", "chunks-4.txt" };
             string[] fields = { "tessdataPath", "jpegOutputPath", "licenseOwnerName", "inputFilePath" };
-            string[] boxes = { "OverwriteCheckBox", "PdfOutputCheckBox", "AutoRotateCheckBox", "DeskewCheckBox" };
+            string[] boxes = { "firstOutputCheckBox", "secondOutputCheckBox", "thirdOutputCheckBox", "fourthOutputCheckBox" };
             for (int i = 0; i < outputs.Length; i++)
             {
                 outputs[i] = Path.Combine(folder, outputs[i]);
@@ -117,12 +117,12 @@ namespace Image_to_OCR_Converter.Tests
         [Test]
         public void TheOutputBoxesAndTheMasterBoxKeepInStep()
         {
-            CheckBox master = Ui.Get<CheckBox>(main, "AutoStartCheckBox");
-            CheckBox[] boxes = new[] { "OverwriteCheckBox", "PdfOutputCheckBox", "DeskewCheckBox", "AutoRotateCheckBox" }.Select(name => Ui.Get<CheckBox>(main, name)).ToArray();
+            CheckBox master = Ui.Get<CheckBox>(main, "allOutputsCheckBox");
+            CheckBox[] boxes = new[] { "firstOutputCheckBox", "secondOutputCheckBox", "fourthOutputCheckBox", "thirdOutputCheckBox" }.Select(name => Ui.Get<CheckBox>(main, name)).ToArray();
 
             master.Checked = true;
             Assert.That(boxes.Select(box => box.Checked), Is.All.True, "the master box ticks every output");
-            Assert.That(Ui.Get<CheckBox>(main, "OpenAfterSaveCheckBox").Checked, Is.False, "printing needs a registered copy");
+            Assert.That(Ui.Get<CheckBox>(main, "fifthOutputCheckBox").Checked, Is.False, "printing needs a registered copy");
 
             master.Checked = false;
             Assert.That(boxes.Select(box => box.Checked), Is.All.False, "the master box clears every output");

@@ -31,14 +31,14 @@ namespace Image_to_OCR_Converter.Tests
         {
             using (Dialogs dialogs = new Dialogs())
             {
-                foreach (string button in new[] { "aboutButton", "helpButton", "buyButton", "removeFileButton", "openFileButton", "saveButton" })
+                foreach (string button in new[] { "languageInfoButton", "allOutputsInfoButton", "openOutputsInfoButton", "pdfOptionsInfoButton", "secondOutputInfoButton", "fifthOutputInfoButton" })
                     Ui.Get<Button>(main, button).PerformClick();
                 Ui.Call(main, "ShowInfo2", main, EventArgs.Empty);
-                // The purchase prompts (openFileButton, saveButton) are answered with Cancel.
+                // The purchase prompts (secondOutputInfoButton, fifthOutputInfoButton) are answered with Cancel.
                 Assert.That(dialogs.Seen, Has.Count.EqualTo(7));
             }
 
-            Ui.Get<Button>(main, "registerButton").PerformClick();
+            Ui.Get<Button>(main, "noiseRemovalHelpButton").PerformClick();
             Form help = Application.OpenForms.OfType<frmHelpNoiseRemoval>().Single();
             Assert.That(help.Visible && help.Icon != null, Is.True);
             help.Close();
@@ -53,7 +53,7 @@ namespace Image_to_OCR_Converter.Tests
                 Ui.Get<RadioButton>(form, "rdoPdfConvertNo").Checked = true;
                 Ui.Get<Button>(form, "btnOK").PerformClick();
             }))
-                Ui.Get<Button>(main, "addFilesButton").PerformClick();
+                Ui.Get<Button>(main, "pdfOptionsButton").PerformClick();
             Assert.That(frmMain.optPDFConvert, Is.False);
 
             frmInputPDF cancelled = null;
@@ -62,7 +62,7 @@ namespace Image_to_OCR_Converter.Tests
                 cancelled = (frmInputPDF)form;
                 Ui.Get<Button>(form, "btnCancel").PerformClick();
             }))
-                Ui.Get<Button>(main, "addFilesButton").PerformClick();
+                Ui.Get<Button>(main, "pdfOptionsButton").PerformClick();
             Assert.That(cancelled.Cancelled, Is.True);
         }
 
@@ -80,7 +80,7 @@ namespace Image_to_OCR_Converter.Tests
         [Test]
         public void ThePrinterOutputOfAnUnregisteredCopyAsksForRegistrationAndStaysOff()
         {
-            CheckBox printer = Ui.Get<CheckBox>(main, "OpenAfterSaveCheckBox");
+            CheckBox printer = Ui.Get<CheckBox>(main, "fifthOutputCheckBox");
             using (Dialogs dialogs = new Dialogs())
             {
                 printer.Checked = true;

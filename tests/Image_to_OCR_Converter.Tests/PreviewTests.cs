@@ -29,7 +29,7 @@ namespace Image_to_OCR_Converter.Tests
 
         private bool[] PageButtons()
         {
-            return new[] { "CopyButton", "BrowseButton", "SaveButton", "CancelButton" }.Select(name => Ui.Get<Button>(main, name).Enabled).ToArray();
+            return new[] { "firstPageButton", "previousPageButton", "nextPageButton", "lastPageButton" }.Select(name => Ui.Get<Button>(main, name).Enabled).ToArray();
         }
 
         [Test]
@@ -43,20 +43,20 @@ namespace Image_to_OCR_Converter.Tests
 
             Assert.That(Ui.Get<int>(main, "pageCount"), Is.EqualTo(3));
             Assert.That(Ui.Get<PictureBox>(main, "PreviewPictureBox").Image, Is.Not.Null);
-            Assert.That(Ui.Get<Button>(main, "ConvertButton2").Enabled, Is.True);
+            Assert.That(Ui.Get<Button>(main, "convertButton").Enabled, Is.True);
             Assert.That(PageButtons(), Is.EqualTo(new[] { false, false, true, true }));
 
-            Ui.Get<Button>(main, "SaveButton").PerformClick();
+            Ui.Get<Button>(main, "nextPageButton").PerformClick();
             Assert.That(Ui.Get<int>(main, "currentPage"), Is.EqualTo(1));
-            Assert.That(Ui.Get<Label>(main, "ProgressLabel").Text, Is.EqualTo("2 / 3"));
+            Assert.That(Ui.Get<Label>(main, "pagePositionLabel").Text, Is.EqualTo("2 / 3"));
             Assert.That(PageButtons(), Is.EqualTo(new[] { true, true, true, true }), "a middle page");
 
-            Ui.Get<Button>(main, "CancelButton").PerformClick();
+            Ui.Get<Button>(main, "lastPageButton").PerformClick();
             Assert.That(Ui.Get<int>(main, "currentPage"), Is.EqualTo(2));
             Assert.That(PageButtons(), Is.EqualTo(new[] { true, true, false, false }));
 
-            Ui.Get<Button>(main, "BrowseButton").PerformClick();
-            Ui.Get<Button>(main, "CopyButton").PerformClick();
+            Ui.Get<Button>(main, "previousPageButton").PerformClick();
+            Ui.Get<Button>(main, "firstPageButton").PerformClick();
             Assert.That(Ui.Get<int>(main, "currentPage"), Is.EqualTo(0));
         }
 

@@ -32,7 +32,7 @@ namespace Image_to_OCR_Converter.Tests
             Assert.That(Ui.Get<int>(main, "pageCount"), Is.EqualTo(2));
             Assert.That(Ui.Get<int>(main, "currentPage"), Is.EqualTo(0));
             Assert.That(Ui.Get<PictureBox>(main, "PreviewPictureBox").Image, Is.Not.Null);
-            Assert.That(Ui.Get<Button>(main, "ConvertButton2").Enabled, Is.True);
+            Assert.That(Ui.Get<Button>(main, "convertButton").Enabled, Is.True);
             main.Close();
         }
 
@@ -46,7 +46,7 @@ namespace Image_to_OCR_Converter.Tests
             Ui.Set(main, "recognizedText", Path.Combine(folder, "scan.tif"));
             Ui.Call(main, "InitializeWIA", false);
             Assert.That(Ui.Call(main, "SkipScannerDetection"), Is.False);
-            Assert.That(Ui.Get<Button>(main, "clearButton").Visible, Is.False);
+            Assert.That(Ui.Get<Button>(main, "scanButton").Visible, Is.False);
 
             using (Dialogs dialogs = new Dialogs())
             {

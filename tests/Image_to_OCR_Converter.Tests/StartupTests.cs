@@ -19,9 +19,9 @@ namespace Image_to_OCR_Converter.Tests
                 {
                     // The window is activated as it comes up; the start-up checks run then.
                     Ui.Call(main, "OnFormActivated", main, EventArgs.Empty);
-                    openEnabled = Ui.Get<Button>(main, "ConvertButton").Enabled || Ui.Get<ToolStripMenuItem>(main, "viewMenuItem").Enabled;
-                    convertEnabled = Ui.Get<Button>(main, "ConvertButton2").Enabled;
-                    scanVisible = Ui.Get<Button>(main, "clearButton").Visible;
+                    openEnabled = Ui.Get<Button>(main, "openButton").Enabled || Ui.Get<ToolStripMenuItem>(main, "openMenuItem").Enabled;
+                    convertEnabled = Ui.Get<Button>(main, "convertButton").Enabled;
+                    scanVisible = Ui.Get<Button>(main, "scanButton").Visible;
                     main.Close();
                 };
                 Application.Run(main);
@@ -39,8 +39,8 @@ namespace Image_to_OCR_Converter.Tests
         public void TheOnlineCheckAgainstTheRefusingServiceLeavesTheCopyUnregisteredWithTheRegisterMenusShown()
         {
             frmMain main = Ui.NewMain(Ui.NewFolder());
-            ToolStripMenuItem fileMenu = Ui.Get<ToolStripMenuItem>(main, "fileMenuItem");
-            ToolStripMenuItem helpMenu = Ui.Get<ToolStripMenuItem>(main, "helpMenuItem");
+            ToolStripMenuItem fileMenu = Ui.Get<ToolStripMenuItem>(main, "registerMenuItem");
+            ToolStripMenuItem helpMenu = Ui.Get<ToolStripMenuItem>(main, "helpRegisterMenuItem");
             fileMenu.Available = helpMenu.Available = false;
             Ui.Set(main, "isSetupComplete", true);
 
