@@ -8,7 +8,7 @@ namespace Image_to_OCR_Converter
     {
         /// <summary>
         /// Runs the shell launch only after any required confirmation; when none is required it
-        /// starts directly, the same as OpenSelection.
+        /// starts directly, the same as OpenPurchasePage.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ConfirmAndStart(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace Image_to_OCR_Converter
             Process.Start(StringLookup.Lookup.GetString(3102));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowInfo2(object sender, EventArgs e)
+        private void ShowRegistrationInfo(object sender, EventArgs e)
         {
             // Header, value and trailer come back untyped; Convert.ToString turns null into an
             // empty string, so a missing part leaves a gap rather than failing the concatenation.
@@ -67,12 +67,12 @@ namespace Image_to_OCR_Converter
             new frmHelpNoiseRemoval().Show();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OpenHelp(object sender, EventArgs e)
+        private void OpenMakerPage(object sender, EventArgs e)
         {
             Process.Start(StringLookup.Lookup.GetString(5920));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OpenSelection(object sender, EventArgs e)
+        private void OpenPurchasePage(object sender, EventArgs e)
         {
             Process.Start(StringLookup.Lookup.GetString(3102));
         }

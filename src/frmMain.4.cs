@@ -600,7 +600,7 @@ namespace Image_to_OCR_Converter
         }
 
         // - the scan button: scanned pages become the source, as an opened file does
-        private void OnClearClick(object sender, EventArgs e)
+        private void OnScanClick(object sender, EventArgs e)
         {
             try
             {

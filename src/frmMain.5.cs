@@ -13,7 +13,7 @@ namespace Image_to_OCR_Converter
             MessageBox.Show(string.Concat(new string[] { StringLookup.Lookup.PbscgXbwDO(8040), Environment.NewLine, Environment.NewLine, Application.ProductVersion, StringLookup.Lookup.PbscgXbwDO(8120) }), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
         }
 
-        private void ShowNotice(object sender, EventArgs e)
+        private void ShowAllOutputsInfo(object sender, EventArgs e)
         {
             try
             {
@@ -24,12 +24,12 @@ namespace Image_to_OCR_Converter
             }
         }
 
-        private void ShowWarning(object sender, EventArgs e)
+        private void ShowOpenOutputsInfo(object sender, EventArgs e)
         {
             MessageBox.Show(StringLookup.Lookup.PbscgXbwDO(8270), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
         }
 
-        private void ShowInfo(object sender, EventArgs e)
+        private void ShowPdfOptionsInfo(object sender, EventArgs e)
         {
             MessageBox.Show(StringLookup.Lookup.PbscgXbwDO(8410), StringLookup.Lookup.PbscgXbwDO(3090), MessageBoxButtons.OK);
         }
@@ -58,7 +58,7 @@ namespace Image_to_OCR_Converter
         /// Slider positions 1 through 4 each map to a looked-up description. Position 0 and any
         /// out-of-range value give an empty text.
         /// </summary>
-        private void UpdateQualityText(object sender, EventArgs e)
+        private void OnNoiseRemovalScroll(object sender, EventArgs e)
         {
             if (noiseRemovalTrackBar.Value == 0)
             {
@@ -111,7 +111,7 @@ namespace Image_to_OCR_Converter
         /// returns. Turning it off only ever clears the master box, and only when every other
         /// output is also off.
         /// </summary>
-        private void CheckInstallation(object sender, EventArgs e)
+        private void OnFifthOutputChanged(object sender, EventArgs e)
         {
             if (!fifthOutputCheckBox.Checked)
             {
@@ -247,7 +247,7 @@ namespace Image_to_OCR_Converter
         /// when all five outputs are on and cleared only when all five are off. Mixed states leave
         /// it unchanged.
         /// </summary>
-        private void UpdateOptionStates2(object sender, EventArgs e)
+        private void OnFourthOutputChanged(object sender, EventArgs e)
         {
             if (fourthOutputCheckBox.Checked)
             {

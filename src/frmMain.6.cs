@@ -12,7 +12,7 @@ namespace Image_to_OCR_Converter
     public partial class frmMain : Form
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void UpdateControlStates(object sender, System.EventArgs e) {
+        private void OnThirdOutputChanged(object sender, System.EventArgs e) {
             // The same rule holds here from the third output's side. With it on, all five on sets
             // the master box; with it off, all five off clears it.
             if (thirdOutputCheckBox.Checked) {
@@ -24,7 +24,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ApplyOptionStates(object sender, System.EventArgs e) {
+        private void OnSecondOutputChanged(object sender, System.EventArgs e) {
             // The fifth output is cleared whenever the second is off, so the fifth is never on
             // without the second through this handler.
             if (!secondOutputCheckBox.Checked) {
@@ -41,7 +41,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ResetRecognizedText(object sender, System.EventArgs e) {
+        private void OnSecondOcrOptionChanged(object sender, System.EventArgs e) {
             // An unchecked box leaves the field empty rather than null.
             if (secondOcrOptionCheckBox.Checked) {
                 downloadUrl = StringLookup.Lookup.PbscgXbwDO(1524);
@@ -50,7 +50,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnHelpMenuClick(object sender, System.EventArgs e) {
+        private void OnHelpRegisterClick(object sender, System.EventArgs e) {
             registerMenuItem.ShowDropDown();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -63,7 +63,7 @@ namespace Image_to_OCR_Converter
             Process.Start(StringLookup.Lookup.PbscgXbwDO(3102));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void UpdateLanguageSelection(object sender, System.EventArgs e) {
+        private void OnNoiseRemovalChanged(object sender, System.EventArgs e) {
             // Track bar positions outside 0 to 4 fall through to the empty value, the same as
             // position 0.
             if (noiseRemovalTrackBar.Value == 0) {
@@ -81,7 +81,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void RefreshRegistrationControls(object sender, System.EventArgs e) {
+        private void OnAllOutputsChanged(object sender, System.EventArgs e) {
             // The master box pushes its state to every output. The fifth (printer) output is only
             // switched on when registered and the converter printer and a print program were
             // found. Setting these boxes raises their own change handlers.
@@ -104,7 +104,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void UpdateOutputLanguage(object sender, System.EventArgs e) {
+        private void OnFirstOcrOptionChanged(object sender, System.EventArgs e) {
             if (firstOcrOptionCheckBox.Checked) {
                 ocrDataFolder = StringLookup.Lookup.PbscgXbwDO(1534);
             } else {
@@ -113,7 +113,7 @@ namespace Image_to_OCR_Converter
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CleanupTempFiles(object sender, System.Windows.Forms.FormClosedEventArgs e) {
-            QMFhGLQ3Cv();
+            RestoreDefaultPrinter();
             try {
                 File.Delete(tempImagePath);
             } catch (System.Exception) {
@@ -126,10 +126,10 @@ namespace Image_to_OCR_Converter
                 File.Delete(chunkTempPath);
             } catch (System.Exception) {
             }
-            gE3h3NE8vy(sTempPath);
+            DeleteTempFolder(sTempPath);
         }
         // - put back the default printer that the printer output replaced
-        private void QMFhGLQ3Cv() {
+        private void RestoreDefaultPrinter() {
             try {
                 if (string.IsNullOrEmpty(savedDefaultPrinter) || new System.Drawing.Printing.PrinterSettings().PrinterName == savedDefaultPrinter) {
                     return;
@@ -141,7 +141,7 @@ namespace Image_to_OCR_Converter
             }
         }
         // - remove the temp folder and what is left in it
-        private void gE3h3NE8vy(string folder) {
+        private void DeleteTempFolder(string folder) {
             try {
                 if (!string.IsNullOrEmpty(folder) && Directory.Exists(folder)) {
                     Directory.Delete(folder, true);
@@ -150,7 +150,7 @@ namespace Image_to_OCR_Converter
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ProcessImages(object sender, System.EventArgs e) {
+        private void UpdateProgress(object sender, System.EventArgs e) {
             // The progress label is only updated while the worker is running.
             if (!conversionWorker.IsBusy) {
                 return;

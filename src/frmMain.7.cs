@@ -21,7 +21,7 @@ namespace Image_to_OCR_Converter
         /// Only the chosen-folder choice uses a folder picker. A cancelled dialog, a blank path or a
         /// folder that does not exist leaves outputFolderLabel unchanged.
         /// </summary>
-        private void BrowseButtonClick(object sender, EventArgs e)
+        private void OnChosenFolderChanged(object sender, EventArgs e)
         {
             if (chosenFolderRadio.Checked)
             {
@@ -63,7 +63,7 @@ namespace Image_to_OCR_Converter
         /// <summary>
         /// When no source file has been chosen yet, a fixed text is shown in place of a folder.
         /// </summary>
-        private void TextOutputRadio_CheckedChanged(object sender, EventArgs e)
+        private void OnSourceFolderChanged(object sender, EventArgs e)
         {
             if (sourceFolderRadio.Checked)
             {
@@ -82,7 +82,7 @@ namespace Image_to_OCR_Converter
         /// are off. With it on, allOutputsCheckBox is set only when the other four are on. Any mixed
         /// state leaves it as it is.
         /// </summary>
-        private void UpdateOptionStates(object sender, EventArgs e)
+        private void OnFirstOutputChanged(object sender, EventArgs e)
         {
             if (!firstOutputCheckBox.Checked)
             {
@@ -104,7 +104,7 @@ namespace Image_to_OCR_Converter
         /// Runs when a language is picked. Any index above 0 needs a data file; if none is found,
         /// or the one found is too small, the selection falls back to index 0.
         /// </summary>
-        private void OnFormLoad2(object sender, EventArgs e)
+        private void OnLanguageChanged(object sender, EventArgs e)
         {
             if (languageBox.SelectedIndex > 0)
             {
@@ -148,7 +148,7 @@ namespace Image_to_OCR_Converter
         /// <summary>
         /// Renders the previewed PDF page to an image through the page renderer program.
         /// </summary>
-        private void OnWorkerDoWork(object sender, DoWorkEventArgs e)
+        private void RenderPdfPage(object sender, DoWorkEventArgs e)
         {
             // Each start launches a separate converter process and does not wait for it to exit,
             // so the worker finishes while the conversion may still be running.

@@ -20,7 +20,7 @@ namespace Image_to_OCR_Converter
 		/// whole-document outputs. Any failure lands in the outer catch, which clears the dialog's
 		/// selection and releases the native handles.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)] private void ProcessImages(object b, DoWorkEventArgs d)
+		[MethodImpl(MethodImplOptions.NoInlining)] private void ConvertPages(object b, DoWorkEventArgs d)
 		{
 			FIBITMAP bitmap = default(FIBITMAP);
 			FIMULTIBITMAP sourcePages = default(FIMULTIBITMAP), targetPages = default(FIMULTIBITMAP);
@@ -341,14 +341,14 @@ namespace Image_to_OCR_Converter
 				{
 					if (!File.Exists(jpegOutputPath))
 					{
-						if (!CreatePdfOutput())
+						if (!CreateSecondOutput())
 						{
 							secondOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
-						if (!AppendPdfOutput())
+						if (!AppendSecondOutput())
 						{
 							secondOutputCheckBox.Checked = false;
 						}
@@ -366,14 +366,14 @@ namespace Image_to_OCR_Converter
 				{
 					if (!File.Exists(inputFilePath))
 					{
-						if (!CreateDeskewOutput())
+						if (!CreateFourthOutput())
 						{
 							fourthOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
-						if (!AppendDeskewOutput())
+						if (!AppendFourthOutput())
 						{
 							fourthOutputCheckBox.Checked = false;
 						}
@@ -388,14 +388,14 @@ namespace Image_to_OCR_Converter
 				{
 					if (!File.Exists(licenseOwnerName))
 					{
-						if (!CreateAutoRotateOutput())
+						if (!CreateThirdOutput())
 						{
 							thirdOutputCheckBox.Checked = false;
 						}
 					}
 					else
 					{
-						if (!AppendAutoRotateOutput())
+						if (!AppendThirdOutput())
 						{
 							thirdOutputCheckBox.Checked = false;
 						}
@@ -413,7 +413,7 @@ namespace Image_to_OCR_Converter
 			// closed.
 			if (firstOutputCheckBox.Checked && !Cancelled)
 			{
-				if (!WriteOverwriteOutput())
+				if (!WriteFirstOutput())
 				{
 					firstOutputCheckBox.Checked = false;
 				}
@@ -425,7 +425,7 @@ namespace Image_to_OCR_Converter
 			}
 			if (fifthOutputCheckBox.Checked && !Cancelled)
 			{
-				if (!WriteOpenAfterSaveOutput())
+				if (!WriteFifthOutput())
 				{
 					fifthOutputCheckBox.Checked = false;
 				}
@@ -542,7 +542,7 @@ namespace Image_to_OCR_Converter
 		/// Close and Dispose are each wrapped so that a form already closed or disposed cannot
 		/// raise out of the completion handler.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)] private void OnPrimaryWorkCompleted(object b, RunWorkerCompletedEventArgs d)
+		[MethodImpl(MethodImplOptions.NoInlining)] private void OnPageRenderCompleted(object b, RunWorkerCompletedEventArgs d)
 		{
 			try
 			{
@@ -559,7 +559,7 @@ namespace Image_to_OCR_Converter
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)] private void OnSecondaryWorkCompleted(object b, RunWorkerCompletedEventArgs d)
+		[MethodImpl(MethodImplOptions.NoInlining)] private void OnConversionCompleted(object b, RunWorkerCompletedEventArgs d)
 		{
 			try
 			{
@@ -596,45 +596,45 @@ namespace Image_to_OCR_Converter
 		}
 
 		// - outputs 2 to 4 are made from the first chunk and added to from the later ones
-		private bool CreatePdfOutput()
+		private bool CreateSecondOutput()
 		{
 			return RunOcrEngine(chunkTempPath, jpegOutputPath, false);
 		}
 
-		private bool AppendPdfOutput()
+		private bool AppendSecondOutput()
 		{
 			return RunOcrEngine(chunkTempPath, jpegOutputPath, true);
 		}
 
-		private bool CreateAutoRotateOutput()
+		private bool CreateThirdOutput()
 		{
 			return RunOcrEngine(chunkTempPath, licenseOwnerName, false);
 		}
 
-		private bool AppendAutoRotateOutput()
+		private bool AppendThirdOutput()
 		{
 			return RunOcrEngine(chunkTempPath, licenseOwnerName, true);
 		}
 
-		private bool CreateDeskewOutput()
+		private bool CreateFourthOutput()
 		{
 			return RunOcrEngine(chunkTempPath, inputFilePath, false);
 		}
 
-		private bool AppendDeskewOutput()
+		private bool AppendFourthOutput()
 		{
 			return RunOcrEngine(chunkTempPath, inputFilePath, true);
 		}
 
 		// - output 1 is made once from the whole document
-		private bool WriteOverwriteOutput()
+		private bool WriteFirstOutput()
 		{
 			return RunOcrEngine(tempImagePath, tessdataPath, false);
 		}
 
 		// - output 5: the converter printer, the default printer by now, prints output 2's file
 		// through Word, or WordPad without it, and writes the fifth output
-		private bool WriteOpenAfterSaveOutput()
+		private bool WriteFifthOutput()
 		{
 			try
 			{

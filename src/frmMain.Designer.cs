@@ -127,7 +127,7 @@ namespace Image_to_OCR_Converter {
             this.scanButton.Text = StringLookup.Lookup.PbscgXbwDO(12992);
             this.scanButton.UseVisualStyleBackColor = true;
             this.scanButton.Visible = false;
-            this.scanButton.Click += new System.EventHandler(this.OnClearClick);
+            this.scanButton.Click += new System.EventHandler(this.OnScanClick);
             // 
             // openButton
             // 
@@ -142,7 +142,7 @@ namespace Image_to_OCR_Converter {
             this.openButton.Text = StringLookup.Lookup.PbscgXbwDO(13034);
             this.openButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.openButton.UseVisualStyleBackColor = true;
-            this.openButton.Click += new System.EventHandler(this.OnConvertClick);
+            this.openButton.Click += new System.EventHandler(this.OnOpenClick);
             // 
             // convertGroup
             // 
@@ -203,7 +203,7 @@ namespace Image_to_OCR_Converter {
             this.allOutputsInfoButton.TabIndex = 24;
             this.allOutputsInfoButton.TabStop = false;
             this.allOutputsInfoButton.UseVisualStyleBackColor = true;
-            this.allOutputsInfoButton.Click += new System.EventHandler(this.ShowNotice);
+            this.allOutputsInfoButton.Click += new System.EventHandler(this.ShowAllOutputsInfo);
             // 
             // allOutputsCheckBox
             // 
@@ -215,7 +215,7 @@ namespace Image_to_OCR_Converter {
             this.allOutputsCheckBox.TabIndex = 8;
             this.allOutputsCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13290);
             this.allOutputsCheckBox.UseVisualStyleBackColor = true;
-            this.allOutputsCheckBox.CheckedChanged += new System.EventHandler(this.RefreshRegistrationControls);
+            this.allOutputsCheckBox.CheckedChanged += new System.EventHandler(this.OnAllOutputsChanged);
             // 
             // outputBoxesGroup
             // 
@@ -268,7 +268,7 @@ namespace Image_to_OCR_Converter {
             this.fifthOutputCheckBox.TabIndex = 7;
             this.fifthOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(13394);
             this.fifthOutputCheckBox.UseVisualStyleBackColor = true;
-            this.fifthOutputCheckBox.CheckedChanged += new System.EventHandler(this.CheckInstallation);
+            this.fifthOutputCheckBox.CheckedChanged += new System.EventHandler(this.OnFifthOutputChanged);
             // 
             // fourthOutputCheckBox
             // 
@@ -280,7 +280,7 @@ namespace Image_to_OCR_Converter {
             this.fourthOutputCheckBox.TabIndex = 6;
             this.fourthOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4372);
             this.fourthOutputCheckBox.UseVisualStyleBackColor = true;
-            this.fourthOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates2);
+            this.fourthOutputCheckBox.CheckedChanged += new System.EventHandler(this.OnFourthOutputChanged);
             // 
             // thirdOutputCheckBox
             // 
@@ -292,7 +292,7 @@ namespace Image_to_OCR_Converter {
             this.thirdOutputCheckBox.TabIndex = 5;
             this.thirdOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4344);
             this.thirdOutputCheckBox.UseVisualStyleBackColor = true;
-            this.thirdOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateControlStates);
+            this.thirdOutputCheckBox.CheckedChanged += new System.EventHandler(this.OnThirdOutputChanged);
             // 
             // secondOutputCheckBox
             // 
@@ -304,7 +304,7 @@ namespace Image_to_OCR_Converter {
             this.secondOutputCheckBox.TabIndex = 4;
             this.secondOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4304);
             this.secondOutputCheckBox.UseVisualStyleBackColor = true;
-            this.secondOutputCheckBox.CheckedChanged += new System.EventHandler(this.ApplyOptionStates);
+            this.secondOutputCheckBox.CheckedChanged += new System.EventHandler(this.OnSecondOutputChanged);
             // 
             // firstOutputCheckBox
             // 
@@ -316,7 +316,7 @@ namespace Image_to_OCR_Converter {
             this.firstOutputCheckBox.TabIndex = 3;
             this.firstOutputCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(4262);
             this.firstOutputCheckBox.UseVisualStyleBackColor = true;
-            this.firstOutputCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOptionStates);
+            this.firstOutputCheckBox.CheckedChanged += new System.EventHandler(this.OnFirstOutputChanged);
             // 
             // ocrGroup
             // 
@@ -344,7 +344,7 @@ namespace Image_to_OCR_Converter {
             this.pdfOptionsInfoButton.TabIndex = 27;
             this.pdfOptionsInfoButton.TabStop = false;
             this.pdfOptionsInfoButton.UseVisualStyleBackColor = true;
-            this.pdfOptionsInfoButton.Click += new System.EventHandler(this.ShowInfo);
+            this.pdfOptionsInfoButton.Click += new System.EventHandler(this.ShowPdfOptionsInfo);
             // 
             // noiseRemovalGroup
             // 
@@ -424,8 +424,8 @@ namespace Image_to_OCR_Converter {
             this.noiseRemovalTrackBar.Size = new System.Drawing.Size(162, 45);
             this.noiseRemovalTrackBar.TabIndex = 3;
             this.noiseRemovalTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
-            this.noiseRemovalTrackBar.Scroll += new System.EventHandler(this.UpdateQualityText);
-            this.noiseRemovalTrackBar.ValueChanged += new System.EventHandler(this.UpdateLanguageSelection);
+            this.noiseRemovalTrackBar.Scroll += new System.EventHandler(this.OnNoiseRemovalScroll);
+            this.noiseRemovalTrackBar.ValueChanged += new System.EventHandler(this.OnNoiseRemovalChanged);
             // 
             // pdfOptionsButton
             // 
@@ -462,7 +462,7 @@ namespace Image_to_OCR_Converter {
             this.secondOcrOptionCheckBox.TabIndex = 1;
             this.secondOcrOptionCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14092);
             this.secondOcrOptionCheckBox.UseVisualStyleBackColor = true;
-            this.secondOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.ResetRecognizedText);
+            this.secondOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnSecondOcrOptionChanged);
             // 
             // firstOcrOptionCheckBox
             // 
@@ -476,7 +476,7 @@ namespace Image_to_OCR_Converter {
             this.firstOcrOptionCheckBox.TabIndex = 0;
             this.firstOcrOptionCheckBox.Text = StringLookup.Lookup.PbscgXbwDO(14138);
             this.firstOcrOptionCheckBox.UseVisualStyleBackColor = true;
-            this.firstOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.UpdateOutputLanguage);
+            this.firstOcrOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnFirstOcrOptionChanged);
             // 
             // languageGroup
             // 
@@ -554,7 +554,7 @@ namespace Image_to_OCR_Converter {
             this.languageBox.Name = StringLookup.Lookup.PbscgXbwDO(15022);
             this.languageBox.Size = new System.Drawing.Size(162, 21);
             this.languageBox.TabIndex = 1;
-            this.languageBox.SelectedIndexChanged += new System.EventHandler(this.OnFormLoad2);
+            this.languageBox.SelectedIndexChanged += new System.EventHandler(this.OnLanguageChanged);
             // 
             // languageLabel
             // 
@@ -588,7 +588,7 @@ namespace Image_to_OCR_Converter {
             this.chosenFolderRadio.TabIndex = 44;
             this.chosenFolderRadio.Text = StringLookup.Lookup.PbscgXbwDO(15232);
             this.chosenFolderRadio.UseVisualStyleBackColor = true;
-            this.chosenFolderRadio.CheckedChanged += new System.EventHandler(this.BrowseButtonClick);
+            this.chosenFolderRadio.CheckedChanged += new System.EventHandler(this.OnChosenFolderChanged);
             // 
             // sourceFolderRadio
             // 
@@ -602,7 +602,7 @@ namespace Image_to_OCR_Converter {
             this.sourceFolderRadio.TabStop = true;
             this.sourceFolderRadio.Text = StringLookup.Lookup.PbscgXbwDO(15322);
             this.sourceFolderRadio.UseVisualStyleBackColor = true;
-            this.sourceFolderRadio.CheckedChanged += new System.EventHandler(this.TextOutputRadio_CheckedChanged);
+            this.sourceFolderRadio.CheckedChanged += new System.EventHandler(this.OnSourceFolderChanged);
             // 
             // previewGroup
             // 
@@ -728,7 +728,7 @@ namespace Image_to_OCR_Converter {
             this.openOutputsInfoButton.TabIndex = 25;
             this.openOutputsInfoButton.TabStop = false;
             this.openOutputsInfoButton.UseVisualStyleBackColor = true;
-            this.openOutputsInfoButton.Click += new System.EventHandler(this.ShowWarning);
+            this.openOutputsInfoButton.Click += new System.EventHandler(this.ShowOpenOutputsInfo);
             // 
             // openOutputCheckBox
             // 
@@ -813,7 +813,7 @@ namespace Image_to_OCR_Converter {
             // progressTimer
             // 
             this.progressTimer.Interval = 1000;
-            this.progressTimer.Tick += new System.EventHandler(this.ProcessImages);
+            this.progressTimer.Tick += new System.EventHandler(this.UpdateProgress);
             // 
             // mainMenu
             // 
@@ -853,7 +853,7 @@ namespace Image_to_OCR_Converter {
             this.openMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16446);
             this.openMenuItem.Size = new System.Drawing.Size(103, 22);
             this.openMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16462);
-            this.openMenuItem.Click += new System.EventHandler(this.OnSourceButtonClick);
+            this.openMenuItem.Click += new System.EventHandler(this.OnOpenMenuClick);
             // 
             // convertMenuItem
             // 
@@ -862,7 +862,7 @@ namespace Image_to_OCR_Converter {
             this.convertMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16474);
             this.convertMenuItem.Size = new System.Drawing.Size(103, 22);
             this.convertMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16490);
-            this.convertMenuItem.Click += new System.EventHandler(this.OnTargetButtonClick);
+            this.convertMenuItem.Click += new System.EventHandler(this.OnConvertMenuClick);
             // 
             // exitMenuItem
             // 
@@ -870,7 +870,7 @@ namespace Image_to_OCR_Converter {
             this.exitMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16502);
             this.exitMenuItem.Size = new System.Drawing.Size(103, 22);
             this.exitMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16518);
-            this.exitMenuItem.Click += new System.EventHandler(this.OnHelpClick);
+            this.exitMenuItem.Click += new System.EventHandler(this.OnExitClick);
             // 
             // helpMenuItem
             // 
@@ -889,40 +889,40 @@ namespace Image_to_OCR_Converter {
             this.purchaseMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16546);
             this.purchaseMenuItem.Size = new System.Drawing.Size(144, 22);
             this.purchaseMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16570);
-            this.purchaseMenuItem.Click += new System.EventHandler(this.OpenSelection);
+            this.purchaseMenuItem.Click += new System.EventHandler(this.OpenPurchasePage);
             // 
             // helpRegisterMenuItem
             // 
             this.helpRegisterMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16600);
             this.helpRegisterMenuItem.Size = new System.Drawing.Size(144, 22);
             this.helpRegisterMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
-            this.helpRegisterMenuItem.Click += new System.EventHandler(this.OnHelpMenuClick);
+            this.helpRegisterMenuItem.Click += new System.EventHandler(this.OnHelpRegisterClick);
             // 
             // makerPageMenuItem
             // 
             this.makerPageMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16640);
             this.makerPageMenuItem.Size = new System.Drawing.Size(144, 22);
             this.makerPageMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16662);
-            this.makerPageMenuItem.Click += new System.EventHandler(this.OpenHelp);
+            this.makerPageMenuItem.Click += new System.EventHandler(this.OpenMakerPage);
             // 
             // registrationInfoMenuItem
             // 
             this.registrationInfoMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16680);
             this.registrationInfoMenuItem.Size = new System.Drawing.Size(144, 22);
             this.registrationInfoMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16698);
-            this.registrationInfoMenuItem.Click += new System.EventHandler(this.ShowInfo2);
+            this.registrationInfoMenuItem.Click += new System.EventHandler(this.ShowRegistrationInfo);
             // 
             // pageRenderWorker
             // 
             this.pageRenderWorker.WorkerSupportsCancellation = true;
-            this.pageRenderWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.OnWorkerDoWork);
-            this.pageRenderWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnPrimaryWorkCompleted);
+            this.pageRenderWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RenderPdfPage);
+            this.pageRenderWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnPageRenderCompleted);
             // 
             // conversionWorker
             // 
             this.conversionWorker.WorkerSupportsCancellation = true;
-            this.conversionWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ProcessImages);
-            this.conversionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnSecondaryWorkCompleted);
+            this.conversionWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ConvertPages);
+            this.conversionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnConversionCompleted);
             // 
             // frmMain
             // 

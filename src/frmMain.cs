@@ -258,29 +258,29 @@ namespace Image_to_OCR_Converter
             }
         }
 
-        private void OnHelpClick(object sender, EventArgs e)
+        private void OnExitClick(object sender, EventArgs e)
         {
-            ShowHelp();
+            ExitProgram();
         }
 
         // - the Exit item ends the program
-        private void ShowHelp()
+        private void ExitProgram()
         {
             Close();
         }
 
-        private void OnSourceButtonClick(object sender, EventArgs e)
+        private void OnOpenMenuClick(object sender, EventArgs e)
         {
             // Forwards the click, so both buttons share one handler and one set of checks.
             openButton.PerformClick();
         }
 
-        private void OnTargetButtonClick(object sender, EventArgs e)
+        private void OnConvertMenuClick(object sender, EventArgs e)
         {
             convertButton.PerformClick();
         }
 
-        private void OnConvertClick(object sender, EventArgs e)
+        private void OnOpenClick(object sender, EventArgs e)
         {
             // Controls stay disabled until a file is loaded; every early return below leaves them
             // disabled, and only a file that passes all checks turns them back on.

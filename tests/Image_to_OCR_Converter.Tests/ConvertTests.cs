@@ -53,7 +53,7 @@ namespace Image_to_OCR_Converter.Tests
 
         private void Convert()
         {
-            Ui.Call(main, "ProcessImages", null, new DoWorkEventArgs(null));
+            Ui.Call(main, "ConvertPages", null, new DoWorkEventArgs(null));
         }
 
         [Test]

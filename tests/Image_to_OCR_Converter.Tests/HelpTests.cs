@@ -33,7 +33,7 @@ namespace Image_to_OCR_Converter.Tests
             {
                 foreach (string button in new[] { "languageInfoButton", "allOutputsInfoButton", "openOutputsInfoButton", "pdfOptionsInfoButton", "secondOutputInfoButton", "fifthOutputInfoButton" })
                     Ui.Get<Button>(main, button).PerformClick();
-                Ui.Call(main, "ShowInfo2", main, EventArgs.Empty);
+                Ui.Call(main, "ShowRegistrationInfo", main, EventArgs.Empty);
                 // The purchase prompts (secondOutputInfoButton, fifthOutputInfoButton) are answered with Cancel.
                 Assert.That(dialogs.Seen, Has.Count.EqualTo(7));
             }

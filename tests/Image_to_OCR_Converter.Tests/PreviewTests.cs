@@ -39,7 +39,7 @@ namespace Image_to_OCR_Converter.Tests
                 Ui.Page("ONE", 400, 500, 0, 0), Ui.Page("TWO", 400, 500, 0, 0), Ui.Page("THREE", 400, 500, 0, 0));
 
             using (new Dialogs(Ui.PickFile(main, tiff)))
-                Ui.Call(main, "OnConvertClick", main, EventArgs.Empty);
+                Ui.Call(main, "OnOpenClick", main, EventArgs.Empty);
 
             Assert.That(Ui.Get<int>(main, "pageCount"), Is.EqualTo(3));
             Assert.That(Ui.Get<PictureBox>(main, "PreviewPictureBox").Image, Is.Not.Null);

@@ -21,7 +21,7 @@ namespace Image_to_OCR_Converter.Tests
             {
                 Ui.Call(main, "InitializeWIA", false);
                 Assert.That(Ui.Call(main, "SkipScannerDetection"), Is.False, "no WIA scanner here: TWAIN is asked");
-                Ui.Call(main, "OnClearClick", main, EventArgs.Empty);
+                Ui.Call(main, "OnScanClick", main, EventArgs.Empty);
             }
             finally
             {
@@ -50,7 +50,7 @@ namespace Image_to_OCR_Converter.Tests
 
             using (Dialogs dialogs = new Dialogs())
             {
-                Ui.Call(main, "OnClearClick", main, EventArgs.Empty);
+                Ui.Call(main, "OnScanClick", main, EventArgs.Empty);
                 Assert.That(dialogs.Seen, Is.EqualTo(new[] { frmMain.clsMessages.sFileReadFail + Path.Combine(folder, "scan.tif") }));
             }
             Assert.That(dialog.FileName, Is.EqualTo(Path.Combine(folder, "opened.tif")));
