@@ -48,49 +48,49 @@ namespace Image_to_OCR_Converter
 				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
 				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
 				    this.fifthOutputCheckBox.Checked ||
-				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.lastError)
-					this.tessdataPath = basePath + StringLookup.Lookup.GetString(4186);
+				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.fifthOutputPath)
+					this.firstOutputPath = basePath + StringLookup.Lookup.GetString(4186);
 				else
-					this.tessdataPath = basePath + StringLookup.Lookup.GetString(3940);
+					this.firstOutputPath = basePath + StringLookup.Lookup.GetString(3940);
 
-				if (!this.RemoveExistingFile(this.tessdataPath))
+				if (!this.RemoveExistingFile(this.firstOutputPath))
 					return;
 			}
 			else
-				this.tessdataPath = string.Empty;
+				this.firstOutputPath = string.Empty;
 
 			// - second output
 			if (this.secondOutputCheckBox.Checked)
 			{
-				this.jpegOutputPath = basePath + StringLookup.Lookup.GetString(4206);
+				this.secondOutputPath = basePath + StringLookup.Lookup.GetString(4206);
 
-				if (!this.RemoveExistingFile(this.jpegOutputPath))
+				if (!this.RemoveExistingFile(this.secondOutputPath))
 					return;
 			}
 			else
-				this.jpegOutputPath = string.Empty;
+				this.secondOutputPath = string.Empty;
 
 			// - third output
 			if (this.thirdOutputCheckBox.Checked)
 			{
-				this.licenseOwnerName = basePath + StringLookup.Lookup.GetString(4218);
+				this.thirdOutputPath = basePath + StringLookup.Lookup.GetString(4218);
 
-				if (!this.RemoveExistingFile(this.licenseOwnerName))
+				if (!this.RemoveExistingFile(this.thirdOutputPath))
 					return;
 			}
 			else
-				this.licenseOwnerName = string.Empty;
+				this.thirdOutputPath = string.Empty;
 
 			// - fourth output
 			if (this.fourthOutputCheckBox.Checked)
 			{
-				this.inputFilePath = basePath + StringLookup.Lookup.GetString(4230);
+				this.fourthOutputPath = basePath + StringLookup.Lookup.GetString(4230);
 
-				if (!this.RemoveExistingFile(this.inputFilePath))
+				if (!this.RemoveExistingFile(this.fourthOutputPath))
 					return;
 			}
 			else
-				this.inputFilePath = string.Empty;
+				this.fourthOutputPath = string.Empty;
 
 			// - fifth output
 			if (this.fifthOutputCheckBox.Checked)
@@ -101,42 +101,42 @@ namespace Image_to_OCR_Converter
 				if (StringLookup.Lookup.GetString(3940) == new FileInfo(this.openFileDialog.FileName).Extension.ToLower() ||
 				    File.Exists(basePath + StringLookup.Lookup.GetString(3940)) ||
 				    this.firstOutputCheckBox.Checked ||
-				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.tessdataPath)
-					this.lastError = basePath + StringLookup.Lookup.GetString(4242);
+				    this.openFileDialog.FileName + StringLookup.Lookup.GetString(3940) == this.firstOutputPath)
+					this.fifthOutputPath = basePath + StringLookup.Lookup.GetString(4242);
 				else
-					this.lastError = basePath + StringLookup.Lookup.GetString(3940);
+					this.fifthOutputPath = basePath + StringLookup.Lookup.GetString(3940);
 
-				if (!this.RemoveExistingFile(this.lastError))
+				if (!this.RemoveExistingFile(this.fifthOutputPath))
 					return;
 			}
 			else
-				this.lastError = string.Empty;
+				this.fifthOutputPath = string.Empty;
 
 			// ------------------------------
 
 			// - describe the chosen outputs
-			this.messageText = string.Empty;
+			this.outputsDescription = string.Empty;
 
 			if (this.firstOutputCheckBox.Checked)
-				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4294);
+				this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4294);
 
 			if (this.secondOutputCheckBox.Checked)
-				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4304) : StringLookup.Lookup.GetString(4328);
+				this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4304) : StringLookup.Lookup.GetString(4328);
 
 			if (this.thirdOutputCheckBox.Checked)
-				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
+				this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
 
 			if (this.fourthOutputCheckBox.Checked)
-				this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
+				this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
 
 			if (this.fifthOutputCheckBox.Checked)
 			{
 				// The fifth output adds its own phrase only when the list is empty or lacks the
 				// joining phrase the first output added, so a shared description is not repeated.
-				if (string.IsNullOrEmpty(this.messageText))
-					this.messageText += StringLookup.Lookup.GetString(4400);
-				else if (!this.messageText.Contains(StringLookup.Lookup.GetString(4294)))
-					this.messageText += StringLookup.Lookup.GetString(4430);
+				if (string.IsNullOrEmpty(this.outputsDescription))
+					this.outputsDescription += StringLookup.Lookup.GetString(4400);
+				else if (!this.outputsDescription.Contains(StringLookup.Lookup.GetString(4294)))
+					this.outputsDescription += StringLookup.Lookup.GetString(4430);
 			}
 
 			// - required files
@@ -148,7 +148,7 @@ namespace Image_to_OCR_Converter
 			}
 
 			// - pages to process
-			this.pageCount = this.GetPageCount(this.openFileDialog.FileName, this.ocrLanguage2);
+			this.pageCount = this.GetPageCount(this.openFileDialog.FileName, this.pdfPassword);
 
 			// - unregistered copies are limited
 			if (!Registered)
@@ -162,7 +162,7 @@ namespace Image_to_OCR_Converter
 			// ------------------------------
 
 			// - run in background
-			this.progressForm = new frmProgress();
+			this.conversionProgressForm = new frmProgress();
 			this.progressTimer.Start();
 			// The worker is started before the modal progress window is shown, since ShowDialog
 			// blocks until the window is closed from outside this method.
@@ -172,8 +172,8 @@ namespace Image_to_OCR_Converter
 			{
 				// The window may already be disposed if the worker finished before this point, so
 				// showing it is skipped and any failure is ignored.
-				if (!this.progressForm.IsDisposed)
-					this.progressForm.ShowDialog(this);
+				if (!this.conversionProgressForm.IsDisposed)
+					this.conversionProgressForm.ShowDialog(this);
 			}
 			catch (Exception)
 			{
@@ -187,8 +187,8 @@ namespace Image_to_OCR_Converter
 			{
 				// Close and Dispose may fail on a form already disposed; the error is swallowed so
 				// the result report still runs.
-				this.progressForm.Close();
-				this.progressForm.Dispose();
+				this.conversionProgressForm.Close();
+				this.conversionProgressForm.Dispose();
 			}
 			catch (Exception)
 			{
@@ -206,11 +206,11 @@ namespace Image_to_OCR_Converter
 			if (Cancelled)
 				saved = false;
 			else
-				saved = (!this.firstOutputCheckBox.Checked || File.Exists(this.tessdataPath)) &&
-				        (!this.secondOutputCheckBox.Checked || File.Exists(this.jpegOutputPath)) &&
-				        (!this.thirdOutputCheckBox.Checked || File.Exists(this.licenseOwnerName)) &&
-				        (!this.fourthOutputCheckBox.Checked || File.Exists(this.inputFilePath)) &&
-				        (!this.fifthOutputCheckBox.Checked || File.Exists(this.lastError));
+				saved = (!this.firstOutputCheckBox.Checked || File.Exists(this.firstOutputPath)) &&
+				        (!this.secondOutputCheckBox.Checked || File.Exists(this.secondOutputPath)) &&
+				        (!this.thirdOutputCheckBox.Checked || File.Exists(this.thirdOutputPath)) &&
+				        (!this.fourthOutputCheckBox.Checked || File.Exists(this.fourthOutputPath)) &&
+				        (!this.fifthOutputCheckBox.Checked || File.Exists(this.fifthOutputPath));
 
 			// Success needs every chosen output to exist; the failure branch then lists only
 			// the outputs whose paths were set and are missing.
@@ -221,26 +221,26 @@ namespace Image_to_OCR_Converter
 			else
 			{
 				// - list the outputs that failed
-				this.messageText = string.Empty;
+				this.outputsDescription = string.Empty;
 
 				// Empty paths mark outputs that were not chosen, so they are left out of the
 				// failure list.
-				if (!string.IsNullOrEmpty(this.jpegOutputPath) && !File.Exists(this.jpegOutputPath))
-					this.messageText += StringLookup.Lookup.GetString(4304);
+				if (!string.IsNullOrEmpty(this.secondOutputPath) && !File.Exists(this.secondOutputPath))
+					this.outputsDescription += StringLookup.Lookup.GetString(4304);
 
-				if (!string.IsNullOrEmpty(this.licenseOwnerName) && !File.Exists(this.licenseOwnerName))
-					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
+				if (!string.IsNullOrEmpty(this.thirdOutputPath) && !File.Exists(this.thirdOutputPath))
+					this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4344) : StringLookup.Lookup.GetString(4356);
 
-				if (!string.IsNullOrEmpty(this.inputFilePath) && !File.Exists(this.inputFilePath))
-					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
+				if (!string.IsNullOrEmpty(this.fourthOutputPath) && !File.Exists(this.fourthOutputPath))
+					this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4372) : StringLookup.Lookup.GetString(4384);
 
-				if (!string.IsNullOrEmpty(this.tessdataPath) && !File.Exists(this.tessdataPath))
-					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4494);
+				if (!string.IsNullOrEmpty(this.firstOutputPath) && !File.Exists(this.firstOutputPath))
+					this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4262) : StringLookup.Lookup.GetString(4494);
 
-				if (!string.IsNullOrEmpty(this.lastError) && !File.Exists(this.lastError))
-					this.messageText += string.IsNullOrEmpty(this.messageText) ? StringLookup.Lookup.GetString(4400) : StringLookup.Lookup.GetString(4530);
+				if (!string.IsNullOrEmpty(this.fifthOutputPath) && !File.Exists(this.fifthOutputPath))
+					this.outputsDescription += string.IsNullOrEmpty(this.outputsDescription) ? StringLookup.Lookup.GetString(4400) : StringLookup.Lookup.GetString(4530);
 
-				MessageBox.Show(StringLookup.Lookup.GetString(4570) + this.messageText + StringLookup.Lookup.GetString(4608));
+				MessageBox.Show(StringLookup.Lookup.GetString(4570) + this.outputsDescription + StringLookup.Lookup.GetString(4608));
 			}
 
 			// - control

@@ -359,18 +359,18 @@ namespace Image_to_OCR_Converter
                     return;
                 }
 
-                registrationCode = Path.Combine(sTempPath, StringLookup.Lookup.Get(7696));
-                if (File.Exists(registrationCode))
+                previewImagePath = Path.Combine(sTempPath, StringLookup.Lookup.Get(7696));
+                if (File.Exists(previewImagePath))
                 {
                     try
                     {
-                        File.Delete(registrationCode);
+                        File.Delete(previewImagePath);
                     }
                     catch (Exception)
                     {
                     }
 
-                    if (File.Exists(registrationCode))
+                    if (File.Exists(previewImagePath))
                     {
                         MessageBox.Show(string.Concat(new string[]
                         {
@@ -432,36 +432,36 @@ namespace Image_to_OCR_Converter
                 string sConverterFolder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), Application.CompanyName), sUniversalConverterPrinterName);
                 if (Directory.Exists(sConverterFolder))
                     if (File.Exists(Path.Combine(sConverterFolder, StringLookup.Lookup.Get(7758))))
-                        convertedFolder = Path.Combine(sConverterFolder, StringLookup.Lookup.Get(7758));
+                        converterPath = Path.Combine(sConverterFolder, StringLookup.Lookup.Get(7758));
 
-                if (string.IsNullOrEmpty(progressText))
+                if (string.IsNullOrEmpty(wordPadPath))
                 {
                     if (File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), StringLookup.Lookup.Get(7790))))
-                        progressText = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), StringLookup.Lookup.Get(7790));
+                        wordPadPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), StringLookup.Lookup.Get(7790));
 
                     if (File.Exists(Path.Combine(Environment.GetEnvironmentVariable(StringLookup.Lookup.Get(7812)), StringLookup.Lookup.Get(7790))))
-                        progressText = Path.Combine(Environment.GetEnvironmentVariable(StringLookup.Lookup.Get(7812)), StringLookup.Lookup.Get(7790));
+                        wordPadPath = Path.Combine(Environment.GetEnvironmentVariable(StringLookup.Lookup.Get(7812)), StringLookup.Lookup.Get(7790));
 
                     string sWriterPath = Path.Combine(Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), StringLookup.Lookup.Get(7836)), StringLookup.Lookup.Get(7860)), StringLookup.Lookup.Get(7886));
                     if (File.Exists(sWriterPath))
-                        progressText = sWriterPath;
+                        wordPadPath = sWriterPath;
                 }
 
-                if (string.IsNullOrEmpty(outputFileName))
+                if (string.IsNullOrEmpty(wordPath))
                 {
                     for (int i = 30; i >= 10; i--)
                     {
                         string sVersionFolder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), StringLookup.Lookup.Get(7912)), string.Format(StringLookup.Lookup.Get(7948), i));
                         if (Directory.Exists(sVersionFolder))
                             if (File.Exists(Path.Combine(sVersionFolder, StringLookup.Lookup.Get(7964))))
-                                outputFileName = Path.Combine(sVersionFolder, StringLookup.Lookup.Get(7964));
+                                wordPath = Path.Combine(sVersionFolder, StringLookup.Lookup.Get(7964));
 
                         string sVersionFolderX86 = Path.Combine(Path.Combine(Path.Combine(Path.GetPathRoot(Environment.SystemDirectory), StringLookup.Lookup.Get(7990)), StringLookup.Lookup.Get(7912)), string.Format(StringLookup.Lookup.Get(7948), i));
                         if (Directory.Exists(sVersionFolderX86))
                             if (File.Exists(Path.Combine(sVersionFolderX86, StringLookup.Lookup.Get(7964))))
-                                outputFileName = Path.Combine(sVersionFolderX86, StringLookup.Lookup.Get(7964));
+                                wordPath = Path.Combine(sVersionFolderX86, StringLookup.Lookup.Get(7964));
 
-                        if (!string.IsNullOrEmpty(outputFileName))
+                        if (!string.IsNullOrEmpty(wordPath))
                             break;
                     }
                 }
@@ -472,18 +472,18 @@ namespace Image_to_OCR_Converter
 
                 try
                 {
-                    recognizedText = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), StringLookup.Lookup.Get(8020));
-                    if (File.Exists(recognizedText))
+                    scanFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), StringLookup.Lookup.Get(8020));
+                    if (File.Exists(scanFilePath))
                     {
                         try
                         {
-                            File.Delete(recognizedText);
+                            File.Delete(scanFilePath);
                         }
                         catch (Exception)
                         {
                         }
 
-                        if (File.Exists(recognizedText)) return;
+                        if (File.Exists(scanFilePath)) return;
                     }
 
                     if (!SkipScannerDetection())
@@ -589,7 +589,7 @@ namespace Image_to_OCR_Converter
             if (bScan && wiaScanner != null)
             {
                 WIA.ImageFile image = (WIA.ImageFile)wiaScanner.Connect().Items[1].Transfer(WIA.FormatID.wiaFormatTIFF);
-                image.SaveFile(recognizedText);
+                image.SaveFile(scanFilePath);
             }
         }
 
@@ -604,29 +604,29 @@ namespace Image_to_OCR_Converter
         {
             try
             {
-                if (File.Exists(recognizedText))
-                    File.Delete(recognizedText);
+                if (File.Exists(scanFilePath))
+                    File.Delete(scanFilePath);
 
                 if (SkipScannerDetection())
                     InitializeWIA(true);
                 else
-                    EZTwain.AcquireMultipageFile(Handle, recognizedText);
+                    EZTwain.AcquireMultipageFile(Handle, scanFilePath);
             }
             catch (Exception)
             {
             }
 
             // A failed scan leaves the window, and the file it shows, as they were.
-            int scannedPages = GetPageCount(recognizedText, string.Empty);
+            int scannedPages = GetPageCount(scanFilePath, string.Empty);
             if (scannedPages <= 0)
             {
-                MessageBox.Show(clsMessages.sFileReadFail + recognizedText);
+                MessageBox.Show(clsMessages.sFileReadFail + scanFilePath);
                 return;
             }
 
             SetControlStates(false);
-            openFileDialog.FileName = recognizedText;
-            ocrLanguage2 = string.Empty;
+            openFileDialog.FileName = scanFilePath;
+            pdfPassword = string.Empty;
             pageCount = scannedPages;
             ShowPage(0);
             SetControlStates(true);

@@ -55,34 +55,34 @@ namespace Image_to_OCR_Converter
         }
 
         /// <summary>
-        /// Slider positions 1 through 4 each map to a looked-up description. Position 0 and any
-        /// out-of-range value give an empty text.
+        /// Slider positions 1 through 4 each map to a looked-up noise removal option. Position 0
+        /// and any out-of-range value give an empty option.
         /// </summary>
         private void OnNoiseRemovalScroll(object sender, EventArgs e)
         {
             if (noiseRemovalTrackBar.Value == 0)
             {
-                errorMessage = string.Empty;
+                noiseRemovalOption = string.Empty;
             }
             else if (noiseRemovalTrackBar.Value == 1)
             {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8618);
             }
             else if (noiseRemovalTrackBar.Value == 2)
             {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8632);
             }
             else if (noiseRemovalTrackBar.Value == 3)
             {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8646);
             }
             else if (noiseRemovalTrackBar.Value == 4)
             {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8662);
             }
             else
             {
-                errorMessage = string.Empty;
+                noiseRemovalOption = string.Empty;
             }
         }
 
@@ -132,17 +132,17 @@ namespace Image_to_OCR_Converter
             }
 
             // The install folder is Program Files, then the company name, then the printer name.
-            // Both named files must be present before convertedFolder is set. If the check fails,
-            // convertedFolder keeps whatever value it already had.
+            // Both named files must be present before converterPath is set. If the check fails,
+            // converterPath keeps whatever value it already had.
             string installFolder = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), Application.CompanyName), sUniversalConverterPrinterName);
             if (Directory.Exists(installFolder)
                 && File.Exists(Path.Combine(installFolder, StringLookup.Lookup.PbscgXbwDO(7758)))
                 && File.Exists(Path.Combine(installFolder, StringLookup.Lookup.PbscgXbwDO(8956))))
             {
-                convertedFolder = installFolder;
+                converterPath = installFolder;
             }
 
-            if (string.IsNullOrEmpty(convertedFolder))
+            if (string.IsNullOrEmpty(converterPath))
             {
                 MessageBox.Show(string.Concat(new string[] { StringLookup.Lookup.PbscgXbwDO(8990), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9110), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9240) }), Text, MessageBoxButtons.OK);
                 frmDownloadUniversalConverter downloadForm = new frmDownloadUniversalConverter();

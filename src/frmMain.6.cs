@@ -44,9 +44,9 @@ namespace Image_to_OCR_Converter
         private void OnSecondOcrOptionChanged(object sender, System.EventArgs e) {
             // An unchecked box leaves the field empty rather than null.
             if (secondOcrOptionCheckBox.Checked) {
-                downloadUrl = StringLookup.Lookup.PbscgXbwDO(1524);
+                secondOcrOption = StringLookup.Lookup.PbscgXbwDO(1524);
             } else {
-                downloadUrl = string.Empty;
+                secondOcrOption = string.Empty;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -67,23 +67,23 @@ namespace Image_to_OCR_Converter
             // Track bar positions outside 0 to 4 fall through to the empty value, the same as
             // position 0.
             if (noiseRemovalTrackBar.Value == 0) {
-                errorMessage = string.Empty;
+                noiseRemovalOption = string.Empty;
             } else if (noiseRemovalTrackBar.Value == 1) {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8618);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8618);
             } else if (noiseRemovalTrackBar.Value == 2) {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8632);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8632);
             } else if (noiseRemovalTrackBar.Value == 3) {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8646);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8646);
             } else if (noiseRemovalTrackBar.Value == 4) {
-                errorMessage = StringLookup.Lookup.PbscgXbwDO(8662);
+                noiseRemovalOption = StringLookup.Lookup.PbscgXbwDO(8662);
             } else {
-                errorMessage = string.Empty;
+                noiseRemovalOption = string.Empty;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnAllOutputsChanged(object sender, System.EventArgs e) {
             // The master box pushes its state to every output. The fifth (printer) output is only
-            // switched on when registered and the converter printer and a print program were
+            // switched on when registered and the converter printer, Word and WordPad were all
             // found. Setting these boxes raises their own change handlers.
             if (allOutputsCheckBox.Checked) {
                 firstOutputCheckBox.Checked = true;
@@ -92,7 +92,7 @@ namespace Image_to_OCR_Converter
                 fourthOutputCheckBox.Checked = true;
                 // If any condition fails, the fifth output keeps its current state rather than
                 // being cleared.
-                if (Registered && !string.IsNullOrEmpty(convertedFolder) && !string.IsNullOrEmpty(outputFileName) && !string.IsNullOrEmpty(progressText)) {
+                if (Registered && !string.IsNullOrEmpty(converterPath) && !string.IsNullOrEmpty(wordPath) && !string.IsNullOrEmpty(wordPadPath)) {
                     fifthOutputCheckBox.Checked = true;
                 }
             } else {
@@ -106,9 +106,9 @@ namespace Image_to_OCR_Converter
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnFirstOcrOptionChanged(object sender, System.EventArgs e) {
             if (firstOcrOptionCheckBox.Checked) {
-                ocrDataFolder = StringLookup.Lookup.PbscgXbwDO(1534);
+                firstOcrOption = StringLookup.Lookup.PbscgXbwDO(1534);
             } else {
-                ocrDataFolder = string.Empty;
+                firstOcrOption = string.Empty;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -119,7 +119,7 @@ namespace Image_to_OCR_Converter
             } catch (System.Exception) {
             }
             try {
-                File.Delete(registrationCode);
+                File.Delete(previewImagePath);
             } catch (System.Exception) {
             }
             try {
@@ -162,38 +162,38 @@ namespace Image_to_OCR_Converter
             }
             // With one to three pages the label shows text only, with no percentage.
             if (3 >= pageCount) {
-                progressForm.lblText.Text = string.Concat(StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(4608));
+                conversionProgressForm.lblText.Text = string.Concat(StringLookup.Lookup.PbscgXbwDO(10556), outputsDescription, StringLookup.Lookup.PbscgXbwDO(4608));
                 // This centres the label in the status group after its text, and so its width, has
                 // changed.
-                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+                conversionProgressForm.lblText.Left = (conversionProgressForm.grpStatusText.Width - conversionProgressForm.lblText.Width) / 2;
                 return;
             }
             if (StringLookup.Lookup.PbscgXbwDO(3940) == new FileInfo(openFileDialog.FileName).Extension.ToLower()) {
                 // This scans every page index and keeps the highest one whose output file already
-                // exists. Math.Max stops processedCount from moving backward between ticks.
+                // exists. Math.Max stops lastRenderedPage from moving backward between ticks.
                 for (uint page = 0u; page < pageCount; page++) {
                     if (File.Exists(string.Concat(baseFileName, StringLookup.Lookup.PbscgXbwDO(7690), page.ToString(StringLookup.Lookup.PbscgXbwDO(10588)), StringLookup.Lookup.PbscgXbwDO(10604)))) {
-                        processedCount = Math.Max(processedCount, page);
+                        lastRenderedPage = Math.Max(lastRenderedPage, page);
                     }
                 }
                 // Progress here counts three steps per page. The +3u counts the current step of
                 // each stage, and Math.Max keeps the figure from ever falling. The cap of 95 keeps
                 // it below completion until the worker finishes. For example, pageCount 10,
-                // processedCount 4, currentPage2 3 and currentChunkStart 2 give 100 * (4+3+2+3) /
-                // 30 = 40.
-                elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(processedCount + currentPage2 + currentChunkStart + 3u) / (3 * pageCount))));
-                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
-                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+                // lastRenderedPage 4, conversionPage 3 and currentChunkStart 2 give
+                // 100 * (4+3+2+3) / 30 = 40.
+                progressPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(progressPercent, 100d * Convert.ToDouble(lastRenderedPage + conversionPage + currentChunkStart + 3u) / (3 * pageCount))));
+                conversionProgressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), outputsDescription, StringLookup.Lookup.PbscgXbwDO(10616), progressPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                conversionProgressForm.lblText.Left = (conversionProgressForm.grpStatusText.Width - conversionProgressForm.lblText.Width) / 2;
             } else if (FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_TIFF
                 || FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_ICO
                 || FreeImageAPI.FreeImage.GetFileType(openFileDialog.FileName, 0) == FreeImageAPI.FREE_IMAGE_FORMAT.FIF_GIF) {
                 // Multi-frame TIFF, ICO and GIF files count two steps per page, so the sum is
-                // divided by 2 * pageCount. For example, pageCount 5, currentPage2 1 and
+                // divided by 2 * pageCount. For example, pageCount 5, conversionPage 1 and
                 // currentChunkStart 2 give 100 * (1+2+2) / 10 = 50. The value is capped at 95 and
                 // never drops.
-                elapsedPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(elapsedPercent, 100d * Convert.ToDouble(currentPage2 + currentChunkStart + 2u) / (2 * pageCount))));
-                progressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), messageText, StringLookup.Lookup.PbscgXbwDO(10616), elapsedPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
-                progressForm.lblText.Left = (progressForm.grpStatusText.Width - progressForm.lblText.Width) / 2;
+                progressPercent = Convert.ToUInt32(Math.Min(95d, Math.Max(progressPercent, 100d * Convert.ToDouble(conversionPage + currentChunkStart + 2u) / (2 * pageCount))));
+                conversionProgressForm.lblText.Text = string.Concat(new object[]{StringLookup.Lookup.PbscgXbwDO(10556), outputsDescription, StringLookup.Lookup.PbscgXbwDO(10616), progressPercent, StringLookup.Lookup.PbscgXbwDO(10634)});
+                conversionProgressForm.lblText.Left = (conversionProgressForm.grpStatusText.Width - conversionProgressForm.lblText.Width) / 2;
             }
         }
     }

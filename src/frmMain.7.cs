@@ -139,8 +139,8 @@ namespace Image_to_OCR_Converter
             }
 
             // This is reached only for index 0 or for a data file that passed both checks. The
-            // index itself is formatted into selectedLanguage.
-            selectedLanguage = string.Format(StringLookup.Lookup.PbscgXbwDO(10688), languageBox.SelectedIndex);
+            // index itself is formatted into languageOption.
+            languageOption = string.Format(StringLookup.Lookup.PbscgXbwDO(10688), languageBox.SelectedIndex);
         }
 
         #endregion
@@ -154,7 +154,7 @@ namespace Image_to_OCR_Converter
             // so the worker finishes while the conversion may still be running.
             string sConverter = Path.Combine(activationCode, StringLookup.Lookup.PbscgXbwDO(7598));
 
-            if (string.IsNullOrEmpty(ocrLanguage2))
+            if (string.IsNullOrEmpty(pdfPassword))
             {
                 // The same value, currentPage + 1, is passed twice, so exactly one page is
                 // converted and the number is 1-based.
@@ -173,7 +173,7 @@ namespace Image_to_OCR_Converter
             {
                 StringLookup.Lookup.PbscgXbwDO(10700), currentPage + 1,
                 StringLookup.Lookup.PbscgXbwDO(10718), currentPage + 1,
-                StringLookup.Lookup.PbscgXbwDO(10762), ocrLanguage2,
+                StringLookup.Lookup.PbscgXbwDO(10762), pdfPassword,
                 StringLookup.Lookup.PbscgXbwDO(10730), openFileDialog.FileName,
                 StringLookup.Lookup.PbscgXbwDO(10738), baseFileName,
                 StringLookup.Lookup.PbscgXbwDO(10748), 100

@@ -28,12 +28,12 @@ namespace Image_to_OCR_Converter
 		{
 			// Resets the progress counters before any work, so a rerun never starts from the
 			// previous run's values.
-			elapsedPercent = (processedCount = (currentChunkStart = (currentPage2 = 0u)));
+			progressPercent = (lastRenderedPage = (currentChunkStart = (conversionPage = 0u)));
 			if (ListContains(StringLookup.Lookup.GetString(3940), TrimText(ToLowerText(GetFileExtension(openFileDialog.FileName)))))
 			{
-				// The two calls differ only in whether the ocrLanguage2 argument is passed; an
+				// The two calls differ only in whether the pdfPassword argument is passed; an
 				// empty value omits it.
-				if (string.IsNullOrEmpty(ocrLanguage2))
+				if (string.IsNullOrEmpty(pdfPassword))
 				{
 					RunProcess(CombinePath(activationCode, StringLookup.Lookup.GetString(7598)), string.Concat(new object[]
 					{
@@ -44,7 +44,7 @@ namespace Image_to_OCR_Converter
 						StringLookup.Lookup.GetString(10738),
 						baseFileName,
 						StringLookup.Lookup.GetString(10748),
-						fileCount
+						pdfPageDpi
 					}));
 				}
 				else
@@ -54,13 +54,13 @@ namespace Image_to_OCR_Converter
 						StringLookup.Lookup.GetString(10780),
 						pageCount,
 						StringLookup.Lookup.GetString(10762),
-						ocrLanguage2,
+						pdfPassword,
 						StringLookup.Lookup.GetString(10730),
 						openFileDialog.FileName,
 						StringLookup.Lookup.GetString(10738),
 						baseFileName,
 						StringLookup.Lookup.GetString(10748),
-						fileCount
+						pdfPageDpi
 					}));
 				}
 				// The external process is expected to leave one image per page, named from
@@ -68,7 +68,7 @@ namespace Image_to_OCR_Converter
 				// the whole run.
 				for (uint page = 0u; (long)page < pageCount; page += 1u)
 				{
-					currentPage2 = page;
+					conversionPage = page;
 					if (!File.Exists(string.Concat(baseFileName, StringLookup.Lookup.GetString(7690), (page + 1u).ToString(StringLookup.Lookup.GetString(10588)), StringLookup.Lookup.GetString(10604))))
 					{
 						throw new Exception();
@@ -138,7 +138,7 @@ namespace Image_to_OCR_Converter
 				}
 				for (uint page = 0u; (long)page < pageCount; page += 1u)
 				{
-					currentPage2 = page;
+					conversionPage = page;
 					bitmap = FreeImage.LockPage(sourcePages, Convert.ToInt32(page));
 					if (bitmap.IsNull)
 					{
@@ -198,7 +198,7 @@ namespace Image_to_OCR_Converter
 			}
 			// pageCount is recounted from the built TIFF, since the earlier branches counted the
 			// source instead.
-			pageCount = GetPageCount(tempImagePath, ocrLanguage2);
+			pageCount = GetPageCount(tempImagePath, pdfPassword);
 			if (!Registered)
 			{
 				// Trial copies process at most two pages.
@@ -339,7 +339,7 @@ namespace Image_to_OCR_Converter
 				// skip that output.
 				if (secondOutputCheckBox.Checked && !Cancelled)
 				{
-					if (!File.Exists(jpegOutputPath))
+					if (!File.Exists(secondOutputPath))
 					{
 						if (!CreateSecondOutput())
 						{
@@ -356,15 +356,15 @@ namespace Image_to_OCR_Converter
 					// Opens the result only on the last chunk, where chunkStart >= pageCount - 3.
 					// With pageCount 7, only the chunk at 6 qualifies. The comparison is done in
 					// long, so counts below 3 give a negative bound and the first chunk qualifies.
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(jpegOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(jpegOutputPath))
+					if ((long)chunkStart >= pageCount - 3 && File.Exists(secondOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(secondOutputPath))
 					{
-						Process.Start(jpegOutputPath);
+						Process.Start(secondOutputPath);
 						Thread.Sleep(2000);
 					}
 				}
 				if (fourthOutputCheckBox.Checked && !Cancelled)
 				{
-					if (!File.Exists(inputFilePath))
+					if (!File.Exists(fourthOutputPath))
 					{
 						if (!CreateFourthOutput())
 						{
@@ -378,15 +378,15 @@ namespace Image_to_OCR_Converter
 							fourthOutputCheckBox.Checked = false;
 						}
 					}
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(inputFilePath) && openOutputCheckBox.Checked && !IsFileLocked(inputFilePath))
+					if ((long)chunkStart >= pageCount - 3 && File.Exists(fourthOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(fourthOutputPath))
 					{
-						Process.Start(inputFilePath);
+						Process.Start(fourthOutputPath);
 						Thread.Sleep(2000);
 					}
 				}
 				if (thirdOutputCheckBox.Checked && !Cancelled)
 				{
-					if (!File.Exists(licenseOwnerName))
+					if (!File.Exists(thirdOutputPath))
 					{
 						if (!CreateThirdOutput())
 						{
@@ -400,9 +400,9 @@ namespace Image_to_OCR_Converter
 							thirdOutputCheckBox.Checked = false;
 						}
 					}
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(licenseOwnerName) && openOutputCheckBox.Checked && !IsFileLocked(licenseOwnerName))
+					if ((long)chunkStart >= pageCount - 3 && File.Exists(thirdOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(thirdOutputPath))
 					{
-						Process.Start(licenseOwnerName);
+						Process.Start(thirdOutputPath);
 						Thread.Sleep(2000);
 					}
 				}
@@ -417,9 +417,9 @@ namespace Image_to_OCR_Converter
 				{
 					firstOutputCheckBox.Checked = false;
 				}
-				if (firstOutputCheckBox.Checked && File.Exists(tessdataPath) && openOutputCheckBox.Checked && !IsFileLocked(tessdataPath))
+				if (firstOutputCheckBox.Checked && File.Exists(firstOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(firstOutputPath))
 				{
-					Process.Start(tessdataPath);
+					Process.Start(firstOutputPath);
 					Thread.Sleep(2000);
 				}
 			}
@@ -429,9 +429,9 @@ namespace Image_to_OCR_Converter
 				{
 					fifthOutputCheckBox.Checked = false;
 				}
-				if (fifthOutputCheckBox.Checked && File.Exists(lastError) && openOutputCheckBox.Checked && !IsFileLocked(lastError))
+				if (fifthOutputCheckBox.Checked && File.Exists(fifthOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(fifthOutputPath))
 				{
-					Process.Start(lastError);
+					Process.Start(fifthOutputPath);
 					Thread.Sleep(2000);
 				}
 			}
@@ -481,7 +481,7 @@ namespace Image_to_OCR_Converter
 			}
 			// The purchase page opens only for an unregistered, uncancelled run that produced at
 			// least one selected output.
-			if (!Registered && !Cancelled && ((firstOutputCheckBox.Checked && File.Exists(tessdataPath)) || (secondOutputCheckBox.Checked && File.Exists(jpegOutputPath)) || (thirdOutputCheckBox.Checked && File.Exists(licenseOwnerName)) || (fourthOutputCheckBox.Checked && File.Exists(inputFilePath)) || (fifthOutputCheckBox.Checked && File.Exists(lastError))))
+			if (!Registered && !Cancelled && ((firstOutputCheckBox.Checked && File.Exists(firstOutputPath)) || (secondOutputCheckBox.Checked && File.Exists(secondOutputPath)) || (thirdOutputCheckBox.Checked && File.Exists(thirdOutputPath)) || (fourthOutputCheckBox.Checked && File.Exists(fourthOutputPath)) || (fifthOutputCheckBox.Checked && File.Exists(fifthOutputPath))))
 			{
 				Process.Start(urlPurchase.ToString());
 				Thread.Sleep(2000);
@@ -546,14 +546,14 @@ namespace Image_to_OCR_Converter
 		{
 			try
 			{
-				primaryProgressForm.Close();
+				pageRenderProgressForm.Close();
 			}
 			catch (Exception)
 			{
 			}
 			try
 			{
-				primaryProgressForm.Dispose();
+				pageRenderProgressForm.Dispose();
 			}
 			catch (Exception)
 			{
@@ -563,14 +563,14 @@ namespace Image_to_OCR_Converter
 		{
 			try
 			{
-				progressForm.Close();
+				conversionProgressForm.Close();
 			}
 			catch (Exception)
 			{
 			}
 			try
 			{
-				progressForm.Dispose();
+				conversionProgressForm.Dispose();
 			}
 			catch (Exception)
 			{
@@ -584,7 +584,7 @@ namespace Image_to_OCR_Converter
 		// - every output goes through the OCR engine with the options chosen in the window
 		private bool RunOcrEngine(string imageFile, string outputFile, bool append)
 		{
-			parameters = string.Concat(selectedLanguage, errorMessage, ocrDataFolder, downloadUrl);
+			parameters = string.Concat(languageOption, noiseRemovalOption, firstOcrOption, secondOcrOption);
 			try
 			{
 				return OcrEngine.Engine.Recognize(imageFile, outputFile, append, parameters) && WaitForFile(outputFile);
@@ -598,38 +598,38 @@ namespace Image_to_OCR_Converter
 		// - outputs 2 to 4 are made from the first chunk and added to from the later ones
 		private bool CreateSecondOutput()
 		{
-			return RunOcrEngine(chunkTempPath, jpegOutputPath, false);
+			return RunOcrEngine(chunkTempPath, secondOutputPath, false);
 		}
 
 		private bool AppendSecondOutput()
 		{
-			return RunOcrEngine(chunkTempPath, jpegOutputPath, true);
+			return RunOcrEngine(chunkTempPath, secondOutputPath, true);
 		}
 
 		private bool CreateThirdOutput()
 		{
-			return RunOcrEngine(chunkTempPath, licenseOwnerName, false);
+			return RunOcrEngine(chunkTempPath, thirdOutputPath, false);
 		}
 
 		private bool AppendThirdOutput()
 		{
-			return RunOcrEngine(chunkTempPath, licenseOwnerName, true);
+			return RunOcrEngine(chunkTempPath, thirdOutputPath, true);
 		}
 
 		private bool CreateFourthOutput()
 		{
-			return RunOcrEngine(chunkTempPath, inputFilePath, false);
+			return RunOcrEngine(chunkTempPath, fourthOutputPath, false);
 		}
 
 		private bool AppendFourthOutput()
 		{
-			return RunOcrEngine(chunkTempPath, inputFilePath, true);
+			return RunOcrEngine(chunkTempPath, fourthOutputPath, true);
 		}
 
 		// - output 1 is made once from the whole document
 		private bool WriteFirstOutput()
 		{
-			return RunOcrEngine(tempImagePath, tessdataPath, false);
+			return RunOcrEngine(tempImagePath, firstOutputPath, false);
 		}
 
 		// - output 5: the converter printer, the default printer by now, prints output 2's file
@@ -638,11 +638,11 @@ namespace Image_to_OCR_Converter
 		{
 			try
 			{
-				string printProgram = string.IsNullOrEmpty(outputFileName) ? progressText : outputFileName;
-				if (string.IsNullOrEmpty(printProgram) || !File.Exists(jpegOutputPath))
+				string printProgram = string.IsNullOrEmpty(wordPath) ? wordPadPath : wordPath;
+				if (string.IsNullOrEmpty(printProgram) || !File.Exists(secondOutputPath))
 					return false;
-				RunProcess(printProgram, "\"" + jpegOutputPath + "\"");
-				return WaitForFile(lastError);
+				RunProcess(printProgram, "\"" + secondOutputPath + "\"");
+				return WaitForFile(fifthOutputPath);
 			}
 			catch (Exception)
 			{

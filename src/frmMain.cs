@@ -21,44 +21,44 @@ namespace Image_to_OCR_Converter
 {
     public partial class frmMain : Form
     {
-        int fileCount;
+        int pdfPageDpi;
         int currentPage;
         string parameters;
         int pageCount;
-        string inputFilePath;
+        string fourthOutputPath;
         string ocrLanguage;
-        string lastError;
+        string fifthOutputPath;
         string tempImagePath;
-        string licenseOwnerName;
-        string ocrLanguage2;
-        string recognizedText;
-        string tessdataPath;
-        string jpegOutputPath;
-        string outputFileName;
-        string errorMessage;
-        string selectedLanguage;
+        string thirdOutputPath;
+        string pdfPassword;
+        string scanFilePath;
+        string firstOutputPath;
+        string secondOutputPath;
+        string wordPath;
+        string noiseRemovalOption;
+        string languageOption;
         string chunkTempPath;
-        string progressText;
-        string registrationCode;
+        string wordPadPath;
+        string previewImagePath;
         string baseFileName;
-        uint currentPage2;
-        string downloadUrl = StringLookup.Lookup.GetString(1524);
+        uint conversionPage;
+        string secondOcrOption = StringLookup.Lookup.GetString(1524);
         uint currentChunkStart;
-        uint elapsedPercent;
-        string messageText;
+        uint progressPercent;
+        string outputsDescription;
 
         public static string sKey;
         static bool isTrialExpired;
         static string activationCode;
-        string ocrDataFolder = StringLookup.Lookup.GetString(1534);
+        string firstOcrOption = StringLookup.Lookup.GetString(1534);
         public static string sEMail;
 
         public static bool Cancelled;
-        uint processedCount;
+        uint lastRenderedPage;
         public static bool Registered;
         string savedDefaultPrinter;
         public static string sTempPath;
-        string convertedFolder;
+        string converterPath;
 
         public static bool frmActivated;
 
@@ -74,9 +74,9 @@ namespace Image_to_OCR_Converter
 
         static XmlDocument settingsDocument;
 
-        frmProgress primaryProgressForm = new frmProgress();
+        frmProgress pageRenderProgressForm = new frmProgress();
         bool isSetupComplete = CheckSetupComplete();
-        frmProgress progressForm = new frmProgress();
+        frmProgress conversionProgressForm = new frmProgress();
 
         public static readonly string sUniversalConverterPrinterName;
         readonly static string defaultPrinterName;
@@ -348,7 +348,7 @@ namespace Image_to_OCR_Converter
                 // Cleared before every PDF so a password left over from an earlier file is not
                 // reused; for non-PDF files the field keeps its previous value and is still passed
                 // to GetPageCount.
-                ocrLanguage2 = string.Empty;
+                pdfPassword = string.Empty;
                 PdfReader reader = null;
 
                 try
@@ -384,13 +384,13 @@ namespace Image_to_OCR_Converter
 
                     // The password is kept in a field so GetPageCount and the later page rendering
                     // can reopen the encrypted file with it.
-                    ocrLanguage2 = passwordForm.txtPassword.Text;
+                    pdfPassword = passwordForm.txtPassword.Text;
 
                     try
                     {
                         // The password bytes are in PDFDocEncoding, as in frmPassword. Like the
                         // first reader, this one is closed at once.
-                        reader = new PdfReader(openFileDialog.FileName, PdfEncodings.ConvertToBytes(ocrLanguage2, PdfObject.TEXT_PDFDOCENCODING));
+                        reader = new PdfReader(openFileDialog.FileName, PdfEncodings.ConvertToBytes(pdfPassword, PdfObject.TEXT_PDFDOCENCODING));
                         reader.Close();
                     }
                     catch (Exception)
@@ -426,15 +426,15 @@ namespace Image_to_OCR_Converter
                 bool isLargePage = 2073600 < Convert.ToInt32(reader.GetPageSize(1).Width * reader.GetPageSize(1).Height);
                 if (isLargePage)
                 {
-                    fileCount = 72;
+                    pdfPageDpi = 72;
                 }
                 else
                 {
-                    fileCount = 150;
+                    pdfPageDpi = 150;
                 }
             }
 
-            pageCount = GetPageCount(openFileDialog.FileName, ocrLanguage2);
+            pageCount = GetPageCount(openFileDialog.FileName, pdfPassword);
 
             // A zero or negative count means the file could not be read or has no pages, and the
             // preview would have nothing to show.
@@ -496,7 +496,7 @@ namespace Image_to_OCR_Converter
                 if (PreviewPictureBox.Image != null)
                     PreviewPictureBox.Image = null;
 
-                string pageFile = registrationCode;
+                string pageFile = previewImagePath;
                 if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(file).ToLower().Trim())
                 {
                     // A PDF page is rendered by the page renderer program, started by the worker
@@ -504,10 +504,10 @@ namespace Image_to_OCR_Converter
                     pageFile = string.Concat(baseFileName, StringLookup.Lookup.GetString(7690), (page + 1).ToString(StringLookup.Lookup.GetString(10588)), StringLookup.Lookup.GetString(10604));
                     if (System.IO.File.Exists(pageFile))
                         System.IO.File.Delete(pageFile);
-                    primaryProgressForm = new frmProgress();
+                    pageRenderProgressForm = new frmProgress();
                     pageRenderWorker.RunWorkerAsync();
-                    if (!primaryProgressForm.IsDisposed)
-                        primaryProgressForm.ShowDialog(this);
+                    if (!pageRenderProgressForm.IsDisposed)
+                        pageRenderProgressForm.ShowDialog(this);
                     if (!WaitForFile(pageFile))
                         throw new Exception();
                 }

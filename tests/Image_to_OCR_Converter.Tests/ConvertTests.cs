@@ -32,7 +32,7 @@ namespace Image_to_OCR_Converter.Tests
 
             // The outputs at paths of the test's own; the first is written from the whole document.
             outputs = new[] { "whole.txt", "chunks.pdf", "chunks-3.txt", "chunks-4.txt" };
-            string[] fields = { "tessdataPath", "jpegOutputPath", "licenseOwnerName", "inputFilePath" };
+            string[] fields = { "firstOutputPath", "secondOutputPath", "thirdOutputPath", "fourthOutputPath" };
             string[] boxes = { "firstOutputCheckBox", "secondOutputCheckBox", "thirdOutputCheckBox", "fourthOutputCheckBox" };
             for (int i = 0; i < outputs.Length; i++)
             {

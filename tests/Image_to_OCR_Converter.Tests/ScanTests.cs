@@ -15,7 +15,7 @@ namespace Image_to_OCR_Converter.Tests
             string folder = Ui.NewFolder();
             string scanned = Ui.Tiff(Path.Combine(folder, "scanner.tif"), Ui.Page("FIRST", 300, 400, 0, 0), Ui.Page("SECOND", 300, 400, 0, 0));
             frmMain main = Ui.NewMain(folder);
-            Ui.Set(main, "recognizedText", Path.Combine(folder, "scan.tif"));
+            Ui.Set(main, "scanFilePath", Path.Combine(folder, "scan.tif"));
             Environment.SetEnvironmentVariable(EZTwain.SourceVariable, scanned);
             try
             {
@@ -43,7 +43,7 @@ namespace Image_to_OCR_Converter.Tests
             frmMain main = Ui.NewMain(folder);
             OpenFileDialog dialog = Ui.Get<OpenFileDialog>(main, "openFileDialog");
             dialog.FileName = Path.Combine(folder, "opened.tif");
-            Ui.Set(main, "recognizedText", Path.Combine(folder, "scan.tif"));
+            Ui.Set(main, "scanFilePath", Path.Combine(folder, "scan.tif"));
             Ui.Call(main, "InitializeWIA", false);
             Assert.That(Ui.Call(main, "SkipScannerDetection"), Is.False);
             Assert.That(Ui.Get<Button>(main, "scanButton").Visible, Is.False);

@@ -68,7 +68,7 @@ namespace Image_to_OCR_Converter.Tests
             frmMain.sTempPath = Path.Combine(folder, "temp");
             Directory.CreateDirectory(frmMain.sTempPath);
             frmMain main = new frmMain();
-            Set(main, "registrationCode", Path.Combine(frmMain.sTempPath, "page.png"));
+            Set(main, "previewImagePath", Path.Combine(frmMain.sTempPath, "page.png"));
             Set(main, "tempImagePath", Path.Combine(frmMain.sTempPath, "all.tif"));
             Set(main, "chunkTempPath", Path.Combine(frmMain.sTempPath, "chunk.tif"));
             main.Show();
