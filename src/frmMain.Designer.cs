@@ -131,7 +131,7 @@ namespace Image_to_OCR_Converter {
             // 
             // openButton
             // 
-            this.openButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertIcon;
+            this.openButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.OpenIcon;
             this.openButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.openButton.Enabled = false;
             this.openButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -157,7 +157,7 @@ namespace Image_to_OCR_Converter {
             // 
             // convertButton
             // 
-            this.convertButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertAllIcon;
+            this.convertButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ConvertIcon;
             this.convertButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.convertButton.Enabled = false;
             this.convertButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -764,7 +764,7 @@ namespace Image_to_OCR_Converter {
             // purchaseButton
             // 
             this.purchaseButton.AutoSize = true;
-            this.purchaseButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.ActivateIcon;
+            this.purchaseButton.BackgroundImage = global::Image_to_OCR_Converter.Properties.Resources.PurchaseIcon;
             this.purchaseButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.purchaseButton.Font = new System.Drawing.Font(StringLookup.Lookup.PbscgXbwDO(174), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.purchaseButton.Location = new System.Drawing.Point(6, 13);
@@ -829,7 +829,7 @@ namespace Image_to_OCR_Converter {
             // 
             // registerMenuItem
             // 
-            this.registerMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.FileIcon;
+            this.registerMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.RegisterIcon;
             this.registerMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16374);
             this.registerMenuItem.Size = new System.Drawing.Size(77, 20);
             this.registerMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16398);
@@ -841,7 +841,7 @@ namespace Image_to_OCR_Converter {
             this.openMenuItem,
             this.convertMenuItem,
             this.exitMenuItem});
-            this.fileMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.EditIcon;
+            this.fileMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.FileMenuIcon;
             this.fileMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16418);
             this.fileMenuItem.Size = new System.Drawing.Size(53, 20);
             this.fileMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16434);
@@ -849,7 +849,7 @@ namespace Image_to_OCR_Converter {
             // openMenuItem
             // 
             this.openMenuItem.Enabled = false;
-            this.openMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.ViewIcon;
+            this.openMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.OpenMenuIcon;
             this.openMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16446);
             this.openMenuItem.Size = new System.Drawing.Size(103, 22);
             this.openMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16462);
@@ -858,7 +858,7 @@ namespace Image_to_OCR_Converter {
             // convertMenuItem
             // 
             this.convertMenuItem.Enabled = false;
-            this.convertMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.SavePdfIcon;
+            this.convertMenuItem.Image = global::Image_to_OCR_Converter.Properties.Resources.ConvertMenuIcon;
             this.convertMenuItem.Name = StringLookup.Lookup.PbscgXbwDO(16474);
             this.convertMenuItem.Size = new System.Drawing.Size(103, 22);
             this.convertMenuItem.Text = StringLookup.Lookup.PbscgXbwDO(16490);

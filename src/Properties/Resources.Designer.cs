@@ -33,15 +33,15 @@ namespace Image_to_OCR_Converter.Properties
             get { return (Icon)ResourceManager.GetObject("AppIcon", Culture); }
         }
 
-        internal static Bitmap ActivateIcon { get { return GetBitmap("ActivateIcon"); } }
-        internal static Bitmap ConvertAllIcon { get { return GetBitmap("ConvertAllIcon"); } }
+        internal static Bitmap PurchaseIcon { get { return GetBitmap("PurchaseIcon"); } }
         internal static Bitmap ConvertIcon { get { return GetBitmap("ConvertIcon"); } }
-        internal static Bitmap EditIcon { get { return GetBitmap("EditIcon"); } }
+        internal static Bitmap OpenIcon { get { return GetBitmap("OpenIcon"); } }
+        internal static Bitmap FileMenuIcon { get { return GetBitmap("FileMenuIcon"); } }
         internal static Bitmap ExitIcon { get { return GetBitmap("ExitIcon"); } }
-        internal static Bitmap FileIcon { get { return GetBitmap("FileIcon"); } }
+        internal static Bitmap RegisterIcon { get { return GetBitmap("RegisterIcon"); } }
         internal static Bitmap HelpIcon { get { return GetBitmap("HelpIcon"); } }
         internal static Bitmap PreviewPlaceholder { get { return GetBitmap("PreviewPlaceholder"); } }
-        internal static Bitmap SavePdfIcon { get { return GetBitmap("SavePdfIcon"); } }
-        internal static Bitmap ViewIcon { get { return GetBitmap("ViewIcon"); } }
+        internal static Bitmap ConvertMenuIcon { get { return GetBitmap("ConvertMenuIcon"); } }
+        internal static Bitmap OpenMenuIcon { get { return GetBitmap("OpenMenuIcon"); } }
     }
 }
