@@ -101,9 +101,8 @@ namespace Image_to_OCR_Converter
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowRegisterForm(object sender, EventArgs e)
         {
-            frmRegister frmRegister = new frmRegister();
             // Blocks until the registration dialog closes; its result is not read.
-            frmRegister.ShowDialog();
+            new frmRegister().ShowDialog();
         }
     }
 }

@@ -33,19 +33,19 @@ namespace Image_to_OCR_Converter
                     {
                         // SelectedPath is null or empty at this point, so the message names no
                         // folder.
-                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath);
+                        MessageBox.Show(clsMessages.sFolderLocateFail + folderDialog.SelectedPath);
                         return;
                     }
 
                     if (string.IsNullOrEmpty(folderDialog.SelectedPath.Trim()))
                     {
-                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
+                        MessageBox.Show(clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
                         return;
                     }
 
                     if (!Directory.Exists(folderDialog.SelectedPath.Trim()))
                     {
-                        MessageBox.Show(Image_to_OCR_Converter.frmMain.clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
+                        MessageBox.Show(clsMessages.sFolderLocateFail + folderDialog.SelectedPath.Trim());
                         return;
                     }
                     else

@@ -29,13 +29,13 @@ namespace Image_to_OCR_Converter
 			// Resets the progress counters before any work, so a rerun never starts from the
 			// previous run's values.
 			progressPercent = (lastRenderedPage = (currentChunkStart = (conversionPage = 0u)));
-			if (ListContains(StringLookup.Lookup.GetString(3940), TrimText(ToLowerText(GetFileExtension(openFileDialog.FileName)))))
+			if (StringLookup.Lookup.GetString(3940) == Path.GetExtension(openFileDialog.FileName).ToLower().Trim())
 			{
 				// The two calls differ only in whether the pdfPassword argument is passed; an
 				// empty value omits it.
 				if (string.IsNullOrEmpty(pdfPassword))
 				{
-					RunProcess(CombinePath(activationCode, StringLookup.Lookup.GetString(7598)), string.Concat(new object[]
+					RunProcess(Path.Combine(activationCode, StringLookup.Lookup.GetString(7598)), string.Concat(new object[]
 					{
 						StringLookup.Lookup.GetString(10780),
 						pageCount,
@@ -49,7 +49,7 @@ namespace Image_to_OCR_Converter
 				}
 				else
 				{
-					RunProcess(CombinePath(activationCode, StringLookup.Lookup.GetString(7598)), string.Concat(new object[]
+					RunProcess(Path.Combine(activationCode, StringLookup.Lookup.GetString(7598)), string.Concat(new object[]
 					{
 						StringLookup.Lookup.GetString(10780),
 						pageCount,
@@ -66,7 +66,7 @@ namespace Image_to_OCR_Converter
 				// The external process is expected to leave one image per page, named from
 				// baseFileName plus the one-based page number. A missing or unreadable page aborts
 				// the whole run.
-				for (uint page = 0u; (long)page < pageCount; page += 1u)
+				for (uint page = 0u; page < pageCount; page += 1u)
 				{
 					conversionPage = page;
 					if (!File.Exists(string.Concat(baseFileName, StringLookup.Lookup.GetString(7690), (page + 1u).ToString(StringLookup.Lookup.GetString(10588)), StringLookup.Lookup.GetString(10604))))
@@ -136,7 +136,7 @@ namespace Image_to_OCR_Converter
 				{
 					throw new Exception();
 				}
-				for (uint page = 0u; (long)page < pageCount; page += 1u)
+				for (uint page = 0u; page < pageCount; page += 1u)
 				{
 					conversionPage = page;
 					bitmap = FreeImage.LockPage(sourcePages, Convert.ToInt32(page));
@@ -211,7 +211,7 @@ namespace Image_to_OCR_Converter
 			}
 			// Pages are processed three at a time. For example, pageCount 7 gives chunks starting
 			// at 0, 3 and 6, and the last chunk holds one page.
-			for (uint chunkStart = 0u; (long)chunkStart < pageCount; chunkStart += 3u)
+			for (uint chunkStart = 0u; chunkStart < pageCount; chunkStart += 3u)
 			{
 				currentChunkStart = chunkStart;
 				if (Cancelled)
@@ -239,7 +239,7 @@ namespace Image_to_OCR_Converter
 				{
 					throw new Exception();
 				}
-				for (uint page = chunkStart; (long)page < Math.Min(chunkStart + 3u, pageCount); page += 1u)
+				for (uint page = chunkStart; page < Math.Min(chunkStart + 3u, pageCount); page += 1u)
 				{
 					bitmap = FreeImage.LockPage(sourcePages, Convert.ToInt32(page));
 					if (bitmap.IsNull)
@@ -281,8 +281,8 @@ namespace Image_to_OCR_Converter
 								}
 								else
 								{
-									FreeImage.SetDotsPerMeterX(bitmap, ToUInt32Value(RoundValue(width / 8.5) * 39.375));
-									FreeImage.SetDotsPerMeterY(bitmap, ToUInt32Value(RoundValue(width / 8.5) * 39.375));
+									FreeImage.SetDotsPerMeterX(bitmap, Convert.ToUInt32(Math.Round(width / 8.5) * 39.375));
+									FreeImage.SetDotsPerMeterY(bitmap, Convert.ToUInt32(Math.Round(width / 8.5) * 39.375));
 								}
 							}
 							else
@@ -294,8 +294,8 @@ namespace Image_to_OCR_Converter
 								}
 								else
 								{
-									FreeImage.SetDotsPerMeterX(bitmap, ToUInt32Value(ToDoubleValue(height / 11u) * 39.375));
-									FreeImage.SetDotsPerMeterY(bitmap, ToUInt32Value(ToDoubleValue(height / 11u) * 39.375));
+									FreeImage.SetDotsPerMeterX(bitmap, Convert.ToUInt32(height / 11u * 39.375));
+									FreeImage.SetDotsPerMeterY(bitmap, Convert.ToUInt32(height / 11u * 39.375));
 								}
 							}
 						}
@@ -356,7 +356,7 @@ namespace Image_to_OCR_Converter
 					// Opens the result only on the last chunk, where chunkStart >= pageCount - 3.
 					// With pageCount 7, only the chunk at 6 qualifies. The comparison is done in
 					// long, so counts below 3 give a negative bound and the first chunk qualifies.
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(secondOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(secondOutputPath))
+					if (chunkStart >= pageCount - 3 && File.Exists(secondOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(secondOutputPath))
 					{
 						Process.Start(secondOutputPath);
 						Thread.Sleep(2000);
@@ -378,7 +378,7 @@ namespace Image_to_OCR_Converter
 							fourthOutputCheckBox.Checked = false;
 						}
 					}
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(fourthOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(fourthOutputPath))
+					if (chunkStart >= pageCount - 3 && File.Exists(fourthOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(fourthOutputPath))
 					{
 						Process.Start(fourthOutputPath);
 						Thread.Sleep(2000);
@@ -400,7 +400,7 @@ namespace Image_to_OCR_Converter
 							thirdOutputCheckBox.Checked = false;
 						}
 					}
-					if ((long)chunkStart >= pageCount - 3 && File.Exists(thirdOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(thirdOutputPath))
+					if (chunkStart >= pageCount - 3 && File.Exists(thirdOutputPath) && openOutputCheckBox.Checked && !IsFileLocked(thirdOutputPath))
 					{
 						Process.Start(thirdOutputPath);
 						Thread.Sleep(2000);
@@ -491,7 +491,7 @@ namespace Image_to_OCR_Converter
 		{
 			// Clearing the selection makes the failed file count as unchosen, before the handles
 			// are released.
-			ResetDialogValue(openFileDialog, null);
+			openFileDialog.FileName = null;
 			try
 			{
 				FreeImage.Unload(bitmap);
@@ -653,51 +653,6 @@ namespace Image_to_OCR_Converter
 #endregion
 
 #region Helpers
-
-		private static string CombinePath(string path1, string path2)
-		{
-			return Path.Combine(path1, path2);
-		}
-
-		private static string GetFileExtension(string path)
-		{
-			return Path.GetExtension(path);
-		}
-
-		private static string ToLowerText(string text)
-		{
-			return text.ToLower();
-		}
-
-		private static string TrimText(string text)
-		{
-			return text.Trim();
-		}
-
-		private static bool ListContains(string text1, string text2)
-		{
-			return text1 == text2;
-		}
-
-		private static uint ToUInt32Value(double value)
-		{
-			return Convert.ToUInt32(value);
-		}
-
-		private static double ToDoubleValue(uint value)
-		{
-			return Convert.ToDouble(value);
-		}
-
-		private static double RoundValue(double value)
-		{
-			return Math.Round(value);
-		}
-
-		private static void ResetDialogValue(OpenFileDialog dialog, string fileName)
-		{
-			dialog.FileName = fileName;
-		}
 
 		// - the program's result files are read right after it ends
 		private static void RunProcess(string fileName, string arguments)
