@@ -12,7 +12,7 @@ namespace Image_to_OCR_Converter
         private GroupBox groupBoxButtons;
         private Label labelHere;
         private Button buttonDownload;
-        private Button buttonAdvanceOcrSetting;
+        private Button buttonCancel;
 
         /// <summary>
         /// Shows the download dialog; both buttons carry a DialogResult, so a click closes a modal
@@ -36,7 +36,7 @@ namespace Image_to_OCR_Converter
             System.Diagnostics.Process.Start(StringLookup.Lookup.PbscgXbwDO(0));
         }
 
-        private void buttonAdvanceOcrSetting_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             // Cancel already closes a modal dialog; this call also closes a modeless one.
             Close();
@@ -60,13 +60,13 @@ namespace Image_to_OCR_Converter
         private void InitializeComponent()
         {
             groupBoxButtons = new GroupBox();
-            buttonAdvanceOcrSetting = new Button();
+            buttonCancel = new Button();
             buttonDownload = new Button();
             labelHere = new Label();
             groupBoxButtons.SuspendLayout();
             SuspendLayout();
 
-            groupBoxButtons.Controls.Add(buttonAdvanceOcrSetting);
+            groupBoxButtons.Controls.Add(buttonCancel);
             groupBoxButtons.Controls.Add(buttonDownload);
             groupBoxButtons.Location = new Point(12, 29);
             groupBoxButtons.Name = StringLookup.Lookup.PbscgXbwDO(148);
@@ -74,16 +74,16 @@ namespace Image_to_OCR_Converter
             groupBoxButtons.TabIndex = 3;
             groupBoxButtons.TabStop = false;
 
-            buttonAdvanceOcrSetting.AutoSize = true;
-            buttonAdvanceOcrSetting.DialogResult = DialogResult.Cancel;
-            buttonAdvanceOcrSetting.Font = new Font(StringLookup.Lookup.PbscgXbwDO(174), 10f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            buttonAdvanceOcrSetting.Location = new Point(297, 19);
-            buttonAdvanceOcrSetting.Name = StringLookup.Lookup.PbscgXbwDO(218);
-            buttonAdvanceOcrSetting.Size = new Size(96, 37);
-            buttonAdvanceOcrSetting.TabIndex = 1;
-            buttonAdvanceOcrSetting.Text = StringLookup.Lookup.PbscgXbwDO(240);
-            buttonAdvanceOcrSetting.UseVisualStyleBackColor = true;
-            buttonAdvanceOcrSetting.Click += new EventHandler(buttonAdvanceOcrSetting_Click);
+            buttonCancel.AutoSize = true;
+            buttonCancel.DialogResult = DialogResult.Cancel;
+            buttonCancel.Font = new Font(StringLookup.Lookup.PbscgXbwDO(174), 10f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            buttonCancel.Location = new Point(297, 19);
+            buttonCancel.Name = StringLookup.Lookup.PbscgXbwDO(218);
+            buttonCancel.Size = new Size(96, 37);
+            buttonCancel.TabIndex = 1;
+            buttonCancel.Text = StringLookup.Lookup.PbscgXbwDO(240);
+            buttonCancel.UseVisualStyleBackColor = true;
+            buttonCancel.Click += new EventHandler(buttonCancel_Click);
 
             buttonDownload.AutoSize = true;
             buttonDownload.Cursor = Cursors.Hand;
@@ -108,7 +108,7 @@ namespace Image_to_OCR_Converter
 
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
-            CancelButton = buttonAdvanceOcrSetting;
+            CancelButton = buttonCancel;
             ClientSize = new Size(423, 103);
             Controls.Add(labelHere);
             Controls.Add(groupBoxButtons);

@@ -16,7 +16,7 @@ namespace Image_to_OCR_Converter
         private IContainer components = null;
         private GroupBox grpDescription;
         private GroupBox grpNote;
-        private Button privBtOk;
+        private Button btnOK;
         private Label lblDescription;
         private Label lblNote;
 
@@ -30,7 +30,7 @@ namespace Image_to_OCR_Converter
         /// Closes explicitly; DialogResult.OK on the button already ends a modal ShowDialog, so
         /// this call is what closes the window when it is shown modelessly with Show.
         /// </summary>
-        private void privBtOk_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -57,7 +57,7 @@ namespace Image_to_OCR_Converter
             this.lblDescription = new Label();
             this.grpNote = new GroupBox();
             this.lblNote = new Label();
-            this.privBtOk = new Button();
+            this.btnOK = new Button();
             this.grpDescription.SuspendLayout();
             this.grpNote.SuspendLayout();
             this.SuspendLayout();
@@ -99,25 +99,25 @@ namespace Image_to_OCR_Converter
             this.lblNote.Text = StringLookup.Lookup.PbscgXbwDO(1030);
             this.lblNote.TextAlign = ContentAlignment.MiddleCenter;
             // 
-            // privBtOk
+            // btnOK
             // 
-            this.privBtOk.AutoSize = true;
-            this.privBtOk.DialogResult = DialogResult.OK;
-            this.privBtOk.Font = new Font(StringLookup.Lookup.PbscgXbwDO(174), 10f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            this.privBtOk.Location = new Point(269, 259);
-            this.privBtOk.Name = StringLookup.Lookup.PbscgXbwDO(1424);
-            this.privBtOk.Size = new Size(129, 45);
-            this.privBtOk.TabIndex = 2;
-            this.privBtOk.Text = StringLookup.Lookup.PbscgXbwDO(1438);
-            this.privBtOk.UseVisualStyleBackColor = true;
-            this.privBtOk.Click += new EventHandler(this.privBtOk_Click);
+            this.btnOK.AutoSize = true;
+            this.btnOK.DialogResult = DialogResult.OK;
+            this.btnOK.Font = new Font(StringLookup.Lookup.PbscgXbwDO(174), 10f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.btnOK.Location = new Point(269, 259);
+            this.btnOK.Name = StringLookup.Lookup.PbscgXbwDO(1424);
+            this.btnOK.Size = new Size(129, 45);
+            this.btnOK.TabIndex = 2;
+            this.btnOK.Text = StringLookup.Lookup.PbscgXbwDO(1438);
+            this.btnOK.UseVisualStyleBackColor = true;
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
             // 
             // frmHelpNoiseRemoval
             // 
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(667, 316);
-            this.Controls.Add(this.privBtOk);
+            this.Controls.Add(this.btnOK);
             this.Controls.Add(this.grpNote);
             this.Controls.Add(this.grpDescription);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;

@@ -9,36 +9,33 @@ using iTextSharp.text.pdf;
 
 namespace Image_to_OCR_Converter
 {
-	// Token: 0x02000012 RID: 18
 	public class frmPassword : Form
 	{
-		// Token: 0x0600010B RID: 267 RVA: 0x00010B02 File Offset: 0x00008D02
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public frmPassword()
 		{
 			this.InitializeComponent();
 		}
 
-		// Token: 0x0600010D RID: 269 RVA: 0x00010B28 File Offset: 0x00008D28
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void btnOpen_Click(object sender, EventArgs e)
 		{
 			try
 			{
 				// The password bytes are in PDFDocEncoding, as the PDF standard stores them.
-				this.pdfR = new PdfReader(this.sFile, PdfEncodings.ConvertToBytes(this.txtPassword.Text, PdfObject.TEXT_PDFDOCENCODING));
+				this.pdfReader = new PdfReader(this.sFile, PdfEncodings.ConvertToBytes(this.txtPassword.Text, PdfObject.TEXT_PDFDOCENCODING));
 				// The reader is opened only to test the password and is closed at once; the
 				// accepted text stays in the public txtPassword.
-				this.pdfR.Close();
+				this.pdfReader.Close();
 				this.Close();
 			}
 			catch (iTextSharp.text.pdf.BadPasswordException)
 			{
 				try
 				{
-					// pdfR may still be null or hold a reader from an earlier attempt; any error
+					// pdfReader may still be null or hold a reader from an earlier attempt; any error
 					// from closing it is ignored.
-					this.pdfR.Close();
+					this.pdfReader.Close();
 				}
 				catch
 				{
@@ -58,7 +55,7 @@ namespace Image_to_OCR_Converter
 			{
 				try
 				{
-					this.pdfR.Close();
+					this.pdfReader.Close();
 				}
 				catch
 				{
@@ -69,7 +66,6 @@ namespace Image_to_OCR_Converter
 			}
 		}
 
-		// Token: 0x0600010E RID: 270 RVA: 0x00010C74 File Offset: 0x00008C74
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
@@ -78,7 +74,6 @@ namespace Image_to_OCR_Converter
 			this.Close();
 		}
 
-		// Token: 0x0600010F RID: 271 RVA: 0x00010C8D File Offset: 0x00008C8D
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmPassword_Activated(object sender, EventArgs e)
 		{
@@ -87,13 +82,12 @@ namespace Image_to_OCR_Converter
 			this.lblFilePath.Text = this.sFile;
 		}
 
-		// Token: 0x06000110 RID: 272 RVA: 0x00010CA0 File Offset: 0x00008CA0
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmPassword_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// If no reader was ever created, for example when the dialog is closed from the title
 			// bar, the typed text is cleared.
-			if (this.pdfR != null || this.txtPassword.Text == string.Empty)
+			if (this.pdfReader != null || this.txtPassword.Text == string.Empty)
 			{
 				return;
 			}
@@ -185,28 +179,20 @@ namespace Image_to_OCR_Converter
 			this.PerformLayout();
 		}
 
-		// Token: 0x0400012F RID: 303
-		private PdfReader pdfR;
+		private PdfReader pdfReader;
 
-		// Token: 0x04000130 RID: 304
 		public string sFile;
 
-		// Token: 0x04000131 RID: 305
 		private IContainer components;
 
-		// Token: 0x04000134 RID: 308
 		private Label lblFilePath;
 
-		// Token: 0x04000135 RID: 309
 		private Button btnOpen;
 
-		// Token: 0x04000136 RID: 310
 		private Button btnCancel;
 
-		// Token: 0x0400014F RID: 335
 		public TextBox txtPassword;
 
-		// Token: 0x04000151 RID: 337
 		private Label lblCaption;
 	}
 }
