@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace Image_to_OCR_Converter
 {
@@ -10,7 +9,6 @@ namespace Image_to_OCR_Converter
         /// Runs the shell launch only after any required confirmation; when none is required it
         /// starts directly, the same as OpenPurchasePage.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ConfirmAndStart(object sender, EventArgs e)
         {
             bool flag;
@@ -41,7 +39,6 @@ namespace Image_to_OCR_Converter
             // registered for it; a failure throws here, outside any handler.
             Process.Start(StringLookup.Lookup.GetString(3102));
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowRegistrationInfo(object sender, EventArgs e)
         {
             // Header, value and trailer come back untyped; Convert.ToString turns null into an
@@ -60,18 +57,15 @@ namespace Image_to_OCR_Converter
                 Convert.ToString(GetInfoTrailer())
             }));
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowNoiseRemovalHelp(object sender, EventArgs e)
         {
             // Modeless, so each call opens another help window.
             new frmHelpNoiseRemoval().Show();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OpenMakerPage(object sender, EventArgs e)
         {
             Process.Start(StringLookup.Lookup.GetString(5920));
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OpenPurchasePage(object sender, EventArgs e)
         {
             Process.Start(StringLookup.Lookup.GetString(3102));
@@ -98,7 +92,6 @@ namespace Image_to_OCR_Converter
             return machineId;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowRegisterForm(object sender, EventArgs e)
         {
             // Blocks until the registration dialog closes; its result is not read.

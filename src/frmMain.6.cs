@@ -11,7 +11,6 @@ namespace Image_to_OCR_Converter
 {
     public partial class frmMain : Form
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnThirdOutputChanged(object sender, System.EventArgs e) {
             // The same rule holds here from the third output's side. With it on, all five on sets
             // the master box; with it off, all five off clears it.
@@ -23,7 +22,6 @@ namespace Image_to_OCR_Converter
                 allOutputsCheckBox.Checked = false;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSecondOutputChanged(object sender, System.EventArgs e) {
             // The fifth output is cleared whenever the second is off, so the fifth is never on
             // without the second through this handler.
@@ -40,7 +38,6 @@ namespace Image_to_OCR_Converter
                 allOutputsCheckBox.Checked = true;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSecondOcrOptionChanged(object sender, System.EventArgs e) {
             // An unchecked box leaves the field empty rather than null.
             if (secondOcrOptionCheckBox.Checked) {
@@ -49,11 +46,9 @@ namespace Image_to_OCR_Converter
                 secondOcrOption = string.Empty;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnHelpRegisterClick(object sender, System.EventArgs e) {
             registerMenuItem.ShowDropDown();
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowConfirmationDialog(object sender, System.EventArgs e) {
             bool confirmed = System.Windows.Forms.DialogResult.OK == MessageBox.Show(string.Concat(new string[]{StringLookup.Lookup.PbscgXbwDO(9530), Application.ProductName, StringLookup.Lookup.PbscgXbwDO(9588), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9594), Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9740), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(9856), Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10014), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10148), Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10286), Environment.NewLine, Environment.NewLine, Environment.NewLine, StringLookup.Lookup.PbscgXbwDO(10450), Application.ProductName, StringLookup.Lookup.PbscgXbwDO(10548)}), StringLookup.Lookup.PbscgXbwDO(3090), System.Windows.Forms.MessageBoxButtons.OKCancel);
             // Cancel or closing the dialog returns without starting a process.
@@ -62,7 +57,6 @@ namespace Image_to_OCR_Converter
             }
             Process.Start(StringLookup.Lookup.PbscgXbwDO(3102));
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnNoiseRemovalChanged(object sender, System.EventArgs e) {
             // Track bar positions outside 0 to 4 fall through to the empty value, the same as
             // position 0.
@@ -80,7 +74,6 @@ namespace Image_to_OCR_Converter
                 noiseRemovalOption = string.Empty;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnAllOutputsChanged(object sender, System.EventArgs e) {
             // The master box pushes its state to every output. The fifth (printer) output is only
             // switched on when registered and the converter printer, Word and WordPad were all
@@ -103,7 +96,6 @@ namespace Image_to_OCR_Converter
                 fourthOutputCheckBox.Checked = false;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnFirstOcrOptionChanged(object sender, System.EventArgs e) {
             if (firstOcrOptionCheckBox.Checked) {
                 firstOcrOption = StringLookup.Lookup.PbscgXbwDO(1534);
@@ -111,7 +103,6 @@ namespace Image_to_OCR_Converter
                 firstOcrOption = string.Empty;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CleanupTempFiles(object sender, System.Windows.Forms.FormClosedEventArgs e) {
             RestoreDefaultPrinter();
             try {
@@ -149,7 +140,6 @@ namespace Image_to_OCR_Converter
             } catch (System.Exception) {
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateProgress(object sender, System.EventArgs e) {
             // The progress label is only updated while the worker is running.
             if (!conversionWorker.IsBusy) {

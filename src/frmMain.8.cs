@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using FreeImageAPI;
@@ -20,7 +19,7 @@ namespace Image_to_OCR_Converter
 		/// whole-document outputs. Any failure lands in the outer catch, which clears the dialog's
 		/// selection and releases the native handles.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)] private void ConvertPages(object b, DoWorkEventArgs d)
+		private void ConvertPages(object b, DoWorkEventArgs d)
 		{
 			FIBITMAP bitmap = default(FIBITMAP);
 			FIMULTIBITMAP sourcePages = default(FIMULTIBITMAP), targetPages = default(FIMULTIBITMAP);
@@ -542,7 +541,7 @@ namespace Image_to_OCR_Converter
 		/// Close and Dispose are each wrapped so that a form already closed or disposed cannot
 		/// raise out of the completion handler.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)] private void OnPageRenderCompleted(object b, RunWorkerCompletedEventArgs d)
+		private void OnPageRenderCompleted(object b, RunWorkerCompletedEventArgs d)
 		{
 			try
 			{
@@ -559,7 +558,7 @@ namespace Image_to_OCR_Converter
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)] private void OnConversionCompleted(object b, RunWorkerCompletedEventArgs d)
+		private void OnConversionCompleted(object b, RunWorkerCompletedEventArgs d)
 		{
 			try
 			{

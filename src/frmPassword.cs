@@ -11,13 +11,11 @@ namespace Image_to_OCR_Converter
 {
 	public class frmPassword : Form
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public frmPassword()
 		{
 			this.InitializeComponent();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void btnOpen_Click(object sender, EventArgs e)
 		{
 			try
@@ -66,7 +64,6 @@ namespace Image_to_OCR_Converter
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
 			// An empty password is what marks a cancelled dialog once it has closed.
@@ -74,7 +71,6 @@ namespace Image_to_OCR_Converter
 			this.Close();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmPassword_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus, so sFile must be set before the
@@ -82,7 +78,6 @@ namespace Image_to_OCR_Converter
 			this.lblFilePath.Text = this.sFile;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void frmPassword_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// If no reader was ever created, for example when the dialog is closed from the title
@@ -98,7 +93,6 @@ namespace Image_to_OCR_Converter
 		/// Clean up any resources being used.
 		/// </summary>
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -112,7 +106,6 @@ namespace Image_to_OCR_Converter
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmPassword));

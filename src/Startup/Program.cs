@@ -7,7 +7,6 @@ namespace Startup
 {
     internal static class Program
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [STAThread]
         private static void Main()
         {
@@ -22,12 +21,10 @@ namespace Startup
             }
             Application.Run(new frmMain());
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ShouldStartUi()
         {
             return true;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ShouldExit()
         {
             return false;
