@@ -19,7 +19,7 @@ namespace Image_to_OCR_Converter
 		/// whole-document outputs. Any failure lands in the outer catch, which clears the dialog's
 		/// selection and releases the native handles.
 		/// </summary>
-		private void ConvertPages(object b, DoWorkEventArgs d)
+		private void ConvertPages(object sender, DoWorkEventArgs e)
 		{
 			FIBITMAP bitmap = default(FIBITMAP);
 			FIMULTIBITMAP sourcePages = default(FIMULTIBITMAP), targetPages = default(FIMULTIBITMAP);
@@ -541,7 +541,7 @@ namespace Image_to_OCR_Converter
 		/// Close and Dispose are each wrapped so that a form already closed or disposed cannot
 		/// raise out of the completion handler.
 		/// </summary>
-		private void OnPageRenderCompleted(object b, RunWorkerCompletedEventArgs d)
+		private void OnPageRenderCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			try
 			{
@@ -558,7 +558,7 @@ namespace Image_to_OCR_Converter
 			{
 			}
 		}
-		private void OnConversionCompleted(object b, RunWorkerCompletedEventArgs d)
+		private void OnConversionCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			try
 			{
